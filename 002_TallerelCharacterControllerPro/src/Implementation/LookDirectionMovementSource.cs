@@ -1,0 +1,12 @@
+namespace Tallerel.CharacterControllerPro.Implementation
+{
+    /// <summary>
+    /// Velocity is 0 and the default value of this type.
+    /// </summary>
+    public enum LookDirectionMovementSource
+    {
+        Velocity,
+        Input,
+        Keep
+    }
+}

@@ -1,0 +1,13 @@
+namespace GraphProcessor
+{
+	public class NodeOutputPortContainer : NodePortContainer
+	{
+		public NodeOutputPortContainer(BaseNode node) : base(node){}
+
+		public void PushDatas()
+		{
+			// Each output port pushes its data in list order to connected nodes.
+			outputPorts.ForEach(p => p.PushData());
+		}
+	}
+}

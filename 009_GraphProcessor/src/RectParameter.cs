@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+namespace GraphProcessor
+{
+	[Serializable]
+	public class RectParameter : ExposedParameter
+	{
+		public Rect	val;
+
+		public override object	value
+		{
+			get => val;
+			// Unboxing throws on null or on any type other than Rect.
+			set => val = (Rect)value;
+		}
+	}
+}

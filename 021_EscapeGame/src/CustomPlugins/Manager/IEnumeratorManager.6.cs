@@ -1,0 +1,9 @@
+using UnityEngine;
+using EscapeGame.Utils.ManagerUtils;
+
+namespace CustomPlugins.Manager
+{
+    public partial class IEnumeratorManager : ManagerBase<IEnumeratorManager>
+    {
+    }
+}

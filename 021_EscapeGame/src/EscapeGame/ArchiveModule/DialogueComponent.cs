@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace EscapeGame.ArchiveModule
+{
+    /// <summary>
+    /// Dialogue save record: progress counters and configurator states, each keyed by name.
+    /// </summary>
+    public class DialogueComponent
+    {
+        public Dictionary<string, int> SaveData;
+        public Dictionary<string, int> RecallData;
+        public Dictionary<string, int> RebackData;
+
+        public Dictionary<string, string>  DlgConfiguratorStates;
+    }
+}

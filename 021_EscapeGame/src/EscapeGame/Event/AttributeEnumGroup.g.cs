@@ -1,0 +1,70 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using System.Collections.Generic;
+using System.Reflection.Emit;
+using Object = Il2CppSystem.Object;
+using Action = Il2CppSystem.Action;
+using Sirenix.OdinInspector;
+
+namespace EscapeGame.Event
+{
+    public class AttributeEnumGroup : SerializedScriptableObject
+    {
+        private static readonly System.IntPtr NativeFieldInfoPtr_AttributeDict;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        // Assembly-CSharp.EscapeGame.Event.AttributeEnumGroup
+        // Metadata: Assembly-CSharp.dll:EscapeGame.Event.AttributeEnumGroup
+        static AttributeEnumGroup()
+        {
+            Il2CppClassPointerStore<AttributeEnumGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "EscapeGame.Event", "AttributeEnumGroup");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AttributeEnumGroup>.NativeClassPtr);
+            NativeFieldInfoPtr_AttributeDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttributeEnumGroup>.NativeClassPtr, "AttributeDict");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AttributeEnumGroup>.NativeClassPtr, 100670103);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165667, XrefRangeEnd = 165674, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe AttributeEnumGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttributeEnumGroup>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public AttributeEnumGroup(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, GameCreator.Runtime.Stats.Attribute> AttributeDict
+        {
+            get
+            {
+                var ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttributeDict);
+                var ptr = *(System.IntPtr*)ptr2;
+                Il2CppSystem.Collections.Generic.Dictionary<int, GameCreator.Runtime.Stats.Attribute> val;
+                if (ptr == System.IntPtr.Zero)
+                {
+                    val = null;
+                }
+                else
+                {
+                    val = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, GameCreator.Runtime.Stats.Attribute>>(ptr);
+                }
+                return val;
+            }
+            set
+            {
+                var ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr2, ptr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttributeDict), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using EscapeGame.Manager;
+using EscapeGame.Module.Core;
+using EscapeGame.Module.Core.Interfaces;
+using EscapeGame.Utilities;
+using Game.Common;
+using UnityEngine;
+using Timer = Game.Core.Timer.Timer;
+
+namespace EscapeGame.Module.Dialogue;
+
+public partial class SRTPlayer : IDisposable
+{
+	private SRTParser _parser;
+
+	private double _totalDur;
+
+	private float _curClipDur;
+
+	private int _curIndex;
+
+	private SubtitleBlock _curSubtitle;
+
+	private Timer _totalTimer;
+
+	public string _cacheSrtPath;
+
+	private DialogueSliceMsg _curMsg;
+
+	public SRTPlayer(string srtPath)
+	{
+		_parser = new SRTParser(srtPath);
+		_curClipDur = 0f;
+		_curSubtitle = null;
+		_totalTimer = Timer.Create(Mathf.FloorToInt((float)(_totalDur * 1000.0)), DurationType.Millisecond, OnSrtUpdate, TotalComplete, 0.01f, EasingType.Linear);
+		// The starting index is -2 when the total duration is zero and -1 otherwise.
+		_curIndex = (_totalDur == 0.0) ? -2 : -1;
+	}
+
+	public void Pause()
+	{
+		_totalTimer.Pause();
+	}
+
+	public void Resume()
+	{
+		_totalTimer.Resume();
+	}
+
+	public virtual void Dispose()
+	{
+		Timer totalTimer = _totalTimer;
+		totalTimer?.DespawnSelf();
+	}
+
+	private void TotalComplete()
+	{
+		Timer totalTimer = _totalTimer;
+		totalTimer?.DespawnSelf();
+	}
+
+	private void RequestSubtitleGUI(SubtitleBlock subtitleBlock)
+	{
+		// An open subtitle panel takes every line, and no bubble is spawned or updated.
+		if (MonoBehaviourSingleton<SubtitlePanel>.Ins != null)
+		{
+			MonoBehaviourSingleton<SubtitlePanel>.Ins.OnAddSubtitle(subtitleBlock.SubText);
+			return;
+		}
+		string subText = subtitleBlock.SubText;
+		// A new bubble is spawned only for the reset marker or when none exists yet; the previous
+		// bubble's wrapper is destroyed first, so only one stays live.
+		if (subText == DialogueSliceMsg.SpResetSub || _curMsg == null)
+		{
+			UnityEngine.Object.Destroy(_curMsg?.Wrapper);
+			_curMsg = NodeGraphFactory.Ins.DialogueManager.DialogueSub(subtitleBlock.SubText, SpawnType.ENSpawn);
+		}
+		_curMsg.SetSubText(subtitleBlock.SubText);
+		_curMsg.seq = subtitleBlock.Sequence;
+		DateTime dateTime = DateTime.Now.Add(TimeSpan.FromSeconds(3.0));
+		// The callback reads _curMsg when it fires, three seconds later, so it recycles whichever
+		// bubble is current then.
+		MonoBehaviourSingleton<LoadSceneManager>.Ins.DelayTimeDoCallBack(dateTime, delegate
+		{
+			ResourceMgrAssetBundle.Ins.Recycle(_curMsg.Wrapper);
+		});
+	}
+}

@@ -1,0 +1,72 @@
+using DG.Tweening;
+using EscapeGame.UI;
+using EscapeGame.UI.Data;
+using FairyGUI;
+using UnityEngine;
+using EscapeGame.PluginWrap.FairyGUIPlugin;
+
+namespace EscapeGame.UI
+{
+	/// <summary>
+	/// 渐变效果
+	/// </summary>
+	public class UX_Fade : UX_GObject
+	{
+		float _startVal;
+		float _endVal;
+	
+		
+		protected override void OnStart()
+		{
+			base.OnStart();
+
+			if (null != gObject)
+			{
+				// Forward starts from _startVal, backward from _endVal.
+				gObject.alpha = isForward ? _startVal : _endVal;
+				return;
+			}
+
+			if (null != target)
+			{
+				ChangeGraphicAlpha(isForward ? _startVal : _endVal);
+				return;
+			}
+		}
+
+		void ChangeGraphicAlpha(float val)
+		{
+			Color col = target.color;
+			col.a = val;
+			target.color = col;
+		}
+
+		protected override void OnTick(float deltaTime)
+		{
+			// Once the end tick is reached, finish instead of interpolating further.
+			if (Time.GetTicks() >= endTicks)
+			{
+				OnFinish();
+				return;
+			}
+
+			if (null != gObject)
+			{
+				// Linear by elapsed fraction, truncated to an integer: start 0, end 100, halfway
+				// gives 50.
+				int val = (int) (_startVal + (float) (Time.GetTicks() - startTicks) /
+					(endTicks - startTicks) * (_endVal - _startVal));
+				gObject.alpha = val / 100;
+				return;
+			}
+
+			if (null != target)
+			{
+				int val = (int) (_startVal + (float) (Time.GetTicks() - startTicks) /
+					(endTicks - startTicks) * (_endVal - _startVal));
+				ChangeGraphicAlpha(val / 100);
+				return;
+			}
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace EscapeGame.Utils
+{
+    /// <summary>
+    /// Renaming any field drops values Unity already saved under that name.
+    /// </summary>
+    [System.Serializable]
+    public class VotePopupDisplayConfig
+    {
+        public float ConfirmIncreaseOrReduceTime;
+        public float VoteNumberUXTime;
+        public float WhiteBarUxTime;
+        public float ConfirmBarUxTime;
+        public float PostConfirmWaitShowTime;
+    }
+}

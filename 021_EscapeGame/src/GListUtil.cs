@@ -1,0 +1,4 @@
+using FairyGUI;
+public static class GListUtil
+{
+}

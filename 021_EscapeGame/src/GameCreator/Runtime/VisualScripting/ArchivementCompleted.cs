@@ -1,0 +1,24 @@
+using System.Threading.Tasks;
+using GameCreator.Runtime.Common;
+using UnityEngine;
+
+namespace GameCreator.Runtime.VisualScripting
+{
+    using System;
+
+    [Serializable]
+    [AddComponentMenu("")]
+    public class ArchivementCompleted : Instruction
+    {
+        public string ArchivementCnfName;
+
+        /// <summary>
+        /// Returns an already completed task, so the instruction list continues without waiting a
+        /// frame.
+        /// </summary>
+        protected override async Task Run(Args args)
+        {
+            await Task.CompletedTask;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Threading.Tasks;
+using GameCreator.Runtime.Common;
+using UnityEngine;
+using UnityEngine.VFX;
+
+namespace GameCreator.Runtime.VisualScripting
+{
+   /// <summary>
+    /// VFXStop instruction to stop a played VFX
+    /// 停止播放VFX的指令
+    /// </summary>
+    [Serializable]
+    public class VFXStop : Instruction
+    {
+        public PropertyGetGameObject m_vfx;
+
+        protected override Task Run(Args args)
+        {
+            VisualEffect vfxObj = m_vfx.Get(args).GetComponent<VisualEffect>();
+            // Without a VisualEffect on the object, nothing is stopped and the step still
+            // completes.
+            if (vfxObj != null)
+            {
+                vfxObj.Stop();
+            }
+            // Returns at once, without waiting for the effect to finish.
+            return DefaultResult;
+        }
+
+        public override string Title => $"VFXStop {m_vfx.ToString()}";
+    }
+}

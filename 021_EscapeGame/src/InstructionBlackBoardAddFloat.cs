@@ -1,0 +1,45 @@
+using System;
+using System.Threading.Tasks;
+using Arithmancer.Ext;
+using ChartAndGraph;
+using GameCreator.Runtime.Common;
+using GameCreator.Runtime.Stats;
+using GameCreator.Runtime.VisualScripting;
+using Pathfinding;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UIElements;
+using static UnityEngine.EventSystems.StandaloneInputModule;
+
+[AddComponentMenu("")]
+[Serializable]
+public class InstructionBlackBoardAddFloat : Instruction
+{
+	public PropertyGetGameObject m_Character;
+	public PropertyGetDecimal m_Value;
+	public PropertyGetString m_FloatValueName;
+	
+	public override string Title => "BlackBoard[AddFloat]";
+
+	protected override async Task Run(Args args)
+	{
+		// Picks the target from the configured object; a missing object or one without a Character
+		// makes the action end without changing anything.
+		GameObject obj = this.m_Character.Get(args);
+		if (obj == null)
+		{
+			return;
+		}
+		Character component = obj.GetComponent<Character>();
+		if (component == null)
+		{
+			return;
+		}
+		// Interpolation turns a null name into an empty key rather than passing null on.
+		string key = $"{this.m_FloatValueName.Get(args)}";
+		// The decimal amount is narrowed to float, so very large or very precise values lose
+		// digits.
+		component.blackBoard.AddFloat(key, (float)m_Value.Get(args));
+		await Task.CompletedTask;
+	}
+}

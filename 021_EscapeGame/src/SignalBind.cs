@@ -1,0 +1,35 @@
+using FMOD.Studio;
+using FMODUnity;
+using GameCreator.Runtime.Characters;
+using GameCreator.Runtime.Common;
+using GameCreator.Runtime.Common.Audio;
+using GameCreator.Runtime.VisualScripting;
+using Micosmo.SensorToolkit;
+using MoreMountains.Feedbacks;
+using MoreMountains.NiceVibrations;
+using MoreMountains.UIExtensions;
+using SpriteGlow;
+using UltEvents;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.SceneManagement;
+using UnityEngine.Timeline;
+using UtilityExtend;
+
+public class SignalBind : MonoBehaviour
+{
+    public SignalAsset StartAsset;
+    public UnityEvent reaction;
+    public InstructionList instructions;
+    public void Start()
+    {
+        // StartAsset must be assigned before Start runs, or this throws. Nothing here removes this
+        // listener, and the null check skips the call when reaction is unset.
+        StartAsset.AddListener(() => reaction?.Invoke());
+    }
+
+    private void OnReaction()
+    {
+    }
+
+}
