@@ -115,6 +115,16 @@ namespace Micosmo.SensorToolkit
         /// Wraps a native object that already exists and runs no native constructor. The pointer
         /// must refer to an instance of this closed type.
         /// </summary>
+        public virtual unsafe T Combine(T a, T b)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((object)a as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((object)b as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Combine_Protected_Abstract_Virtual_New_T_T_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
+        }
+
         public Accumulator(System.IntPtr pointer) : base(pointer) { }
         private static readonly System.IntPtr NativeFieldInfoPtr_outputTarget;
         private static readonly System.IntPtr NativeFieldInfoPtr_inputTargets;

@@ -79,6 +79,14 @@ namespace Micosmo.SensorToolkit
 			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
 
+		public virtual unsafe void Dispose(T obj)
+		{
+			nint* args = stackalloc nint[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((object)obj as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ObjectCache<T>.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exceptionPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		}
+
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1112858, XrefRangeEnd = 1112862, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public virtual unsafe T create()

@@ -136,7 +136,7 @@ public partial class Sensor : BasePulsableSensor
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the raw pointer into a managed T. A zero pointer comes back as null; no
 		// separate check is made.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, objectHasIl2CppValueType: false, returnNewValueTypeBox: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 
 	/// <summary>
@@ -154,7 +154,7 @@ public partial class Sensor : BasePulsableSensor
 		// as the only argument.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetNearestComponent_Public_T_Predicate_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, objectHasIl2CppValueType: false, returnNewValueTypeBox: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	/// <summary>
@@ -170,7 +170,7 @@ public partial class Sensor : BasePulsableSensor
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(withTag);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetNearestComponent_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, objectHasIl2CppValueType: false, returnNewValueTypeBox: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	/// <summary>
@@ -244,7 +244,7 @@ public partial class Sensor : BasePulsableSensor
 		// method.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetStrongestComponent_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, objectHasIl2CppValueType: false, returnNewValueTypeBox: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 
 	/// <summary>
@@ -260,7 +260,7 @@ public partial class Sensor : BasePulsableSensor
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(predicate);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetStrongestComponent_Public_T_Predicate_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, objectHasIl2CppValueType: false, returnNewValueTypeBox: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	/// <summary>
@@ -276,7 +276,7 @@ public partial class Sensor : BasePulsableSensor
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(withTag);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetStrongestComponent_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, objectHasIl2CppValueType: false, returnNewValueTypeBox: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	/// <summary>

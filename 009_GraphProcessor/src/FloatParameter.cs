@@ -100,7 +100,7 @@ namespace GraphProcessor
 				// Resolving through il2cpp_object_get_virtual_method dispatches to the runtime
 				// type's override of Equals, not always the FloatSettings one. A null param is
 				// passed as a zero pointer, and the native side decides the result.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatParameter.FloatSettings.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Settings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref ex);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatParameter.FloatSettings.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Settings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out ex);
 				// A managed exception thrown on the native side comes back through ex. It is
 				// rethrown here, before the unboxed result is read.
 				Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -140,7 +140,7 @@ namespace GraphProcessor
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloatSettings>.NativeClassPtr))
 			{
 				IntPtr obj = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(FloatParameter.FloatSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(FloatParameter.FloatSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
 				// A constructor failure surfaces here as a managed exception, after the wrapper
 				// has already been built.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -182,7 +182,7 @@ namespace GraphProcessor
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				IntPtr ex = IntPtr.Zero;
 				// The native getter returns a boxed object, which may be the boxed float.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatParameter.NativeMethodInfoPtr_get_value_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatParameter.NativeMethodInfoPtr_get_value_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				IntPtr intPtr = val;
 				// A zero pointer maps to null. Otherwise the pool supplies a wrapper for the
@@ -200,7 +200,7 @@ namespace GraphProcessor
 					IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)
 				};
 				IntPtr ex = IntPtr.Zero;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatParameter.NativeMethodInfoPtr_set_value_Public_Virtual_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref ex);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatParameter.NativeMethodInfoPtr_set_value_Public_Virtual_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 		}
@@ -211,7 +211,7 @@ namespace GraphProcessor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr ex = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatParameter.NativeMethodInfoPtr_CreateSettings_Protected_Virtual_Settings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatParameter.NativeMethodInfoPtr_CreateSettings_Protected_Virtual_Settings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			IntPtr intPtr = val;
 			// The result is wrapped as the base Settings type. Callers cast to FloatSettings when
@@ -226,7 +226,7 @@ namespace GraphProcessor
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloatParameter>.NativeClassPtr))
 		{
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(FloatParameter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(FloatParameter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

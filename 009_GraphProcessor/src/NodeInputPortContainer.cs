@@ -7,7 +7,7 @@ namespace GraphProcessor
 		public void PullDatas()
 		{
 			// Each input port pulls in list order; ForEach implies inputPorts is a List.
-			inputPorts.ForEach(p => p.PullDatas());
+			ForEach(p => p.PullDatas());
 		}
 	}
 }

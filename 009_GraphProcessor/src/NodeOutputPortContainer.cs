@@ -7,7 +7,7 @@ namespace GraphProcessor
 		public void PushDatas()
 		{
 			// Each output port pushes its data in list order to connected nodes.
-			outputPorts.ForEach(p => p.PushData());
+			ForEach(p => p.PushData());
 		}
 	}
 }

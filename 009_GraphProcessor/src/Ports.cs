@@ -20,6 +20,12 @@ namespace GraphProcessor
 		/// Allow multiple connections on this port
 		/// </summary>
 		public bool allowMultiple;
+
+		public InputAttribute(string name = null, bool allowMultiple = false)
+		{
+			this.name = name;
+			this.allowMultiple = allowMultiple;
+		}
 	}
 
 	/// <summary>
@@ -43,6 +49,12 @@ namespace GraphProcessor
 		/// Allow multiple connections on this port
 		/// </summary>
 		public bool allowMultiple;
+
+		public OutputAttribute(string name = null, bool allowMultiple = false)
+		{
+			this.name = name;
+			this.allowMultiple = allowMultiple;
+		}
 	}
 
 	/// <summary>

@@ -26,6 +26,10 @@ public class ColliderComponent : MonoBehaviour
     private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+    public Collider collider => GetComponent<Collider>();
+
+    public Vector3 attachedRigidbodyVelocity => collider?.attachedRigidbody?.velocity ?? Vector3.zero;
+
     public virtual unsafe Vector3 Size
     {
         [CallerCount(0)]
@@ -41,7 +45,7 @@ public class ColliderComponent : MonoBehaviour
             nint* args = null;
             // The method is resolved on the object's actual native class, so an override in a
             // derived component runs rather than the abstract declaration.
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_get_Size_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_get_Size_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
             // This must run before the result is unboxed, because the result has no usable value
             // when the native call threw.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -59,7 +63,7 @@ public class ColliderComponent : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_get_Offset_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_get_Offset_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -73,7 +77,7 @@ public class ColliderComponent : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_get_BoundsSize_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_get_BoundsSize_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -90,7 +94,7 @@ public class ColliderComponent : MonoBehaviour
             nint* args = null;
             // This calls the method handle directly without a virtual lookup, so the base
             // implementation always runs.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ColliderComponent.NativeMethodInfoPtr_get_Center_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+            nint result = IL2CPP.il2cpp_runtime_invoke(ColliderComponent.NativeMethodInfoPtr_get_Center_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -106,7 +110,7 @@ public class ColliderComponent : MonoBehaviour
             IntPtr intPtr = default(IntPtr);
             nint* args = null;
             // This is a direct, non-virtual call, the same as Center.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ColliderComponent.NativeMethodInfoPtr_get_BottomOffset_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+            nint result = IL2CPP.il2cpp_runtime_invoke(ColliderComponent.NativeMethodInfoPtr_get_BottomOffset_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The float arrives boxed like the vector getters' results and is copied out of the
             // box the same way.
@@ -122,7 +126,7 @@ public class ColliderComponent : MonoBehaviour
         nint* args = null;
         // This runs the native hook immediately on this instance, separately from any call the
         // engine makes itself, so the hook's work can happen twice.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_OnEnable_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_OnEnable_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -132,7 +136,7 @@ public class ColliderComponent : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_OnDisable_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_OnDisable_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -145,7 +149,7 @@ public class ColliderComponent : MonoBehaviour
         nint* args = null;
         // Awake is virtual but not abstract, so a derived native class may or may not override it.
         // The call goes to whichever implementation the object's class has.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColliderComponent.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -192,7 +196,7 @@ public class ColliderComponent : MonoBehaviour
         IntPtr intPtr = default(IntPtr);
         nint* args = null;
         // There are no constructor arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(ColliderComponent.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref *(IntPtr*)(&intPtr));
+        IL2CPP.il2cpp_runtime_invoke(ColliderComponent.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out *(IntPtr*)(&intPtr));
         // A native exception thrown by the constructor resurfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

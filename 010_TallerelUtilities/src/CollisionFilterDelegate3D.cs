@@ -34,7 +34,7 @@ namespace Tallerel.Utilities {
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1 * sizeof(void*)];
             *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Has to come before the unbox: after a native exception the return pointer can't be
             // read as a bool.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

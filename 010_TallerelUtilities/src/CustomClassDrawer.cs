@@ -22,7 +22,7 @@ public class CustomClassDrawer : PropertyAttribute
         IntPtr* param = null;
         // The chained constructor only allocates; this runs the native parameterless constructor
         // on that object, so no arguments are passed.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

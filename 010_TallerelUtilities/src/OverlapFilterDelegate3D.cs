@@ -39,7 +39,7 @@ public sealed class OverlapFilterDelegate3D : Il2CppSystem.MulticastDelegate
         var ptrPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(collider) };
         // Any managed exception raised by the native filter comes back through intPtr instead of
         // unwinding, so it must be checked before the result is read.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrPtr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrPtr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns a boxed Boolean; unboxing gives a pointer to its value. A null
         // return here would be dereferenced, so the native method must always return a boxed
@@ -59,7 +59,7 @@ public sealed class OverlapFilterDelegate3D : Il2CppSystem.MulticastDelegate
             IL2CPP.Il2CppObjectBaseToPtr(callback),
             IL2CPP.Il2CppObjectBaseToPtr(@object)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Collider_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrPtr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Collider_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrPtr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         var intPtr3 = intPtr2;
         return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr3);
@@ -75,7 +75,7 @@ public sealed class OverlapFilterDelegate3D : Il2CppSystem.MulticastDelegate
         // native call; the stackalloc used elsewhere serves the same purpose.
         var obj = new IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
         fixed (IntPtr* ptrPtr = &obj[0] ) {
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrPtr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrPtr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }

@@ -152,7 +152,7 @@ namespace Tallerel.Utilities
 		private unsafe IntPtr Invoke(IntPtr method, void** arguments)
 		{
 			IntPtr exception = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 			// A native exception reported by the runtime is rethrown as a managed exception
 			// instead of being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

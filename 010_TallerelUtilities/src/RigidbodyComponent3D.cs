@@ -81,7 +81,7 @@ namespace Tallerel.Utilities
             // The argument array is null because the native constructor takes no parameters.
             IntPtr* ptr = null;
             // The returned pointer is not used, since the native constructor returns nothing.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // Turns a nonzero exception pointer into a managed throw. Without this step a failing
             // native constructor would go unnoticed and the wrapper would still be handed back.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -113,7 +113,7 @@ namespace Tallerel.Utilities
                 IntPtr* ptr = null;
                 // The object pointer is passed as the instance, and the argument array stays null
                 // because the getter takes no parameters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUsingContinuousCollisionDetection_Protected_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUsingContinuousCollisionDetection_Protected_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native call returns its result boxed. Unboxing yields a pointer to the
                 // payload, and dereferencing it copies the value out. The cast type must match the
@@ -129,7 +129,7 @@ namespace Tallerel.Utilities
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -141,7 +141,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Is2D_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Is2D_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -160,7 +160,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mass_Public_Virtual_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mass_Public_Virtual_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -175,7 +175,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinearDrag_Public_Virtual_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinearDrag_Public_Virtual_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -190,7 +190,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AngularDrag_Public_Virtual_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AngularDrag_Public_Virtual_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -205,7 +205,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsKinematic_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsKinematic_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -220,7 +220,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseGravity_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseGravity_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -235,7 +235,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseInterpolation_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseInterpolation_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -250,7 +250,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContinuousCollisionDetection_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContinuousCollisionDetection_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -271,7 +271,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Constraints_Public_Virtual_get_RigidbodyConstraints_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Constraints_Public_Virtual_get_RigidbodyConstraints_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(UnityEngine.RigidbodyConstraints*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -289,7 +289,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_Virtual_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_Virtual_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -307,7 +307,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rotation_Public_Virtual_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rotation_Public_Virtual_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(UnityEngine.Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -322,7 +322,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Velocity_Public_Virtual_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Velocity_Public_Virtual_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -341,7 +341,7 @@ namespace Tallerel.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AngularVelocity_Public_Virtual_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AngularVelocity_Public_Virtual_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }

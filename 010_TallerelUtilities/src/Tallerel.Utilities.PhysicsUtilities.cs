@@ -36,7 +36,7 @@ namespace Tallerel.Utilities
             // filtering, so it has to stay usable until the call returns.
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(CollisionFilter);
             // The method is static, so the instance argument is IntPtr.Zero.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FilterAndSort_Public_Static_Void_List_1_RaycastHit_CollisionFilterDelegate3D_0, IntPtr.Zero, (void**)__args, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FilterAndSort_Public_Static_Void_List_1_RaycastHit_CollisionFilterDelegate3D_0, IntPtr.Zero, (void**)__args, out ex);
             // Turns a native exception recorded in ex into a managed throw, so callers never see a
             // silently failed call. When ex is zero, nothing is thrown.
             Il2CppException.RaiseExceptionIfNecessary(ex);

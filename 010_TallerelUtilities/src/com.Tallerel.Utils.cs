@@ -22,6 +22,10 @@ namespace Tallerel.Utilities
         {
         }
 
+        public float contactOffset = 0.01f;
+
+        public event Action<float> preSimulationUpdateTasks;
+
         public unsafe Il2CppReferenceArray<global::Tallerel.Utilities.HitInfo> HitsBuffer
         {
             // These attributes only describe the native method to the interop tooling. Their
@@ -35,7 +39,7 @@ namespace Tallerel.Utilities
                 // Every native call reports a thrown exception through the last argument instead
                 // of throwing. The check right after the call turns a nonzero value into a managed
                 // Il2CppException, so the returned pointer is only used when the call succeeded.
-                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_get_HitsBuffer_Public_get_Il2CppReferenceArray_1_HitInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_get_HitsBuffer_Public_get_Il2CppReferenceArray_1_HitInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 bool flag = num != IntPtr.Zero;
                 if (flag)
                 {
@@ -69,7 +73,7 @@ namespace Tallerel.Utilities
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Goes through the native setter, so any logic in that setter runs. The matching
                 // backing-field property below writes the storage directly and skips it.
-                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_set_HitsBuffer_Protected_set_Void_Il2CppReferenceArray_1_HitInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_set_HitsBuffer_Protected_set_Void_Il2CppReferenceArray_1_HitInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                 bool flag = intPtr != IntPtr.Zero;
                 if (flag)
                 {
@@ -84,7 +88,7 @@ namespace Tallerel.Utilities
             get
             {
                 System.IntPtr num = default;
-                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_get_Contacts_Public_get_List_1_Contact_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_get_Contacts_Public_get_List_1_Contact_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 bool flag = num != IntPtr.Zero;
                 if (flag)
                 {
@@ -108,7 +112,7 @@ namespace Tallerel.Utilities
                 IntPtr intPtr = default;
                 System.IntPtr* args = stackalloc System.IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_set_Contacts_Protected_set_Void_List_1_Contact_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_set_Contacts_Protected_set_Void_List_1_Contact_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                 bool flag = intPtr != IntPtr.Zero;
                 if (flag)
                 {
@@ -123,7 +127,7 @@ namespace Tallerel.Utilities
             get
             {
                 System.IntPtr num = default;
-                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_get_Triggers_Public_get_List_1_Trigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_get_Triggers_Public_get_List_1_Trigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 bool flag = num != IntPtr.Zero;
                 if (flag)
                 {
@@ -147,7 +151,7 @@ namespace Tallerel.Utilities
                 IntPtr intPtr = default;
                 System.IntPtr* args = stackalloc System.IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_set_Triggers_Protected_set_Void_List_1_Trigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_set_Triggers_Protected_set_Void_List_1_Trigger_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                 bool flag = intPtr != IntPtr.Zero;
                 if (flag)
                 {
@@ -163,7 +167,7 @@ namespace Tallerel.Utilities
             // Resolves the method through the object's own native class before invoking it, so an
             // override declared in a native subclass is the one that runs. Passing the base method
             // pointer directly, as the non-virtual wrappers do, would always run the base body.
-            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PhysicsComponent.NativeMethodInfoPtr_GetCollisionLayerMask_Protected_Abstract_Virtual_New_LayerMask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PhysicsComponent.NativeMethodInfoPtr_GetCollisionLayerMask_Protected_Abstract_Virtual_New_LayerMask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -181,7 +185,7 @@ namespace Tallerel.Utilities
         public unsafe void ClearContacts()
         {
             System.IntPtr num = default;
-            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_ClearContacts_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_ClearContacts_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -200,7 +204,7 @@ namespace Tallerel.Utilities
             get
             {
                 System.IntPtr num = default;
-                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_get_CollisionLayerMask_Public_get_LayerMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_get_CollisionLayerMask_Public_get_LayerMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 bool flag = num != IntPtr.Zero;
                 if (flag)
                 {
@@ -217,7 +221,7 @@ namespace Tallerel.Utilities
             // Uses the same per-object virtual lookup as GetCollisionLayerMask, so a native
             // subclass's Awake override runs. Calling this by hand runs the native body in
             // addition to the call Unity makes itself.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PhysicsComponent.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PhysicsComponent.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -229,7 +233,7 @@ namespace Tallerel.Utilities
         public unsafe void UpdateCollisionLayerMask()
         {
             System.IntPtr num = default;
-            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_UpdateCollisionLayerMask_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_UpdateCollisionLayerMask_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -243,7 +247,7 @@ namespace Tallerel.Utilities
             System.IntPtr num = default;
             // Dispatched through the object's native class like Awake. A direct call runs the
             // native body once more, on top of Unity's own Start call.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PhysicsComponent.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PhysicsComponent.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -263,7 +267,7 @@ namespace Tallerel.Utilities
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             // A static method takes no instance, so zero is passed where other calls pass this. A
             // null gameObject is passed as zero and handled by native code.
-            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_CreateInstance_Public_Static_PhysicsComponent_GameObject_0, IntPtr.Zero, (void**)args, ref num);
+            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_CreateInstance_Public_Static_PhysicsComponent_GameObject_0, IntPtr.Zero, (void**)args, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -290,7 +294,7 @@ namespace Tallerel.Utilities
             // Invokes the native Unity message handler directly. Unity also calls it when the
             // component is enabled, so a manual call makes the body run an extra time.
             System.IntPtr num = default;
-            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -304,7 +308,7 @@ namespace Tallerel.Utilities
             System.IntPtr num = default;
             // Unity also calls this on disable; a manual call runs the native body an additional
             // time.
-            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -316,7 +320,7 @@ namespace Tallerel.Utilities
         public unsafe void OnBodyTypeChange()
         {
             System.IntPtr num = default;
-            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_OnBodyTypeChange_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_OnBodyTypeChange_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -330,7 +334,7 @@ namespace Tallerel.Utilities
             System.IntPtr num = default;
             // Runs one native fixed-step update on demand. Unity's own fixed-step calls continue
             // to happen as well.
-            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -346,7 +350,7 @@ namespace Tallerel.Utilities
         public unsafe global::Il2CppSystem.Collections.IEnumerator PostSimulationUpdate()
         {
             System.IntPtr num = default;
-            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_PostSimulationUpdate_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr_PostSimulationUpdate_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -554,7 +558,7 @@ namespace Tallerel.Utilities
             System.IntPtr num = default;
             // The constructor's exception is raised like any other call. If it throws, the object
             // has already been allocated.
-            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(PhysicsComponent.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             bool flag = num != IntPtr.Zero;
             if (flag)
             {
@@ -748,7 +752,7 @@ namespace Tallerel.Utilities
             public unsafe void System_IDisposable_Dispose()
             {
                 System.IntPtr num = default;
-                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 bool flag = num != IntPtr.Zero;
                 if (flag)
                 {
@@ -764,7 +768,7 @@ namespace Tallerel.Utilities
             public unsafe bool MoveNext()
             {
                 System.IntPtr num = default;
-                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 bool result = num != IntPtr.Zero;
                 if (result)
                 {
@@ -785,7 +789,7 @@ namespace Tallerel.Utilities
                 get
                 {
                     System.IntPtr num = default;
-                    System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                    System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                     bool flag = num != IntPtr.Zero;
                     if (flag)
                     {
@@ -809,7 +813,7 @@ namespace Tallerel.Utilities
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 System.IntPtr num = default;
-                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 bool flag = num != IntPtr.Zero;
                 if (flag)
                 {
@@ -827,7 +831,7 @@ namespace Tallerel.Utilities
                 get
                 {
                     System.IntPtr num = default;
-                    System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                    System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PhysicsComponent._PostSimulationUpdate_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                     bool flag = num != IntPtr.Zero;
                     if (flag)
                     {

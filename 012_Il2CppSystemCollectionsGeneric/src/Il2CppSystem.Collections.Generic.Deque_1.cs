@@ -88,7 +88,7 @@ namespace Il2CppSystem.Collections.Generic
             IntPtr intPtr = default;
             void** ptr = null;
             // The native constructor takes no arguments, so a null argument array is passed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Turns a native exception into a managed one. The wrapper is already built at this
             // point, but its native object may be only partly constructed.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -106,7 +106,7 @@ namespace Il2CppSystem.Collections.Generic
             // value.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collection);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -120,7 +120,7 @@ namespace Il2CppSystem.Collections.Generic
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 // Value-type results come back boxed from il2cpp_runtime_invoke.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 // Must come before the unbox below. When an exception was raised, the returned
                 // pointer cannot be read as a boxed value.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -140,7 +140,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_get_IsFull_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_get_IsFull_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Reads the bool from the box. The same rule applies: only after the exception
                 // check.
@@ -159,7 +159,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -174,7 +174,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             IEnumerator<T> result;
@@ -201,7 +201,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             Il2CppSystem.Collections.IEnumerator result;
@@ -228,7 +228,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -245,7 +245,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -260,7 +260,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -274,7 +274,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_RemoveFront_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_RemoveFront_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Converts the returned pointer to T. Reference types and boxed value types take
             // different paths inside this helper.
@@ -291,7 +291,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_RemoveBack_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_RemoveBack_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
         }
@@ -307,7 +307,7 @@ namespace Il2CppSystem.Collections.Generic
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collection);
             IntPtr intPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_AddRange_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_AddRange_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -322,7 +322,7 @@ namespace Il2CppSystem.Collections.Generic
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collection);
             IntPtr intPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_AddFrontRange_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_AddFrontRange_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -336,7 +336,7 @@ namespace Il2CppSystem.Collections.Generic
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collection);
             IntPtr intPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_AddBackRange_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Deque<T>.NativeMethodInfoPtr_AddBackRange_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -576,7 +576,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -589,7 +589,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Reads the bool result, and only after the exception check.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -606,7 +606,7 @@ namespace Il2CppSystem.Collections.Generic
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
                 }
@@ -621,7 +621,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -637,7 +637,7 @@ namespace Il2CppSystem.Collections.Generic
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Deque<T>._GetEnumerator_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr value = intPtr2;
                     Il2CppSystem.Object result;

@@ -34,7 +34,7 @@ namespace RootMotion
 			IntPtr exc = default(IntPtr);
 			// The native constructor runs on the object allocated by the chained constructor; the
 			// null-checked pointer conversion guarantees a receiver exists.
-			IL2CPP.il2cpp_runtime_invoke(AvatarUtility.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AvatarUtility.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A managed exception is raised only when the native call reported one through exc;
 			// otherwise execution continues normally.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -34,7 +34,7 @@ namespace RootMotion
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(curve);
 			// Static call, so the instance argument is IntPtr.Zero and the single argument slot
 			// holds the curve pointer.
-			IL2CPP.il2cpp_runtime_invoke(BakerUtilities.NativeMethodInfoPtr_SetTangentMode_Public_Static_Void_AnimationCurve_0, IntPtr.Zero, ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(BakerUtilities.NativeMethodInfoPtr_SetTangentMode_Public_Static_Void_AnimationCurve_0, IntPtr.Zero, ptr, out exc);
 			// Native failures surface here as managed exceptions rather than being silently
 			// ignored.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -53,7 +53,7 @@ public class AbstractNode : BaseNode
     }
 
     [CallerCount(0)]
-    public override unsafe void Process()
+    protected override unsafe void Process()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;

@@ -296,7 +296,7 @@ public class FieldTestNode : BaseNode
 
 	[CallerCount(344)]
 	[CachedScanResults(RefRangeStart = 11, RefRangeEnd = 355, XrefRangeStart = 11, XrefRangeEnd = 355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Process()
+	protected override unsafe void Process()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Dispatches through the native virtual table, so calling Process from managed code runs

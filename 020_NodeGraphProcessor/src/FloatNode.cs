@@ -73,7 +73,7 @@ public class FloatNode : BaseNode
 	}
 
 	[CallerCount(0)]
-	public override unsafe void Process()
+	protected override unsafe void Process()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Processing runs entirely in native code; output is updated only if that code writes it,

@@ -42,7 +42,7 @@ public class MultiAddNode : BaseNode
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1216821, XrefRangeEnd = 1216838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Process()
+    protected override unsafe void Process()
     {
         IntPtr num;
         // Dispatch is virtual for the same reason as name: a native subclass's Process override is

@@ -47,7 +47,7 @@ public class SettingsNode : BaseNode
     /// <summary>
     /// Process is empty, so output is never computed from input here.
     /// </summary>
-    public override void Process()
+    protected override void Process()
     {
     }
 }
@@ -93,7 +93,7 @@ public class SubNode : BaseNode
         get { return "Subtract"; }
     }
 
-    public override void Process()
+    protected override void Process()
     {
     }
 }
@@ -121,7 +121,7 @@ public class SwitchNode : BaseNode
         get { return "Input Float"; }
     }
 
-    public override void Process()
+    protected override void Process()
     {
     }
 }

@@ -14,4 +14,6 @@ public class TypeSwitchNode : BaseNode {
     public override string name => GetTitle();
 
     protected override void Process() { }
+
+    string GetTitle() => toggleType ? "TypeSwitchNode (toggled)" : "TypeSwitchNode";
 }

@@ -121,7 +121,7 @@ public class BaseTimerNode : BaseNode
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 91414, RefRangeEnd = 91416, XrefRangeStart = 91396, XrefRangeEnd = 91414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Process()
+	protected override unsafe void Process()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;

@@ -155,7 +155,7 @@ public class CharacterAirPositionStuckEvent : SerializedMonoBehaviour
 		nint exc = default(nint);
 		// Start takes no arguments, so the argument array is null; any native exception is
 		// returned through exc.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows a native exception as a managed one; without this a native failure would pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -167,7 +167,7 @@ public class CharacterAirPositionStuckEvent : SerializedMonoBehaviour
 	{
 		nint exc = default(nint);
 		// Runs the per-frame native stuck check after normal updates, since it is LateUpdate.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -178,7 +178,7 @@ public class CharacterAirPositionStuckEvent : SerializedMonoBehaviour
 		nint exc = default(nint);
 		// Native method with one recorded caller; it sets up the shared event data used when the
 		// event is raised.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EventDataInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EventDataInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -188,7 +188,7 @@ public class CharacterAirPositionStuckEvent : SerializedMonoBehaviour
 	{
 		nint exc = default(nint);
 		// Raises the named stuck event through the native code; it is called from one native site.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AirStuckEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AirStuckEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -198,7 +198,7 @@ public class CharacterAirPositionStuckEvent : SerializedMonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterAirPositionStuckEvent>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

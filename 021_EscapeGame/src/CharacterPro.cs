@@ -8,6 +8,7 @@ using Tallerel.CharacterControllerPro.Core;
 using Tallerel.CharacterControllerPro.Demo;
 using Tallerel.CharacterControllerPro.Implementation;
 using UnityEngine;
+using static EscapeGame.Utils.Enum;
 using Game;
 using MoreMountains.Tools;
 using GameCreator.Runtime.Characters;
@@ -50,6 +51,8 @@ using Game.UniverseActionSystem.Model;
 using Game.WeaponReImagined;
 using Game.Store;
 using Game.AI;
+using EscapeGame.Input;
+using Description = System.ComponentModel.DescriptionAttribute;
 
 public partial class CharacterPro : SerializedMonoBehaviour
 {
@@ -652,7 +655,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
                     Core_CharacterStatsData.TryGet(id.String, out value);
                 if (CharacterStatsEvent.TryGetValue(result, out ValueUpdateEvent svr))
                     svr.Dispatcher(value.max);
-                if (id.String == StatsType.MaxHp.ToName())
+                if (id.String == StatsType.HP_Max.ToName())
                 {
                     OnCharacterHPChange(value.max);
                 }
@@ -670,7 +673,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
                     Core_CharacterStatsData.TryGet(id.String, out value);
                 if (CharacterAttributeEvent.TryGetValue(result2, out StatsChangeEvent svr))
                     svr.Dispatcher(value.value);
-                if (id.String == StatsType.Hp.ToName())
+                if (id.String == AttributeType.HP.ToName())
                 {
                     OnCharacterHPChange(value.value);
                 }
@@ -694,7 +697,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
                     Core_CharacterStatsData.TryGet(at.ToName(), out value);
                 if (CharacterStatsEvent.TryGetValue(result, out ValueUpdateEvent svr))
                     svr.Dispatcher((float)value.value);
-                if (at == AttributeType.Hp)
+                if (at == AttributeType.HP)
                 {
                     OnCharacterHPChange(value.value);
                 }
@@ -716,7 +719,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
                     Core_CharacterStatsData.TryGet(at.ToName(), out value);
                 if (CharacterAttributeEvent.TryGetValue(result2, out StatsChangeEvent svr))
                     svr.Dispatcher((float)value.max);
-                if (at == StatsType.MaxHp)
+                if (at == StatsType.HP_Max)
                 {
                     OnCharacterHPChange(value.max);
                 }
@@ -897,7 +900,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
 
     void ActivePartBodyCollider(bool state)
     {
-        IsInvincible = state;
+        CharacterInvincible = state;
     }
 
     public string GetUID()

@@ -83,7 +83,7 @@ public class CharacterSkillCDEvent : SerializedMonoBehaviour
 
     public virtual void RegisterActor(ICDActor actor)
     {
-        ActorCDTargetName = actor.ActorName;
+        ActorCDTargetName = actor.ActorCDTargetName;
     }
 
     public virtual void DeregisterActor(ICDActor actor)

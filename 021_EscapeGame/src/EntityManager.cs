@@ -1,3 +1,4 @@
+using static EscapeGame.Utils.Enum;
 using EscapeGame.Utils.ManagerUtils;
 using UnityEngine;
 

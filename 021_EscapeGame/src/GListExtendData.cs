@@ -44,7 +44,7 @@ public class GListExtendData : Il2CppSystem.Object
         nint exception = default;
         // The constructor takes no arguments, so a null argument array is passed.
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A managed exception thrown inside the runtime comes back only through this out value, so
         // it has to be turned into a thrown exception here or it is silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -61,7 +61,7 @@ public class GListExtendData : Il2CppSystem.Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr_get_viewHeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr_get_viewHeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the float boxed, so it is unboxed and dereferenced; a null
             // result would fault here.
@@ -79,7 +79,7 @@ public class GListExtendData : Il2CppSystem.Object
         {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr_get_scrollPaneNowY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr_get_scrollPaneNowY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -94,7 +94,7 @@ public class GListExtendData : Il2CppSystem.Object
     {
         nint exception = default;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr_InitViewHeight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr_InitViewHeight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -106,7 +106,7 @@ public class GListExtendData : Il2CppSystem.Object
     {
         nint exception = default;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr_JumpToTop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GListExtendData.NativeMethodInfoPtr_JumpToTop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -42,7 +42,7 @@ public class GSceneManager : ManagerBase<GSceneManager>
 		// Il2CppObjectBaseToPtrNotNull throws if this wrapper holds no native object, so a
 		// detached instance fails before the invoke. The args pointer is null because Init takes
 		// no parameters.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		// Native exceptions come back through intPtr2. This check is what makes them surface as
 		// managed exceptions, so removing it would hide failures.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -55,7 +55,7 @@ public class GSceneManager : ManagerBase<GSceneManager>
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = 0;
 		void** ptr = (void**)IntPtr.Zero.ToPointer();
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -66,7 +66,7 @@ public class GSceneManager : ManagerBase<GSceneManager>
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = 0;
 		void** ptr = (void**)IntPtr.Zero.ToPointer();
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -77,7 +77,7 @@ public class GSceneManager : ManagerBase<GSceneManager>
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = 0;
 		void** ptr = (void**)IntPtr.Zero.ToPointer();
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_temporaryFix_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_temporaryFix_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -88,7 +88,7 @@ public class GSceneManager : ManagerBase<GSceneManager>
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = 0;
 		void** ptr = (void**)IntPtr.Zero.ToPointer();
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_ManagerEventRegister_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_ManagerEventRegister_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -99,7 +99,7 @@ public class GSceneManager : ManagerBase<GSceneManager>
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = 0;
 		void** ptr = (void**)IntPtr.Zero.ToPointer();
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_ManagerEventUnRegister_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GSceneManager.NativeMethodInfoPtr_ManagerEventUnRegister_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -109,7 +109,7 @@ public class GSceneManager : ManagerBase<GSceneManager>
 	{
 		IntPtr intPtr = 0;
 		void** ptr = (void**)IntPtr.Zero.ToPointer();
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GSceneManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GSceneManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A failure in the native constructor is rethrown here, so the caller sees an exception
 		// instead of receiving a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

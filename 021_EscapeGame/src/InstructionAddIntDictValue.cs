@@ -28,7 +28,7 @@ public class InstructionAddIntDictValue : Instruction
 
     // RUN METHOD: -----------------------------------------------------------------------------
 	
-    protected override Task Run(Args args)
+    public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
     {
         string dataSet = this.m_DataSet.Get(args);
         string name = this.m_Name.Get(args);

@@ -21,7 +21,7 @@ public class InstructionBlackBoardAddFloat : Instruction
 	
 	public override string Title => "BlackBoard[AddFloat]";
 
-	protected override async Task Run(Args args)
+	public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
 		// Picks the target from the configured object; a missing object or one without a Character
 		// makes the action end without changing anything.

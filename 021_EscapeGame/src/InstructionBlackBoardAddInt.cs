@@ -21,7 +21,7 @@ public class InstructionBlackBoardAddInt : Instruction
 	
 	public override string Title => "BlackBoard[AddInt]";
 
-	protected override async Task Run(Args args)
+	public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
 		// Both early returns end the action silently when no object or Character is found.
 		GameObject obj = this.m_Character.Get(args);

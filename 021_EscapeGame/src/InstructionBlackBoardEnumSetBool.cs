@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using EscapeGame.Global;
 using GameCreator.Runtime.Common;
 using GameCreator.Runtime.VisualScripting;

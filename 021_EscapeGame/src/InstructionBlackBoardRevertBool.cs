@@ -22,7 +22,7 @@ public class InstructionBlackBoardRevertBool : Instruction {
 
 	// RUN METHOD: ----------------------------------------------------------------------------
 
-	protected override Task Run(Args args)
+	public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
 		var _character = m_Character.Get(args);
 		var _blackBoard = _character.GetComponent<BlackBoardPlayerRewardOrMiniGame>();

@@ -27,7 +27,7 @@ public class InstructionBlackBoardSetBool : Instruction {
 
 	// RUN METHOD: ----------------------------------------------------------------------------
 
-	protected override Task Run(Args args)
+	public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
 		var _character = m_Character.Get(args);
 		// A character without this component makes GetComponent return null, and the next line

@@ -18,7 +18,7 @@ public class InstructionBlackBoardSetFloat : Instruction
     public override string Title =>
         $"Set '{m_FloatValueName}' of '{m_Character}' to '{this.m_Value}'";
 
-    protected override async Task Run(Args args)
+    public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
     {
         GameObject gameObject = this.m_Character.Get<GameObject>(args);
         // Character and value are read before the frame wait, so the write uses values from the

@@ -18,7 +18,7 @@ public class InstructionBlackBoardSetNumber : Instruction
     public override string Title =>
         $"Set '{m_IntValueName}' of '{m_Character}' to '{this.m_Value}'";
 
-    protected override async Task Run(Args args)
+    public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
     {
         GameObject gameObject = this.m_Character.Get<GameObject>(args);
         var value = this.m_Value.Get<int>(args);

@@ -69,7 +69,7 @@ public class InstructionGraphicmanagerFeedbackPlayAndWait : GameCreator.Runtime.
     private static unsafe IntPtr Invoke(IntPtr method, IntPtr target, void** arguments)
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = il2cpp_runtime_invoke(method, target, arguments, ref exception);
+        IntPtr result = il2cpp_runtime_invoke(method, target, arguments, out exception);
         // A native exception arrives as an out pointer instead of unwinding; rethrowing it here
         // keeps failures from being silently dropped and stops a garbage result from being
         // returned.

@@ -24,7 +24,7 @@ public class InstructionLogicRaiseSwitchSignal : Instruction
         } 
     }
 
-    protected override Task Run(Args args)
+    public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
     {
         var controller = m_Recevier.Get<GameObject>(args.Self).GetComponent<MideVia.Core.ControlCharacter.CharacterTaskController>();
         var value =  m_SwitchValue.Get(args);

@@ -22,7 +22,7 @@ public class InstructionMMFPlayAndWait : Instruction
 
     // EXECUTE: -------------------------------------------------------------------------
 
-    protected override async Task Run(Args args)
+    public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
     {
         
         var player = m_FeedbackGameObject.Get(args).GetComponent<MMF_Player>();

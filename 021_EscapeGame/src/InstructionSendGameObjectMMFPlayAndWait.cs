@@ -19,7 +19,7 @@ public class InstructionSendGameObjectMMFPlayAndWait : Instruction
 
     public PropertyGetGameObject m_FeedbackGameObject = GetGameObjectVariable.Create("FeedbackGameObject");
     public override string Title => (m_FeedbackGameObject == null) ? "Send GameObject (empty) MMF Player" : ("Send " + m_FeedbackGameObject.ToString() + " MMF Player");
-    protected override async Task Run(Args args)
+    public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
     {
         var player = m_FeedbackGameObject.Get(args).GetComponentInChildren<MMF_Player>();
         if (m_MeshGameObject.Get(args) != null)

@@ -12,7 +12,7 @@ public class InstructionSetBoolDictValue : Instruction
     public PropertyGetBool  m_Active = new();
 
     public override string Title => $"Set {m_Name} Value in {m_DataSet}";
-    protected override System.Threading.Tasks.Task Run(Args args)
+    public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
     {
         var dataSet = m_DataSet.Get(args);
         var name = m_Name.Get(args);

@@ -20,7 +20,7 @@ public class InstructionSetStringDictValue : Instruction
 		}
 	}
 
-	protected override Task Run(Args args)
+	public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
 		// Each getter is evaluated twice, once here and again in the call below, so a getter whose
 		// result changes between calls can pass this check with one value and store another.

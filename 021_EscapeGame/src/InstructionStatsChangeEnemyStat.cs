@@ -37,7 +37,7 @@ public class InstructionStatsChangeEnemyStat : Instruction
 
     // RUN METHOD: -----------------------------------------------------------------------------
 
-    protected override Task Run(Args args)
+    public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
     {
         GameObject target = this.m_Target.Get(args);
         GiveStats who = target != null ? target.Get<GiveStats>() : null;

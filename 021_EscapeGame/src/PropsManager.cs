@@ -44,7 +44,7 @@ public class PropsManager : EntityManagerBase<EnemyManager>
 		// The method is resolved against the object's runtime class, so a native override of
 		// GetRunSpeed is the one that runs. A null argument array is passed because the method
 		// takes no parameters.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PropsManager.NativeMethodInfoPtr_GetRunSpeed_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PropsManager.NativeMethodInfoPtr_GetRunSpeed_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         // A native exception is reported through intPtr2, not thrown. This check turns it into a
         // managed throw before the return value is read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -60,7 +60,7 @@ public class PropsManager : EntityManagerBase<EnemyManager>
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = 0;
         void** ptr = (void**)IntPtr.Zero.ToPointer();
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PropsManager.NativeMethodInfoPtr_ManagerEventRegister_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PropsManager.NativeMethodInfoPtr_ManagerEventRegister_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -71,7 +71,7 @@ public class PropsManager : EntityManagerBase<EnemyManager>
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = 0;
 		void** ptr = (void**)IntPtr.Zero.ToPointer();
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PropsManager.NativeMethodInfoPtr_ManagerEventUnRegister_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PropsManager.NativeMethodInfoPtr_ManagerEventUnRegister_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -81,7 +81,7 @@ public class PropsManager : EntityManagerBase<EnemyManager>
 	{
         IntPtr intPtr = 0;
         void** ptr = (void**)IntPtr.Zero.ToPointer();
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(PropsManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(PropsManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

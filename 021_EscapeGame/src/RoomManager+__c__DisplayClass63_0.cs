@@ -204,7 +204,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			// and a null operator is passed as a zero pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(op);
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__1_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__1_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// A native exception is written into intPtr rather than thrown, so it must be rethrown
 			// here or it would be lost.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -218,7 +218,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(op);
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__3_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__3_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -230,7 +230,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(op);
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__4_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__4_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -242,7 +242,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IntPtr intPtr = default(IntPtr);
 			// No arguments, so a null argument array is passed.
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__5_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__5_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -253,7 +253,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__7_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__7_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -264,7 +264,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__6_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass63_0.NativeMethodInfoPtr__TeleportToAbilityRoomProcess_b__6_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

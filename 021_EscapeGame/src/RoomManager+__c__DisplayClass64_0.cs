@@ -76,7 +76,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
 			// The constructor takes no arguments, so the argument array stays null.
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass64_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass64_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -92,7 +92,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(op);
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass64_0.NativeMethodInfoPtr__TeleportToTargetRoomProcess_b__1_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass64_0.NativeMethodInfoPtr__TeleportToTargetRoomProcess_b__1_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Rethrows any native exception as a managed one so callers see failures from the
 			// native step.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -106,7 +106,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(op);
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass64_0.NativeMethodInfoPtr__TeleportToTargetRoomProcess_b__4_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass64_0.NativeMethodInfoPtr__TeleportToTargetRoomProcess_b__4_Internal_Void_IOperate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -117,7 +117,7 @@ public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<Roo
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass64_0.NativeMethodInfoPtr__TeleportToTargetRoomProcess_b__5_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RoomManager.__c__DisplayClass64_0.NativeMethodInfoPtr__TeleportToTargetRoomProcess_b__5_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

@@ -1,7 +1,6 @@
 using System;
 using Cinemachine;
 using EscapeGame.Core.Enum;
-using EscapeGame.Module.EventManager;
 using EscapeGame.Module.PromptModule;
 using EscapeGame.Utils.ManagerUtils;
 using GameCreator.Runtime.Common;
@@ -37,11 +36,11 @@ public partial class RoomManager : ManagerBase<RoomManager>
     {
     }
 
-    protected override void Awake()
+    public override void Awake()
     {
     }
 
-    protected override void Start()
+    public override void Start()
     {
     }
 

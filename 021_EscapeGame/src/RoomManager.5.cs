@@ -8,7 +8,6 @@ using EscapeGame.Utils.Localization;
 //使用别名
 using AsyncLoadMethod = EscapeGame.Module.Scene.LevelManager.AsyncLoadMethod;
 using GameCreator.Runtime.Common;
-using EscapeGame.Config.System;
 
 public partial class RoomManager : ManagerBase<RoomManager>
 {

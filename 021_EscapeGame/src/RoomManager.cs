@@ -2,7 +2,6 @@ using Cysharp.Threading.Tasks;
 using EscapeGame.AutoNPBInfo;
 using EscapeGame.Module.JumpScene;
 using EscapeGame.Module.LevelManage;
-using EscapeGame.Module.Signal;
 using EscapeGame.Scripts.Task;
 using EscapeGame.Utils;
 using Framework;
@@ -15,7 +14,7 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.ResourceManagement.ResourceProviders;
 using UnityEngine.SceneManagement;
 
-public partial class RoomManager : ManagerUtils.ManagerBase<RoomManager>
+public partial class RoomManager : EscapeGame.Utils.ManagerUtils.ManagerBase<RoomManager>
 {
     /// <summary>
     /// Get-only property, so it can be set only during construction; supplies the current room's

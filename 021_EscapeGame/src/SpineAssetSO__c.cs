@@ -44,7 +44,7 @@ public partial class SpineAssetSO
             : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             System.IntPtr intPtr = default(System.IntPtr);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -60,7 +60,7 @@ public partial class SpineAssetSO
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(go);
             // The instance pointer is checked for null before the invoke, so a detached wrapper
             // throws before the native code runs.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetOptions_b__5_0_Internal_Boolean_AnimationReferenceAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetOptions_b__5_0_Internal_Boolean_AnimationReferenceAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the bool boxed, so it is unboxed before the value is read.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -74,7 +74,7 @@ public partial class SpineAssetSO
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* args = stackalloc System.IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(go);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetOptions_b__5_1_Internal_String_AnimationReferenceAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetOptions_b__5_1_Internal_String_AnimationReferenceAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native string is converted to a managed string. A zero result gives null.
             return IL2CPP.Il2CppStringToManaged(intPtr2);

@@ -83,7 +83,7 @@ public class TimerEventNode : BaseTimerNode
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Process()
+	protected override unsafe void Process()
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Process_Protected_Virtual_Void_0);

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Cinemachine;
 using CustomPlugins.Zone.Cinemachine;
 using EscapeGame.Character;
-using EscapeGame.GameManager;
 using EscapeGame.Level;
 using EscapeGame.Player;
 using EscapeGame.Player.Core;

@@ -36,7 +36,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : global::Il2CppSyst
         void** args = null;
         // Static method, so the instance argument is IntPtr.Zero; no arguments are passed, so args
         // stays null.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, args, out exception);
         // Turns any native exception reported through the out pointer into a managed exception
         // before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,7 +53,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : global::Il2CppSyst
         void** args = null;
         // The instance must be non-null here, which the allocation in the chained constructor
         // provides.
-        IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

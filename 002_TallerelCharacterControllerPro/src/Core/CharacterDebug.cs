@@ -305,7 +305,7 @@ public class CharacterDebug : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// The method takes no parameters, so a null argument array is passed.
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCharacterInfoText_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCharacterInfoText_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		// Any exception raised in native code arrives as a pointer and is rethrown here as a
 		// managed exception. Without this step, native failures would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -321,7 +321,7 @@ public class CharacterDebug : MonoBehaviour
 		// in the NotNull conversion before the call is made.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(contact));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWallHit_Private_Void_Contact_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWallHit_Private_Void_Contact_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -331,7 +331,7 @@ public class CharacterDebug : MonoBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGroundedStateExit_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGroundedStateExit_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -341,7 +341,7 @@ public class CharacterDebug : MonoBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStableStateExit_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStableStateExit_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -352,7 +352,7 @@ public class CharacterDebug : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(contact));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHeadHit_Private_Void_Contact_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHeadHit_Private_Void_Contact_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -362,7 +362,7 @@ public class CharacterDebug : MonoBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -376,7 +376,7 @@ public class CharacterDebug : MonoBehaviour
 		// Both arguments are object references, so they are passed as plain object pointers. A
 		// null renderer or material becomes a zero pointer and reaches the native method as null.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(mat);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRenderersMat_Private_Void_Renderer_Material_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRenderersMat_Private_Void_Renderer_Material_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -386,7 +386,7 @@ public class CharacterDebug : MonoBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -398,7 +398,7 @@ public class CharacterDebug : MonoBehaviour
 		// engine's own call.
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -408,7 +408,7 @@ public class CharacterDebug : MonoBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -418,7 +418,7 @@ public class CharacterDebug : MonoBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -429,7 +429,7 @@ public class CharacterDebug : MonoBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = (IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

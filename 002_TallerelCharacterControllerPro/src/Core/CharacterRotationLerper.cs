@@ -124,7 +124,7 @@ public class CharacterRotationLerper : CharacterGraphics
 		IntPtr ptr = IntPtr.Zero;
 		// Resolved through the object's virtual table, so a native subclass override of OnValidate
 		// runs. The other methods below call their method pointer directly.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterRotationLerper.NativeMethodInfoPtr_OnValidate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterRotationLerper.NativeMethodInfoPtr_OnValidate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		// Rethrows a native exception as a managed one, so a native failure surfaces to the
 		// caller.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -135,7 +135,7 @@ public class CharacterRotationLerper : CharacterGraphics
 	public unsafe void Start()
 	{
 		IntPtr ptr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -144,7 +144,7 @@ public class CharacterRotationLerper : CharacterGraphics
 	public unsafe void OnEnable()
 	{
 		IntPtr ptr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -153,7 +153,7 @@ public class CharacterRotationLerper : CharacterGraphics
 	public unsafe void OnDisable()
 	{
 		IntPtr ptr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -166,7 +166,7 @@ public class CharacterRotationLerper : CharacterGraphics
 	public unsafe void Update()
 	{
 		IntPtr ptr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -179,7 +179,7 @@ public class CharacterRotationLerper : CharacterGraphics
 	public unsafe CharacterRotationLerper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterRotationLerper>.NativeClassPtr))
 	{
 		IntPtr ptr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(CharacterRotationLerper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -53,7 +53,7 @@ public class PhysicsActorSync : MonoBehaviour
 	public unsafe void Awake()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows any native exception raised by Awake as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -63,7 +63,7 @@ public class PhysicsActorSync : MonoBehaviour
 	public unsafe void FixedUpdate()
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -75,7 +75,7 @@ public class PhysicsActorSync : MonoBehaviour
 		// The native object is allocated by the chained constructor above; this runs its native
 		// constructor.
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

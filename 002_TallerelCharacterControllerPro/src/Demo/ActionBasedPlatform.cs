@@ -75,7 +75,7 @@ namespace Tallerel.CharacterControllerPro.Demo {
 		private unsafe void InvokeNative(System.IntPtr method) {
 			System.IntPtr exception = default;
 			// Null argument array, because every method invoked here takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Rethrows a native exception as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

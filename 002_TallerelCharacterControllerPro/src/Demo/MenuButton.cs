@@ -63,7 +63,7 @@ namespace Tallerel.CharacterControllerPro.Demo
             void** param = null;
             // The native method takes no arguments, so a null argument array is passed. Any native
             // exception is written into exc rather than thrown.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             // Rethrows a native exception as a managed one. Without this, a failure inside the
             // native method would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -76,7 +76,7 @@ namespace Tallerel.CharacterControllerPro.Demo
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -90,7 +90,7 @@ namespace Tallerel.CharacterControllerPro.Demo
             // method's single parameter.
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -101,7 +101,7 @@ namespace Tallerel.CharacterControllerPro.Demo
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -112,7 +112,7 @@ namespace Tallerel.CharacterControllerPro.Demo
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -123,7 +123,7 @@ namespace Tallerel.CharacterControllerPro.Demo
         {
             IntPtr exc = default(IntPtr);
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -10,6 +10,10 @@ namespace Tallerel.CharacterControllerPro.Demo
 
         public RigidbodyComponent RigidbodyComponent { get; protected set; }
 
+        public Platform(IntPtr pointer) : base(pointer) { }
+
+        public Platform() { }
+
         /// <summary>
         /// Overrides must call base.Awake or the property stays unassigned.
         /// </summary>

@@ -25,7 +25,7 @@ public class OrbitPlanet : MonoBehaviour
         IntPtr exc = default;
         // There are no arguments, so the argument array is null, and the returned pointer is
         // unused for a void method.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(OrbitPlanet.NativeMethodInfoPtr_Awake_Private_Void_0, intPtr, null, ref exc);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(OrbitPlanet.NativeMethodInfoPtr_Awake_Private_Void_0, intPtr, null, out exc);
         // Any exception thrown by the native method is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -36,7 +36,7 @@ public class OrbitPlanet : MonoBehaviour
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ptr = IL2CPP.il2cpp_runtime_invoke(OrbitPlanet.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, intPtr, null, ref exc);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(OrbitPlanet.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -46,7 +46,7 @@ public class OrbitPlanet : MonoBehaviour
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ptr = IL2CPP.il2cpp_runtime_invoke(OrbitPlanet.NativeMethodInfoPtr_Orbit_Public_Vector3_0, intPtr, null, ref exc);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(OrbitPlanet.NativeMethodInfoPtr_Orbit_Public_Vector3_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call hands back a boxed Vector3, so the value is unboxed and copied out. This
         // only runs after the exception check above, so a failed call never reaches this
@@ -60,7 +60,7 @@ public class OrbitPlanet : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OrbitPlanet>.NativeClassPtr))
     {
         IntPtr exc = default;
-        var ptr = IL2CPP.il2cpp_runtime_invoke(OrbitPlanet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(OrbitPlanet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

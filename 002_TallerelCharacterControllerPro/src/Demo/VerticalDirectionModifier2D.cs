@@ -38,7 +38,7 @@ public class VerticalDirectionModifier2D : VerticalDirectionModifier
         // the call.
         IntPtr zero = IntPtr.Zero ;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke ( NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0 , IL2CPP.Il2CppObjectBaseToPtrNotNull ( ( Il2CppObjectBase ) this ) , ( void ** ) ptr
-                                                                                                             , ref zero ) ;
+                                                                                                             , out zero ) ;
         Il2CppException.RaiseExceptionIfNecessary ( zero ) ;
     }
 
@@ -51,7 +51,7 @@ public class VerticalDirectionModifier2D : VerticalDirectionModifier
         // takes no arguments, so the argument list is null.
         IntPtr* ptr = null ;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke ( NativeMethodInfoPtr__ctor_Public_Void_0 , IL2CPP.Il2CppObjectBaseToPtrNotNull ( ( Il2CppObjectBase ) this ) , ( void ** ) ptr
-                                                                                             , ref zero ) ;
+                                                                                             , out zero ) ;
         Il2CppException.RaiseExceptionIfNecessary ( zero ) ;
     }
 

@@ -36,7 +36,7 @@ public class VerticalDirectionModifier3D : VerticalDirectionModifier
         // Any native exception lands in zero rather than unwinding through managed frames, so the
         // check below must follow the call.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke ( NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0 , IL2CPP.Il2CppObjectBaseToPtrNotNull ( ( Il2CppObjectBase ) this ) , ( void ** ) ptr
-                                                                                                             , ref zero ) ;
+                                                                                                             , out zero ) ;
         Il2CppException.RaiseExceptionIfNecessary ( zero ) ;
     }
 
@@ -48,7 +48,7 @@ public class VerticalDirectionModifier3D : VerticalDirectionModifier
         // No arguments, so the argument array is null.
         IntPtr* ptr = null ;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke ( NativeMethodInfoPtr__ctor_Public_Void_0 , IL2CPP.Il2CppObjectBaseToPtrNotNull ( ( Il2CppObjectBase ) this ) , ( void ** ) ptr
-                                                                                             , ref zero ) ;
+                                                                                             , out zero ) ;
         Il2CppException.RaiseExceptionIfNecessary ( zero ) ;
     }
 

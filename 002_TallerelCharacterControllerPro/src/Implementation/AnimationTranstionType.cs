@@ -9,6 +9,10 @@ namespace Tallerel.CharacterControllerPro.Implementation
         ClipTransition,
         Blend1D,
         Blend2D,
-        Manual
+        Manual,
+        none,
+        enter,
+        state,
+        end,
     }
 }

@@ -16,6 +16,9 @@ namespace Tallerel.CharacterControllerPro.Implementation
         NormalizeInputSecondaryX,
         NormalizeInputSecondaryY,
         FreeStyle,
-        Curve
+        Curve,
+        Input,
+        Constant,
+        Random,
     }
 }

@@ -9,6 +9,16 @@ namespace Tallerel.CharacterControllerPro.Implementation
         InputPrimarilyX,
         InputPrimarilyY,
         InputSecondaryX,
-        InputSecondaryY
+        InputSecondaryY,
+        Linear,
+        Curve,
+        MinimumRemap,
+        GroundHorizontalVelocity,
+        GroundVerticalVelocity,
+        HorizontalVelocity,
+        VerticalVelocity,
+        HorizontalVelocityWithMaterialMultiplier,
+        VerticalVelocityWithMaterialMultiplier,
+        IncomingMovementSpeed,
     }
 }

@@ -63,6 +63,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
 
         private void Start()
         {
+            StartMachine();
         }
 
         /// <summary>

@@ -42,11 +42,6 @@ namespace Tallerel.CharacterControllerPro.Implementation
         public AxisControlType PlanarAxisControlTypeX;
         public float PlanarConstantAxisValueX;
 
-        /// <summary>
-        /// This property has a getter and no setter, so only code inside this class can assign it;
-        /// the Inspector cannot edit it as it does the public fields.
-        /// </summary>
-        public Vector2 StateLockPeriod { get; }
         public void UpdateParameters() { }
         /// <summary>
         /// Unity calls OnValidate only in the editor, when the asset is loaded or a value is

@@ -96,7 +96,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
 		private unsafe IntPtr Invoke(IntPtr method, void** args)
 		{
 			IntPtr exception = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// A managed exception thrown inside the native call comes back through this out
 			// pointer and is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -138,7 +138,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
             void** param = null;
             // The method takes no arguments, so the argument array is null. Any exception raised
             // natively is returned through ptr and is not thrown here.
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CharacterBaseStateData.NativeMethodInfoPtr_UpdateParameters_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CharacterBaseStateData.NativeMethodInfoPtr_UpdateParameters_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
             // Turns a non-zero exception pointer from the native call into a managed exception.
             // Without this step a native failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -155,7 +155,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ptr = (System.IntPtr) 0;
             void** param = null;
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CharacterBaseStateData.NativeMethodInfoPtr_OnValidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CharacterBaseStateData.NativeMethodInfoPtr_OnValidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -172,7 +172,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
             void** param = null;
             // Runs the native constructor on the freshly allocated object so its fields get their
             // native default values.
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CharacterBaseStateData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
+            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CharacterBaseStateData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         

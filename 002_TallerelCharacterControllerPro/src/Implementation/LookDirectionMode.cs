@@ -7,6 +7,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
     {
         Movement,
         Target,
-        ExternalReference
+        ExternalReference,
+        Free,
     }
 }

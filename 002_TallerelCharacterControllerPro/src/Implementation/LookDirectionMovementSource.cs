@@ -7,6 +7,15 @@ namespace Tallerel.CharacterControllerPro.Implementation
     {
         Velocity,
         Input,
-        Keep
+        Keep,
+        Forward,
+        Transform,
+        FastestDirection,
+        InputRawDirection,
+        CurrentPlanarVelocity,
+        LookAndMove,
+        MoveTowardsFacingDirection,
+        RandomLook,
+        InitLook,
     }
 }

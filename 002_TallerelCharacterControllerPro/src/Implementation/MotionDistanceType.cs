@@ -6,6 +6,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
     public enum MotionDistanceType
     {
         FixedDistance,
-        unlimited
+        unlimited,
+        None,
     }
 }

@@ -7,6 +7,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
     {
         Top,
         Center,
-        Bottom
+        Bottom,
+        Mesh,
     }
 }

@@ -7,6 +7,9 @@ namespace Tallerel.CharacterControllerPro.Implementation
     {
         BaseAttackLock,
         SkillLock,
-        ActionLock
+        ActionLock,
+        Any,
+        Enter,
+        Exit,
     }
 }

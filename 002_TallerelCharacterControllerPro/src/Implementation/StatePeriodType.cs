@@ -7,6 +7,11 @@ namespace Tallerel.CharacterControllerPro.Implementation
     {
         Pre,
         Post,
-        Middle
+        Middle,
+        Entering,
+        Entered,
+        Updating,
+        Exiting,
+        Exited,
     }
 }

@@ -39,5 +39,6 @@ namespace Tallerel.CharacterControllerPro.Implementation
         TargetingEnemy = 12,
         LastInteractFriendly,
         TargetingFriendly,
+        Camera,
     }
 }

@@ -8,5 +8,6 @@ namespace Tallerel.CharacterControllerPro.Implementation
         Uniform,
 
         VelocityCurve,
+        Impulse,
     }
 }

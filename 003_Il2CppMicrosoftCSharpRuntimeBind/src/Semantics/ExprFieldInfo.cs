@@ -34,7 +34,7 @@ public sealed class ExprFieldInfo : ExprWithType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Field_Public_get_FieldSymbol_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Field_Public_get_FieldSymbol_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception reported through exc is rethrown here as a managed exception, so
 			// the result below is used only when the call succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ public sealed class ExprFieldInfo : ExprWithType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FieldType_Public_get_AggregateType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FieldType_Public_get_AggregateType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<AggregateType>(intPtr2) : null;
@@ -76,7 +76,7 @@ public sealed class ExprFieldInfo : ExprWithType
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(fieldType);
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(type);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FieldSymbol_AggregateType_CType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FieldSymbol_AggregateType_CType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

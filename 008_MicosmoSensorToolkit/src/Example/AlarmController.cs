@@ -63,7 +63,7 @@ public class AlarmController : MonoBehaviour
         {
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_get_Instance_Public_Static_get_AlarmController_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_get_Instance_Public_Static_get_AlarmController_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // A native exception is surfaced as a managed one before the result is used, so a
             // failed call never returns a stale pointer.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -94,7 +94,7 @@ public class AlarmController : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_get_IsAlarmState_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_get_IsAlarmState_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime invoke boxes value-type results, so the bool has to be unboxed from the
             // returned object.
@@ -111,7 +111,7 @@ public class AlarmController : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_get_WhoTrippedAlarm_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_get_WhoTrippedAlarm_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             GameObject result;
@@ -135,7 +135,7 @@ public class AlarmController : MonoBehaviour
             // argument is put in a one-slot stack buffer that lives only for this call.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_set_WhoTrippedAlarm_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_set_WhoTrippedAlarm_Private_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -148,7 +148,7 @@ public class AlarmController : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(whoTrippedAlarm);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_StartAlarm_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_StartAlarm_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -159,7 +159,7 @@ public class AlarmController : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_alarmRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr_alarmRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         Il2CppSystem.Collections.IEnumerator result;
@@ -182,7 +182,7 @@ public class AlarmController : MonoBehaviour
     {
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -357,7 +357,7 @@ public class AlarmController : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -368,7 +368,7 @@ public class AlarmController : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -382,7 +382,7 @@ public class AlarmController : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
@@ -405,7 +405,7 @@ public class AlarmController : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -418,7 +418,7 @@ public class AlarmController : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlarmController._alarmRoutine_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;

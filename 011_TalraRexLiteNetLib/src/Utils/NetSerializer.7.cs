@@ -36,7 +36,7 @@ namespace TalraRex.LiteNetLib.Utils
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 void** arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeStruct<T>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeStruct<TProperty>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 // A managed exception is raised only when the native call reported one. The result
                 // is read only after that check.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -159,7 +159,7 @@ namespace TalraRex.LiteNetLib.Utils
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 void** arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeClass<T>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeClass<TProperty>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FastCall<T>>(result);
             }

@@ -40,5 +40,10 @@ public enum LogFilterType
 	/// <summary>
 	/// 事件系统输出日志
 	/// </summary>
-	Event
+	Event,
+	Assert = 1 << 9,
+	Error = 1 << 10,
+	Warning = 1 << 11,
+	Log = 1 << 12,
+	Exception = 1 << 13
 }

@@ -5,7 +5,6 @@ using Il2CppSystem;
 
 namespace EscapeGame.Event
 {
-    [System.Serializable]
     public partial class EventManager : SerializedMonoBehaviour
     {
         protected virtual void InitializeSingleton()

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Sirenix.OdinInspector;
 namespace EscapeGame.Event;
-[Serializable]
 public partial class EventManager : SerializedMonoBehaviour
 {
 	/// <summary>
@@ -118,25 +117,6 @@ public partial class EventManager : SerializedMonoBehaviour
 		// through a delegate overload would target a different native method.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterEvent_Private_Void_String_UltEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-	}
-
-	[CallerCount(94)]
-	[CachedScanResults(RefRangeStart = 1159541, RefRangeEnd = 1159635, XrefRangeStart = 1159533, XrefRangeEnd = 1159541, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe UniTask<Il2CppSystem.Object> TriggerEvent(string eventName)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(eventName);
-		// Only the event name is passed, so the single-slot argument array is enough. The native
-		// method returns the task by pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerEvent_Public_UniTask_1_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		// This must run before the task is wrapped. If the native call threw, the result pointer
-		// would not be a valid task.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		// Wraps the returned native pointer as the awaitable result. Whatever object the event
-		// produces is only available once the task completes, and callers must cast it themselves.
-		return new UniTask<Il2CppSystem.Object>(intPtr2);
 	}
 
 	[CallerCount(76)]

@@ -12,7 +12,6 @@ using Il2CppSystem.Collections.Generic;
 
 namespace EscapeGame.Event;
 
-[Serializable]
 public partial class EventManager : SerializedMonoBehaviour
 {
     public unsafe Dictionary<string, UltEventBase> eventDictionary

@@ -21,8 +21,7 @@ using UltEvents;
 using UnityEngine;
 
 namespace EscapeGame.Event {
-    [Serializable]
-    public class EventManager : SerializedMonoBehaviour {
+    public partial class EventManager : SerializedMonoBehaviour {
         public Dictionary<string,UltEvent> ultEventDict = new Dictionary<string,UltEvent>();
         public Dictionary<string,UltEvent<object>> ultEventDictWithParam = new Dictionary<string,UltEvent<object>>();
         public Dictionary<string,UltEventBase> globalUltEventDict = new Dictionary<string,UltEventBase>();

@@ -127,27 +127,4 @@ public abstract partial class AssetsManager : global::Il2CppSystem.Object
         NativeMethodInfoPtr_TryUnloadScene_Public_Static_Void_String_LoadSceneMode_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663912);
     }
 
-    /// <summary>
-    /// CallerCount(0) and CachedScanResults are metadata about the native method and do not change
-    /// how this wrapper runs.
-    /// </summary>
-    [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1160254, XrefRangeEnd = 1160270, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    [System.Runtime.CompilerServices.SpecialName]
-    public static unsafe void add_OnAssetLoaded(global::Il2CppSystem.Action<string> value)
-    {
-        // The native invoke takes an array of argument pointers; one slot holds the single
-        // delegate argument. Stack allocation avoids a heap allocation on each call, and the
-        // pointers are only needed for the duration of the call.
-        nint* args = stackalloc nint[1];
-        // A null value becomes a zero pointer here, and the native add method receives it as is.
-        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-        // The instance argument is default (zero) because the event is static. Any exception
-        // thrown on the native side is returned through the out parameter instead of being raised
-        // in managed code.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnAssetLoaded_Public_Static_add_Void_Action_1_String_0, default, (void**)args, out var exception);
-        // Turns a native exception into a managed one; without this call a failure during
-        // subscription would go unnoticed.
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-    }
 }

@@ -10,20 +10,6 @@ namespace EscapeGame.Manager
 {
     public abstract partial class AssetsManager : Object
     {
-        public static unsafe void remove_OnAssetLoaded(Il2CppSystem.Action<string> value)
-        {
-            // Arguments are passed as an array of native pointers on the stack; the array length
-            // must match the native method's parameter count and order exactly, since the runtime
-            // reads them by position.
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            // Static methods are invoked with IntPtr.Zero as the instance; any managed exception
-            // raised on the native side is returned through exc rather than thrown, so the next
-            // line must run before anything else uses the call's outcome.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnAssetLoaded_Public_Static_rem_Void_Action_1_String_0, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
         /// <summary>
         /// Returns a native coroutine that prepares the named package in editor mode; the work runs
         /// only when the enumerator is stepped, not during this call.
@@ -156,99 +142,6 @@ namespace EscapeGame.Manager
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPackageAllCacheManifestFiles_Private_Static_IEnumerator_String_0, IntPtr.Zero, (void**)args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result) : null;
-        }
-
-        public static unsafe Il2CppSystem.Collections.IEnumerator ClearPackageUnusedCacheManifestFiles(string packageName)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(packageName);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPackageUnusedCacheManifestFiles_Private_Static_IEnumerator_String_0, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return result != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result) : null;
-        }
-
-        /// <summary>
-        /// Stores a loaded scene handle under a key of scene location and load mode, so the same
-        /// location loaded with Single and Additive modes maps to two keys.
-        /// </summary>
-        public static unsafe void CreateSceneCache(Il2CppSystem.ValueTuple<string, LoadSceneMode> tupleKey, SceneHandle handle, Il2CppSystem.Action<Scene> onComplete)
-        {
-            IntPtr* args = stackalloc IntPtr[3];
-            // A ValueTuple is a value type, so the native method expects a pointer to the unboxed
-            // struct data, not the boxed object; the NotNull variant is used because unboxing has
-            // no meaning for a null reference, so tupleKey must be non-null.
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tupleKey));
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(handle);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
-            // The native method returns void, so the result pointer is ignored and only the
-            // exception slot is checked.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSceneCache_Private_Static_Void_ValueTuple_2_String_LoadSceneMode_SceneHandle_Action_1_Scene_0, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        /// <summary>
-        /// Delivers a cached asset of type T for location through onComplete; completion is
-        /// reported only through the callback.
-        /// </summary>
-        public static unsafe void LoadAssetFromCache<T>(string location, AssetHandle handle, Il2CppSystem.Action<T> onComplete) where T : UnityEngine.Object
-        {
-            IntPtr* args = stackalloc IntPtr[3];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(location);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(handle);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
-            // Generic methods resolve their native method pointer per type argument through
-            // MethodInfoStoreGeneric, so each distinct T gets its own method info; T must be a
-            // UnityEngine.Object type known to the native side.
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_LoadAssetFromCache_Private_Static_Void_String_AssetHandle_Action_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public static unsafe void CreateAssetCache<T>(string location, AssetHandle handle, Il2CppSystem.Action<T> onComplete) where T : UnityEngine.Object
-        {
-            IntPtr* args = stackalloc IntPtr[3];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(location);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(handle);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateAssetCache_Private_Static_Void_String_AssetHandle_Action_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        /// <summary>
-        /// The raw file callback receives the bytes as a native byte array plus two strings, in the
-        /// order declared by the Action type.
-        /// </summary>
-        public static unsafe void LoadRawFileFromCache(string location, RawFileHandle handle, Il2CppSystem.Action<Il2CppStructArray<byte>, string, string> onComplete)
-        {
-            IntPtr* args = stackalloc IntPtr[3];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(location);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(handle);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadRawFileFromCache_Private_Static_Void_String_RawFileHandle_Action_3_Il2CppStructArray_1_Byte_String_String_0, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public static unsafe void CreateRawFileCache(string location, RawFileHandle handle, Il2CppSystem.Action<Il2CppStructArray<byte>, string, string> onComplete)
-        {
-            IntPtr* args = stackalloc IntPtr[3];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(location);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(handle);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRawFileCache_Private_Static_Void_String_RawFileHandle_Action_3_Il2CppStructArray_1_Byte_String_String_0, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        /// <summary>
-        /// Like LoadAssetFromCache, but the callback receives a native List of T holding every
-        /// asset at the location.
-        /// </summary>
-        public static unsafe void LoadAllAssetsFromCache<T>(string location, AllAssetsHandle handle, Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<T>> onComplete) where T : UnityEngine.Object
-        {
-            IntPtr* args = stackalloc IntPtr[3];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(location);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(handle);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_LoadAllAssetsFromCache_Private_Static_Void_String_AllAssetsHandle_Action_1_List_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

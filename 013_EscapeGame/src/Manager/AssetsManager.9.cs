@@ -6,6 +6,7 @@ using Cysharp.Threading.Tasks.Linq;
 using EscapeGame.Event;
 using EscapeGame.Util;
 using Newtonsoft.Json.Linq;
+using SimpleJSON;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using YooAsset;
@@ -13,7 +14,7 @@ using Object = UnityEngine.Object;
 
 namespace EscapeGame.Manager
 {
-    public abstract class AssetsManager
+    public abstract partial class AssetsManager
     {
         public static ResourcePackage MainPackage => YooAssets.TryGetPackage(ProjectExtension.PackageName());
 

@@ -47,7 +47,7 @@ namespace RootMotion.Demos
                 IntPtr exception = default(IntPtr);
                 // The native method takes no parameters, so a null argument array is passed.
                 IntPtr args = (IntPtr)(void*)null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputVector_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputVector_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 // Any exception thrown on the native side is rethrown here as a managed exception
                 // before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,7 +63,7 @@ namespace RootMotion.Demos
         {
             IntPtr exception = default(IntPtr);
             IntPtr args = (IntPtr)(void*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -73,7 +73,7 @@ namespace RootMotion.Demos
         {
             IntPtr exception = default(IntPtr);
             IntPtr args = (IntPtr)(void*)null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

@@ -6,7 +6,7 @@ namespace NodeCanvas.DialogueTrees
 {
 	/// <summary>Data for a CGNode</summary>
 	[Serializable]
-	public class CGNodeData
+	public partial class CGNodeData
 	{
         /// <summary>
         /// Name of the presentation layout used to show this picture.

@@ -36,7 +36,7 @@ namespace Obfuz
                 IntPtr* args = null;
                 // The slot is resolved against the runtime object's own class, so an override in a
                 // subclass runs. The getter takes no arguments, so args stays null.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OpCodeCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref returnedException);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OpCodeCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out returnedException);
                 // A native exception comes back through returnedException and is rethrown here as
                 // a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -59,7 +59,7 @@ namespace Obfuz
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(key);
             // Constructors are called directly, not through virtual lookup.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref returnedException);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
         }
 

@@ -6,7 +6,7 @@ namespace cfg
     /// Managed proxy over the runtime's cfg.BufferTable object; every member reads or writes native
     /// memory or calls the native method, so no state lives on the managed side.
     /// </summary>
-    public sealed class BufferTable : Luban.BeanBase
+    public sealed partial class BufferTable : Luban.BeanBase
     {
         private static readonly nint NativeFieldInfoPtr_Id;
         private static readonly nint NativeFieldInfoPtr_BuffType;

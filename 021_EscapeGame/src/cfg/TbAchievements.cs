@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace cfg
 {
-public class TbAchievements : Il2CppSystem.Object
+public class TbAchievements : Il2CppSystem.Object, ITable
 {
     private static readonly nint NativeFieldInfoPtr__dataMap;
     private static readonly nint NativeFieldInfoPtr__dataList;

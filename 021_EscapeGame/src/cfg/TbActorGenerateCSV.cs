@@ -1,6 +1,6 @@
 namespace cfg
 {
-public partial class TbActorGenerateCSV
+public partial class TbActorGenerateCSV : ITable
 {
     private readonly System.Collections.Generic.Dictionary<string, ActorGenerateCSV> _dataMap;
     private readonly System.Collections.Generic.List<ActorGenerateCSV> _dataList;
@@ -23,9 +23,9 @@ public partial class TbActorGenerateCSV
             ActorGenerateCSV _v;
             _v = ActorGenerateCSV.DeserializeActorGenerateCSV(_buf);
             _dataList.Add(_v);
-            // Dictionary.Add throws on a duplicate ActorGenID, so a buffer repeating a key aborts
+            // Dictionary.Add throws on a duplicate UID, so a buffer repeating a key aborts
             // the reload part way, leaving both collections partly filled.
-            _dataMap.Add(_v.ActorGenID, _v);
+            _dataMap.Add(_v.UID, _v);
         }
     }
 

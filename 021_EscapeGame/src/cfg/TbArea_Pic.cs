@@ -3,7 +3,7 @@ namespace cfg
 using System;
 using Luban;
 
-public class TbArea_Pic
+public class TbArea_Pic : ITable
 {
     private readonly System.Collections.Generic.Dictionary<string, Area_Pic> _dataMap;
     private readonly System.Collections.Generic.List<Area_Pic> _dataList;
@@ -25,10 +25,10 @@ public class TbArea_Pic
             Area_Pic _v;
             _v = Area_Pic.DeserializeArea_Pic(_buf);
             _dataList.Add(_v);
-            // Dictionary.Add throws on a repeated key, so data with two entries sharing a Key
+            // Dictionary.Add throws on a repeated key, so data with two entries sharing an Id
             // fails the load partway, leaving the list and map holding only the entries read so
             // far.
-            _dataMap.Add(_v.Key, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

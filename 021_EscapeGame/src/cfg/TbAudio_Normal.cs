@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace cfg;
 
-public unsafe class TbAudio_Normal : Il2CppSystem.Object
+public unsafe class TbAudio_Normal : Il2CppSystem.Object, ITable
 {
     private static readonly IntPtr NativeFieldInfoPtr__dataMap;
 

@@ -19,7 +19,7 @@ namespace cfg;
 /// Managed proxy for the native cfg.TbBufferTable object; every member forwards to the game's
 /// runtime through the native method and field handles resolved once in the static constructor.
 /// </summary>
-public class TbBufferTable : Il2CppSystem.Object
+public class TbBufferTable : Il2CppSystem.Object, ITable
 {
     private static readonly nint NativeFieldInfoPtr__dataMap;
 

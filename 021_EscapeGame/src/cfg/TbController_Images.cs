@@ -4,7 +4,7 @@ using Luban;
 
 namespace cfg
 {
-public partial class TbController_Images
+public partial class TbController_Images : ITable
 {
     private readonly System.Collections.Generic.Dictionary<TbCfg.InputDeviceType, Controller_Images> _dataMap;
     private readonly List<Controller_Images> _dataList;
@@ -29,9 +29,9 @@ public partial class TbController_Images
             Controller_Images _v;
             _v = Controller_Images.DeserializeController_Images(_buf);
             _dataList.Add(_v);
-            // Dictionary.Add throws on a duplicate Device, so two rows for one device type fail
+            // Dictionary.Add throws on a duplicate InputDeviceType, so two rows for one device type fail
             // the reload midway, leaving both collections partly filled.
-            _dataMap.Add(_v.Device, _v);
+            _dataMap.Add(_v.InputDeviceType, _v);
         }
     }
 

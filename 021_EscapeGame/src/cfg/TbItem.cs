@@ -1,6 +1,6 @@
 namespace cfg 
 {
-public class TbItem
+public class TbItem : ITable
 {
     private System.Collections.Generic.Dictionary<int, cfg.Item> _dataMap;
     private System.Collections.Generic.List<cfg.Item> _dataList;
@@ -23,9 +23,9 @@ public class TbItem
             cfg.Item _v;
             _v = cfg.Item.DeserializeItem(_buf);
             _dataList.Add(_v);
-            // Dictionary.Add throws on a duplicate ItemId, which aborts the reload with the table
+            // Dictionary.Add throws on a duplicate Id, which aborts the reload with the table
             // partly filled.
-            _dataMap.Add(_v.ItemId, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

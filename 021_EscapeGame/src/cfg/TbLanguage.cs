@@ -3,7 +3,7 @@ using Luban;
 
 namespace cfg
 {
-public class TbLanguage 
+public class TbLanguage : Il2CppSystem.Object, ITable 
 {
     private readonly Dictionary<string, LanguageCnf> _dataMap;
     private readonly List<LanguageCnf> _dataList;
@@ -27,9 +27,9 @@ public class TbLanguage
             LanguageCnf _v;
             _v = LanguageCnf.DeserializeLanguageCnf(_buf);
             _dataList.Add(_v);
-            // Dictionary.Add throws ArgumentException on a duplicate Name, leaving the table
+            // Dictionary.Add throws ArgumentException on a duplicate Id, leaving the table
             // partly filled; the list already holds that entry, so list and map disagree.
-            _dataMap.Add(_v.Name, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

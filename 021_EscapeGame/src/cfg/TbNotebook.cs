@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace cfg;
 
-public class TbNotebook : Il2CppSystem.Object
+public class TbNotebook : Il2CppSystem.Object, ITable
 {
     private static readonly IntPtr NativeFieldInfoPtr__dataMap;
 

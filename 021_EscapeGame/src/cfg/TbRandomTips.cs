@@ -2,7 +2,7 @@ using Luban;
 
 namespace cfg
 {
-public partial class TbRandomTips
+public partial class TbRandomTips : ITable
 {
     private readonly System.Collections.Generic.Dictionary<string, cfg.RandomTips> _dataMap;
     private readonly System.Collections.Generic.List<cfg.RandomTips> _dataList;
@@ -28,7 +28,7 @@ public partial class TbRandomTips
             { if(!_buf.ReadBool()){ _v = null; } else { _v = cfg.RandomTips.DeserializeRandomTips(_buf); }  }
             _dataList.Add(_v);
             // Dictionary.Add throws on a duplicate key, so keys must be unique.
-            _dataMap.Add(_v.Key, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

@@ -13,7 +13,7 @@ namespace cfg
 /// Managed proxy over a native IL2CPP object: it holds no table data itself, and every member reads
 /// native memory or invokes the native method, so behavior follows the loaded game assembly.
 /// </summary>
-public class TbRoleInfo : Il2CppSystem.Object
+public class TbRoleInfo : Il2CppSystem.Object, ITable
 {
     private static readonly nint NativeFieldInfoPtr__dataMap;
     

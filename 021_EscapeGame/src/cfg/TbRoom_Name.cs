@@ -9,7 +9,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
 namespace cfg;
 
-public class TbRoom_Name : Il2CppSystem.Object
+public class TbRoom_Name : Il2CppSystem.Object, ITable
 {
 	private static readonly nint NativeFieldInfoPtr__dataMap;
 

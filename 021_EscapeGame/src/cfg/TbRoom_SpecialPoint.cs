@@ -11,7 +11,7 @@ using System.Collections.Generic;
 
 namespace cfg
 {
-    public class TbRoom_SpecialPoint : Il2CppSystem.Object
+    public class TbRoom_SpecialPoint : Il2CppSystem.Object, ITable
     {
         /// <summary>
         /// Field handle resolved once by name in the static constructor; the _dataMap property adds

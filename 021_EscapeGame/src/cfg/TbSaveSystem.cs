@@ -13,7 +13,7 @@ using UnityEngine;
 
 namespace cfg;
 
-public class TbSaveSystem : Il2CppSystem.Object
+public class TbSaveSystem : Il2CppSystem.Object, ITable
 {
     private static readonly nint NativeFieldInfoPtr__dataMap;
 

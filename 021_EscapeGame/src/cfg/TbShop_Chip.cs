@@ -2,7 +2,7 @@ using Il2CppSystem.Collections.Generic;
 using System.Collections.Generic;
 namespace cfg
 {
-    public class TbShop_Chip: Il2CppSystem.Object 
+    public class TbShop_Chip: Il2CppSystem.Object, ITable 
     {
         private Il2CppSystem.Collections.Generic.Dictionary<int, Shop_Chip> _dataMap;
         private Il2CppSystem.Collections.Generic.List<Shop_Chip> _dataList;
@@ -24,9 +24,9 @@ namespace cfg
             {
                 Shop_Chip  _v;
                 _v = Shop_Chip.DeserializeShop_Chip(_buf);
-                // Add throws on a duplicate NOID. The load then stops, leaving a partly filled map
+                // Add throws on a duplicate Id. The load then stops, leaving a partly filled map
                 // and the list from the previous load.
-                _dataMap.Add(_v.NOID, _v);
+                _dataMap.Add(_v.Id, _v);
             }
             _dataList = new Il2CppSystem.Collections.Generic.List<Shop_Chip>();
             

@@ -2,7 +2,7 @@ using Il2CppSystem.Collections.Generic;
 using System.Collections.Generic;
 namespace cfg
 {
-    public class TbShop_ChipSlot_Upgrade: Il2CppSystem.Object 
+    public class TbShop_ChipSlot_Upgrade: Il2CppSystem.Object, ITable 
     {
         private Il2CppSystem.Collections.Generic.Dictionary<int, Shop_ChipSlot_Upgrade> _dataMap;
         private Il2CppSystem.Collections.Generic.List<Shop_ChipSlot_Upgrade> _dataList;
@@ -18,7 +18,7 @@ namespace cfg
         }
 
         /// <summary>
-        /// A size of zero yields empty tables. Each row is keyed by its NOID.
+        /// A size of zero yields empty tables. Each row is keyed by its Id.
         /// </summary>
         public virtual void ReloadData(Luban.ByteBuf _buf)
         {
@@ -27,9 +27,9 @@ namespace cfg
             {
                 Shop_ChipSlot_Upgrade  _v;
                 _v = Shop_ChipSlot_Upgrade.DeserializeShop_ChipSlot_Upgrade(_buf);
-                // A duplicate NOID makes Add throw. The map is then partly filled and the list
+                // A duplicate Id makes Add throw. The map is then partly filled and the list
                 // still holds the previous load's rows.
-                _dataMap.Add(_v.NOID, _v);
+                _dataMap.Add(_v.Id, _v);
             }
             _dataList = new Il2CppSystem.Collections.Generic.List<Shop_ChipSlot_Upgrade>();
             

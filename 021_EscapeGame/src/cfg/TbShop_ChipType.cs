@@ -12,7 +12,7 @@ namespace cfg;
 /// Managed proxy over a native table object; every member forwards to the native class found by
 /// name in the static constructor, so the native class must keep this name and namespace.
 /// </summary>
-public class TbShop_ChipType : Il2CppSystem.Object
+public class TbShop_ChipType : Il2CppSystem.Object, ITable
 {
     /// <summary>
     /// Wraps an existing native object at this address without running any native constructor; used
@@ -189,7 +189,7 @@ public class TbShop_ChipType : Il2CppSystem.Object
         get
         {
             nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num = IL2CPP.il2cpp_field_get_offset(TbShop_ChipType.NativeFieldInfoPtr__dataMap);
+            var num = IL2CPP.il2cpp_field_get_offset(TbShop_ChipType.NativeFieldInfoPtr__dataMap);
             // Reads the raw object pointer stored at this object's address plus the field offset;
             // zero becomes null.
             nint num2 = *(nint*)(a + (nint)((ulong)num));
@@ -207,7 +207,7 @@ public class TbShop_ChipType : Il2CppSystem.Object
         set
         {
             nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num = IL2CPP.il2cpp_field_get_offset(TbShop_ChipType.NativeFieldInfoPtr__dataMap);
+            var num = IL2CPP.il2cpp_field_get_offset(TbShop_ChipType.NativeFieldInfoPtr__dataMap);
             // Stores through the collector's write barrier so the native collector sees the new
             // reference; a plain pointer write here could let the referenced object be freed. Null
             // stores zero.
@@ -220,7 +220,7 @@ public class TbShop_ChipType : Il2CppSystem.Object
         get
         {
             nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num = IL2CPP.il2cpp_field_get_offset(TbShop_ChipType.NativeFieldInfoPtr__dataList);
+            var num = IL2CPP.il2cpp_field_get_offset(TbShop_ChipType.NativeFieldInfoPtr__dataList);
             nint num2 = *(nint*)(a + (nint)((ulong)num));
             Il2CppSystem.Collections.Generic.List<Shop_ChipType> result;
             if (num2 == 0)
@@ -236,7 +236,7 @@ public class TbShop_ChipType : Il2CppSystem.Object
         set
         {
             nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num = IL2CPP.il2cpp_field_get_offset(TbShop_ChipType.NativeFieldInfoPtr__dataList);
+            var num = IL2CPP.il2cpp_field_get_offset(TbShop_ChipType.NativeFieldInfoPtr__dataList);
             IL2CPP.il2cpp_gc_wbarrier_set_field(a, a + (nint)((ulong)num), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

@@ -12,7 +12,7 @@ namespace cfg;
 /// Managed proxy over the native normal-shop table; its structure and its rules match the chip-type
 /// table, with entries of type Shop_Normal.
 /// </summary>
-public class TbShop_Normal : Il2CppSystem.Object
+public class TbShop_Normal : Il2CppSystem.Object, ITable
 {
     /// <summary>
     /// Wraps an existing native object without running any native constructor.
@@ -180,7 +180,7 @@ public class TbShop_Normal : Il2CppSystem.Object
         get
         {
             nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num = IL2CPP.il2cpp_field_get_offset(TbShop_Normal.NativeFieldInfoPtr__dataMap);
+            var num = IL2CPP.il2cpp_field_get_offset(TbShop_Normal.NativeFieldInfoPtr__dataMap);
             nint num2 = *(nint*)(a + (nint)((ulong)num));
             Il2CppSystem.Collections.Generic.Dictionary<int, Shop_Normal> result;
             if (num2 == 0)
@@ -196,7 +196,7 @@ public class TbShop_Normal : Il2CppSystem.Object
         set
         {
             nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num = IL2CPP.il2cpp_field_get_offset(TbShop_Normal.NativeFieldInfoPtr__dataMap);
+            var num = IL2CPP.il2cpp_field_get_offset(TbShop_Normal.NativeFieldInfoPtr__dataMap);
             // The write barrier keeps the native collector aware of the stored reference; a null
             // value stores zero.
             IL2CPP.il2cpp_gc_wbarrier_set_field(a, a + (nint)((ulong)num), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -208,7 +208,7 @@ public class TbShop_Normal : Il2CppSystem.Object
         get
         {
             nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num = IL2CPP.il2cpp_field_get_offset(TbShop_Normal.NativeFieldInfoPtr__dataList);
+            var num = IL2CPP.il2cpp_field_get_offset(TbShop_Normal.NativeFieldInfoPtr__dataList);
             nint num2 = *(nint*)(a + (nint)((ulong)num));
             Il2CppSystem.Collections.Generic.List<Shop_Normal> result;
             if (num2 == 0)
@@ -224,7 +224,7 @@ public class TbShop_Normal : Il2CppSystem.Object
         set
         {
             nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num = IL2CPP.il2cpp_field_get_offset(TbShop_Normal.NativeFieldInfoPtr__dataList);
+            var num = IL2CPP.il2cpp_field_get_offset(TbShop_Normal.NativeFieldInfoPtr__dataList);
             IL2CPP.il2cpp_gc_wbarrier_set_field(a, a + (nint)((ulong)num), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

@@ -6,7 +6,7 @@ namespace cfg
 /// <summary>
 /// Table of difficulty rows, kept both in load order and keyed by Id.
 /// </summary>
-public sealed class TbUI_Difficult
+public sealed class TbUI_Difficult : ITable
 {
     private readonly Dictionary<int, UI_Difficult> _dataMap;
     private readonly List<UI_Difficult> _dataList;

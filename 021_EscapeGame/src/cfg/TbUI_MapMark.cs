@@ -4,9 +4,9 @@ using Luban;
 namespace cfg
 {
 /// <summary>
-/// Table of map mark rows, kept in load order and keyed by Mark.
+/// Table of map mark rows, kept in load order and keyed by Id.
 /// </summary>
-public sealed class TbUI_MapMark
+public sealed class TbUI_MapMark : ITable
 {
     private readonly Dictionary<int, UI_MapMark> _dataMap;
     private readonly List<UI_MapMark> _dataList;
@@ -27,8 +27,8 @@ public sealed class TbUI_MapMark
         {
             var _v = UI_MapMark.DeserializeUI_MapMark(_buf);
             _dataList.Add(_v);
-            // The key is Mark, not an Id; a repeated Mark makes Add throw mid-load.
-            _dataMap.Add(_v.Mark, _v);
+            // A repeated Id makes Add throw mid-load.
+            _dataMap.Add(_v.Id, _v);
         }
         
     }

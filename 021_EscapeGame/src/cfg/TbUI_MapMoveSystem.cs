@@ -15,7 +15,7 @@ namespace cfg
     /// every member reads or calls through base.Pointer, so the native object must stay alive for
     /// as long as this wrapper is used.
     /// </summary>
-    public class TbUI_MapMoveSystem : Il2CppSystem.Object
+    public class TbUI_MapMoveSystem : Il2CppSystem.Object, ITable
     {
         /// <summary>
         /// Wraps an already existing native object. Nothing is allocated and no native constructor

@@ -14,7 +14,7 @@ namespace cfg
     /// Managed proxy over the native cfg.TbUI_OverView table, with rows keyed by int id. Its layout
     /// matches TbUI_MapMoveSystem apart from the key type and the method tokens.
     /// </summary>
-    public class TbUI_OverView : Il2CppSystem.Object
+    public class TbUI_OverView : Il2CppSystem.Object, ITable
     {
         /// <summary>
         /// Binds to an existing native instance without allocating anything. The pointer must be

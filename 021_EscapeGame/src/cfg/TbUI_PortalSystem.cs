@@ -6,7 +6,7 @@ namespace cfg
 /// Managed wrapper over a native cfg.TbUI_PortalSystem object; every member forwards to the native
 /// runtime, so behaviour lives there and this class holds only the pointer.
 /// </summary>
-public class TbUI_PortalSystem : Il2CppSystem.Object
+public class TbUI_PortalSystem : Il2CppSystem.Object, ITable
 {
 /// <summary>
 /// Wraps an existing native object without calling its constructor; the pointer must refer to a

@@ -6,7 +6,7 @@ namespace cfg
 /// Managed wrapper over a native cfg.TbUI_RedDot table keyed by module style; every member forwards
 /// to the native runtime.
 /// </summary>
-public class TbUI_RedDot : Il2CppSystem.Object
+public class TbUI_RedDot : Il2CppSystem.Object, ITable
 {
 /// <summary>
 /// Wraps an existing native object as is; the pointer must refer to a live instance of this class.

@@ -15,7 +15,7 @@ namespace cfg
 /// object through a cached class, field or method handle, so this instance holds no data of its
 /// own.
 /// </summary>
-public class TbUI_SetingDropDown : Il2CppSystem.Object
+public class TbUI_SetingDropDown : Il2CppSystem.Object, ITable
 {
     /// <summary>
     /// Runs once per process before any member is used; the class must be looked up and initialised

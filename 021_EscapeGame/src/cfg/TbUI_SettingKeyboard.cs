@@ -14,7 +14,7 @@ namespace cfg
 /// Managed proxy for the native cfg.TbUI_SettingKeyboard table; every member forwards to the native
 /// object, so this wrapper holds no rows of its own.
 /// </summary>
-public class TbUI_SettingKeyboard : Il2CppSystem.Object
+public class TbUI_SettingKeyboard : Il2CppSystem.Object, ITable
 {
     /// <summary>
     /// Allocates the native object first, then runs its native parameterless constructor on it;

@@ -14,7 +14,7 @@ namespace cfg
 /// Managed proxy for the native cfg.TbUI_ShopWeapon table; members forward to the native object and
 /// keep no rows here.
 /// </summary>
-public class TbUI_ShopWeapon : Il2CppSystem.Object
+public class TbUI_ShopWeapon : Il2CppSystem.Object, ITable
 {
     /// <summary>
     /// Creates the native object, then invokes its native constructor so its map and list are set

@@ -2,7 +2,7 @@ using Luban;
 
 namespace cfg
 { 
-public partial class TbVideo
+public partial class TbVideo : ITable
 {
 
     private readonly System.Collections.Generic.Dictionary<string, cfg.Video> _dataMap;
@@ -26,10 +26,10 @@ public partial class TbVideo
             cfg.Video _v;
             _v = cfg.Video.DeserializeVideo(_buf);
             _dataList.Add(_v);
-            // Dictionary.Add throws ArgumentException on a duplicate Name and on a null Name,
+            // Dictionary.Add throws ArgumentException on a duplicate Id and on a null Id,
             // leaving the table partly loaded, with the earlier entries kept and the list one
             // entry ahead of the map.
-            _dataMap.Add(_v.Name, _v);
+            _dataMap.Add(_v.Id, _v);
         }
     }
 

@@ -11,7 +11,7 @@ namespace cfg
     /// Managed view of the native cfg.TbWeaponEnhanceUnlock table; every member forwards to the
     /// native object this wrapper points at.
     /// </summary>
-    public class TbWeaponEnhanceUnlock : Il2CppSystem.Object
+    public class TbWeaponEnhanceUnlock : Il2CppSystem.Object, ITable
     {
         private static readonly IntPtr NativeFieldInfoPtr__dataMap;
         private static readonly IntPtr NativeFieldInfoPtr__dataList;

@@ -42,7 +42,7 @@ namespace EscapeGame.Utils
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(gRichTextField);
             IL2CPP.il2cpp_runtime_invoke(FontHelper.NativeMethodInfoPtr_JudgeSetTextFieldFont_Public_Static_Void_GRichTextField_0,
-                IntPtr.Zero, (void**) args, ref exc);
+                IntPtr.Zero, (void**) args, out exc);
             // Native failures arrive through exc and are raised here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -120,7 +120,7 @@ namespace EscapeGame.Utils
                 // whatever creation or loading it does happens on the native side.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                     FontLanConfig.NativeMethodInfoPtr_get_Instance_Public_Static_get_FontLanConfig_0, IntPtr.Zero,
-                    null, ref exc);
+                    null, out exc);
                 // A native exception comes back through exc, not as a throw, so it must be raised
                 // here before the result pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -151,7 +151,7 @@ namespace EscapeGame.Utils
         {
             IntPtr exc = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(FontLanConfig.NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -260,7 +260,7 @@ namespace EscapeGame.Utils
             {
                 IntPtr exc = default(IntPtr);
                 IL2CPP.il2cpp_runtime_invoke(FontLanConfig.GetFontNameClosure.NativeMethodInfoPtr__ctor_Public_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -279,7 +279,7 @@ namespace EscapeGame.Utils
                 *args = IL2CPP.Il2CppObjectBaseToPtr(t);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                     FontLanConfig.GetFontNameClosure.NativeMethodInfoPtr_MatchesLanguage_Internal_Boolean_FontLanData_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }

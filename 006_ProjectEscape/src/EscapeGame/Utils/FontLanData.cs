@@ -70,7 +70,7 @@ namespace EscapeGame.Utils
         {
             IntPtr exc = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(FontLanData.NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

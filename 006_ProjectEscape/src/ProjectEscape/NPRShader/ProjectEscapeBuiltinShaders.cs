@@ -32,7 +32,7 @@ public abstract class ProjectEscapeBuiltinShaders : Il2CppSystem.Object
 			{
 				// The field address is the object pointer plus the runtime-reported field offset;
 				// the NotNull conversion throws if this wrapper has no native object behind it.
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				return *(int*)(nint)num;
 			}
 			set
@@ -45,7 +45,7 @@ public abstract class ProjectEscapeBuiltinShaders : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				// A zero pointer means the native field holds null, and that is returned as null
 				// instead of being wrapped.
 				nint pointer = *(IntPtr*)(nint)num;
@@ -62,7 +62,7 @@ public abstract class ProjectEscapeBuiltinShaders : Il2CppSystem.Object
 			set
 			{
 				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint value2 = pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				nint value2 = pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				// Reference fields are stored through the GC write barrier, not a raw pointer
 				// write, so the collector sees the new reference; a null value is written as a
 				// zero pointer.
@@ -74,7 +74,7 @@ public abstract class ProjectEscapeBuiltinShaders : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
 				return *(int*)(nint)num;
 			}
 			set
@@ -87,7 +87,7 @@ public abstract class ProjectEscapeBuiltinShaders : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
 				nint pointer = *(IntPtr*)(nint)num;
 				Il2CppReferenceArray<Il2CppSystem.Reflection.FieldInfo> result;
 				if (pointer != 0)
@@ -101,7 +101,7 @@ public abstract class ProjectEscapeBuiltinShaders : Il2CppSystem.Object
 			set
 			{
 				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint value2 = pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+				nint value2 = pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
 				// Stores the array reference through the write barrier, like the Shader field
 				// setter.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)value2, IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -112,7 +112,7 @@ public abstract class ProjectEscapeBuiltinShaders : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
 				return *(int*)(nint)num;
 			}
 			set

@@ -9,7 +9,7 @@ namespace ProjectESCAPE.PerObjectShadow
     /// Managed wrapper over a native interface type. It only holds a pointer to a native object,
     /// and every member forwards into the native runtime.
     /// </summary>
-    public class IShadowCaster : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public partial class IShadowCaster : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_Int32_0;
 

@@ -10,7 +10,7 @@ namespace ProjectESCAPE.PerObjectShadow
     /// Generic wrapper over the native PriorityBuffer. The native class is built per closed type,
     /// so each TPriority/TData pair gets its own statics and class pointer.
     /// </summary>
-    public class PriorityBuffer<TPriority, TData> : Il2CppSystem.Object
+    public partial class PriorityBuffer<TPriority, TData> : Il2CppSystem.Object
     {
         /// <summary>
         /// Calls the native getter rather than reading the backing field, so any logic in the

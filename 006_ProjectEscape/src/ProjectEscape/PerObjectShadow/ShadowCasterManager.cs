@@ -49,7 +49,7 @@ namespace ProjectESCAPE.PerObjectShadow
         /// <summary>
         /// Zero before the first cull and after a cull with no registered casters.
         /// </summary>
-        public int VisibleCount => m_CullResults?.Count ?? 0;
+        public int VisibleCount => m_CullResults?._Count_k__BackingField ?? 0;
 
         /// <summary>
         /// The index ranges over 0..VisibleCount-1 of the latest cull.

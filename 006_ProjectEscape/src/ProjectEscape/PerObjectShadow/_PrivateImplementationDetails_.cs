@@ -15,10 +15,12 @@ namespace ProjectESCAPE.PerObjectShadow
 namespace ProjectESCAPE.PerObjectShadow
 {
     /// <summary>
-    /// Scene is the only member, so it is also the default value.
+    /// Scene is the first member, so it is also the default value; Base is the same usage.
     /// </summary>
     public enum ShadowUsage : int
     {
-        Scene
+        Scene,
+        Base = Scene,
+        Overlay
     }
 }

@@ -12,7 +12,7 @@ public static class EnumExtensions
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1157979, XrefRangeEnd = 1157996, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe static T ToEnum<T>(this string name) where T : Enum
+    public unsafe static T ToEnum<T>(this string name) where T : System.Enum
 	{
 		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];

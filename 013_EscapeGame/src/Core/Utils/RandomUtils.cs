@@ -93,7 +93,7 @@ public static class RandomUtils
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime boxes value-type results, so this call unboxes structs and wraps reference
         // types in a managed object.
-        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     [CallerCount(0)]
@@ -107,7 +107,7 @@ public static class RandomUtils
         IntPtr exc = default(IntPtr);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RandomIndex_Public_Static_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     public static unsafe int s_seed

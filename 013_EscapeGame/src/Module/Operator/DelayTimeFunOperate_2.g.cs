@@ -30,7 +30,7 @@ namespace EscapeGame.Module.Operator
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public override unsafe void OnStart()
+        protected override unsafe void OnStart()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr;

@@ -58,7 +58,7 @@ namespace EscapeGame.Module.Operator
 		}
 
 		[CallerCount(0)]
-		public unsafe override void OnStart()
+		protected unsafe override void OnStart()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg1;

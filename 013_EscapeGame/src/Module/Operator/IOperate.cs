@@ -14,7 +14,7 @@ namespace EscapeGame.Module.Operator
     /// member forwards to the native method through the runtime, so the wrapped pointer must refer
     /// to an object of a class implementing that interface.
     /// </summary>
-    public class IOperate : Il2CppObjectBase
+    public class IOperate : Il2CppSystem.Collections.IEnumerator
     {
         static IOperate()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 
 
 namespace EscapeGame.Module.Operator
@@ -9,6 +10,10 @@ namespace EscapeGame.Module.Operator
     /// </summary>
     public class Operate : IOperate
     {
+        public Operate() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Operate>.NativeClassPtr)) { }
+
+        public Operate(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// 接受进度信息
         /// </summary>
@@ -53,7 +58,7 @@ namespace EscapeGame.Module.Operator
         /// Reset does nothing here; subclasses override it to restore their own state, which Clear
         /// relies on.
         /// </summary>
-        public virtual void Reset()
+        public override void Reset()
         {
            
         }
@@ -84,20 +89,20 @@ namespace EscapeGame.Module.Operator
         /// <returns>运行状态</returns>
         public OperateStatus Execute(float deltaTime)
         {
-            // Execute marks the status as Running and returns that same value, ignoring deltaTime,
+            // Execute marks the status as Executing and returns that same value, ignoring deltaTime,
             // so callers read the new state without a second query.
-            return Status = OperateStatus.Running;
+            return Status = OperateStatus.Executing;
         }
         /// <summary>
         /// 停止运行
         /// </summary>
-        public virtual void Stop() { 
+        public override void Stop() { 
         
         }
         /// <summary>
         /// 清理操作实例
         /// </summary>
-        public virtual void Clear() {
+        public override void Clear() {
             // Dropping every subscriber here lets the instance be reused without its old listeners
             // firing again.
             _OnStartListener = null;
@@ -138,7 +143,7 @@ namespace EscapeGame.Module.Operator
         /// <param name="deltaTime">时差</param>
         /// <returns>运行状态</returns>
         protected virtual OperateStatus OnExecuting(float deltaTime) {
-           // The default step finishes at once; subclasses return Running to keep going over
+           // The default step finishes at once; subclasses return Executing to keep going over
            // several frames.
            return OperateStatus.Done;
         }

@@ -5,7 +5,7 @@ namespace EscapeGame.Module.Operator {
     /// <summary>
     /// 操作集合
     /// </summary>
-    public abstract class OperateCollection : Operate, IOperateCollection {
+    public abstract class OperateCollection : Operate {
         /// <summary>
         /// Exposes the live backing list, so callers adding or removing here bypass AddOperate and
         /// change Count and Progress directly.
@@ -36,8 +36,10 @@ namespace EscapeGame.Module.Operator {
         public virtual int Count => _RawList.Count;
 
         public OperateCollection(string operateInfo = "") {
-            OperateInfo = operateInfo;
+            Info = operateInfo;
         }
+
+        protected OperateCollection(IntPtr pointer) : base(pointer) { }
 
         private List<IOperate> _RawList = new List<IOperate>();
         private List<IOperate> _FinishList = new List<IOperate>();
@@ -52,7 +54,7 @@ namespace EscapeGame.Module.Operator {
         /// <summary>
         /// Returns the collection itself so adds can be chained.
         /// </summary>
-        public IOperateCollection AddOperate(IOperate operate) {
+        public OperateCollection AddOperate(IOperate operate) {
             _RawList.Add(operate);
             return this;
         }

@@ -55,6 +55,16 @@ public class ParallelOperateCollection : OperateCollection
         }
     }
 
+    protected override unsafe OperateStatus RunOperatesAndCheckIfDone(float deltaTime)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&deltaTime);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RunOperatesAndCheckIfDone_Protected_Virtual_OperateStatus_Single_0), this.Pointer, (void**) args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(OperateStatus*) IL2CPP.il2cpp_object_unbox(__result);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1162716, XrefRangeEnd = 1162717, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void Reset()

@@ -37,7 +37,7 @@ namespace EscapeGame.Module.Operator
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1162187, XrefRangeEnd = 1162196, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void OnStart()
+		protected unsafe override void OnStart()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg1;

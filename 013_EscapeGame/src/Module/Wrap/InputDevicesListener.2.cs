@@ -10,11 +10,6 @@ using EscapeGame.Module.EngineExtensions;
 using Object = Il2CppSystem.Object;
 namespace EscapeGame.Module.Wrap;
 
-public class InputDevicesConfig : SerializableDictionary<int, string>
-{
-
-}
-
 public class InputDevicesListenerSetting : ScriptableObject
 {
     /// <summary>

@@ -21,6 +21,10 @@ namespace EscapeGame.Utils.ManagerUtils
         public Dictionary<string, GameObject> SpecialEntities;
         protected Action<GameObject> InitAction;
         protected float currentSpeed; // 场景运行时的速度
+
+        public EntityManagerBase() { }
+
+        public EntityManagerBase(System.IntPtr pointer) : base(pointer) { }
         public override void Init()
         {
             Entities = new();
@@ -81,7 +85,8 @@ namespace EscapeGame.Utils.ManagerUtils
             Entities.Remove(entity);
         }
         public virtual int Count() => Entities.Count;
-        public abstract float GetRunSpeed();
+        public virtual float GetRunSpeed() => currentSpeed;
+        public virtual void SetRunSpeed(float value) => currentSpeed = value;
         public virtual void Add(GameObject entity, string EntitiesName)
         {
             // Dictionary add first, so a duplicate name throws before the object reaches Entities

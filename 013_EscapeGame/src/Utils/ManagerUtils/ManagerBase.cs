@@ -14,6 +14,10 @@ namespace EscapeGame.Utils.ManagerUtils
 
 		public T GetTnstance() => _instance as T;
 
+		public ManagerBase() { }
+
+		public ManagerBase(System.IntPtr pointer) : base(pointer) { }
+
 		public virtual void Awake()
 		{
 			InitializeSingleton();

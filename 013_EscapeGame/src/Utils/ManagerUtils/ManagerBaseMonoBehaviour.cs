@@ -99,6 +99,17 @@ public class ManagerBaseMonoBehaviour : Sirenix.OdinInspector.SerializedMonoBeha
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual new unsafe void Tick(float deltaTime)
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		nint value;
+		void** ptr = stackalloc void*[1];
+		*ptr = &deltaTime;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Tick_Public_Abstract_Virtual_New_Void_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out value);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public virtual new unsafe EscapeGame.Debug.LogFilterType LogFliter()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);

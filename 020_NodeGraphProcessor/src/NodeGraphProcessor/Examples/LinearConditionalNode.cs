@@ -10,9 +10,13 @@ namespace NodeGraphProcessor.Examples
 	[System.Serializable]
 	public abstract class LinearConditionalNode : ConditionalNode
 	{
+		protected LinearConditionalNode(System.IntPtr pointer) : base(pointer) { }
+
+		protected LinearConditionalNode() { }
+
 		public ConditionalLink executes;
 
-		public override IEnumerable<ConditionalNode> GetExecutedNodes()
+		public virtual IEnumerable<ConditionalNode> GetExecutedNodes()
 		{
 			// Returns null, not an empty sequence, when no "executes" port or edge list exists;
 			// edges to non-conditional nodes yield null entries.

@@ -265,21 +265,21 @@ namespace NodeGraphProcessor.Examples
 			/// Cached delegate that maps an edge to a conditional node; null until the native side
 			/// stores one.
 			/// </summary>
-			public static unsafe global::Il2CppSystem.Func<global::GraphProcessor.SerializableEdge, global::ConditionalNode> __9__3_1
+			public static unsafe global::Il2CppSystem.Func<global::GraphProcessor.SerializableEdge, ConditionalNode> __9__3_1
 			{
 				get
 				{
 					global::System.IntPtr intPtr;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::NodeGraphProcessor.Examples.WaitableNode.__c.NativeFieldInfoPtr___9__3_1, (void*)(&intPtr));
 					global::System.IntPtr intPtr2 = intPtr;
-					global::Il2CppSystem.Func<global::GraphProcessor.SerializableEdge, global::ConditionalNode> func;
+					global::Il2CppSystem.Func<global::GraphProcessor.SerializableEdge, ConditionalNode> func;
 					if (intPtr2 == global::System.IntPtr.Zero)
 					{
 						func = null;
 					}
 					else
 					{
-						func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::GraphProcessor.SerializableEdge, global::ConditionalNode>>(intPtr2);
+						func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::GraphProcessor.SerializableEdge, ConditionalNode>>(intPtr2);
 					}
 					return func;
 				}

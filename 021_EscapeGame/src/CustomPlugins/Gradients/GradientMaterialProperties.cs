@@ -7,7 +7,7 @@ using UnityEngine.Scripting;
 namespace CustomPlugins.Gradients
 {
 	[Preserve]
-	public class GradientMaterialProperties : BaseMaterialBlock
+	public partial class GradientMaterialProperties : BaseMaterialBlock
 	{
 		public void SetToBlock()
 		{

@@ -42,7 +42,7 @@ namespace CustomPlugins.Manager
     /// <summary>
     /// 协程管理
     /// </summary>
-    public partial class IEnumeratorManager:ManagerUtils.ManagerBase<IEnumeratorManager>
+    public partial class IEnumeratorManager:EscapeGame.Utils.ManagerUtils.ManagerBase<IEnumeratorManager>
     {
         public IEnumerator SetColorGradient(float duration,Gradient gradient,Material material,int ID)
         {

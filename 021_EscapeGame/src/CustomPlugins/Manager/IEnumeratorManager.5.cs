@@ -20,7 +20,7 @@ using UnityEngine.UI;
 
 namespace CustomPlugins.Manager;
 
-public class IEnumeratorManager : ManagerBase<IEnumeratorManager>
+public partial class IEnumeratorManager : ManagerBase<IEnumeratorManager>
 {
     /// <summary>
     /// Coroutine: calls action once per frame with a value running linearly from startValue toward

@@ -12,7 +12,7 @@ namespace CustomPlugins.Manager
         private Dictionary<string, ObjectPool<GameObject>> poolDictionary = new Dictionary<string, ObjectPool<GameObject>>();
         private Dictionary<string, GameObject> effectPrefabs = new Dictionary<string, GameObject>();
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
         }

@@ -16,7 +16,7 @@ using System;
 namespace EscapeGame.ArchiveModule
 {
     [Serializable]
-    public class NodeModule
+    public class NodeModule : Il2CppSystem.Object
     {
         /// <summary>
         /// Transform values stay in local space, relative to the parent.
@@ -33,12 +33,12 @@ namespace EscapeGame.ArchiveModule
         }
     }
 
-    public class AllRoomComponent
+    public class AllRoomComponent : Il2CppSystem.Object
     {
         public HashSet<string> m_EnteredRoomMap;
     }
 
-    public class APPassRoomComponent
+    public class APPassRoomComponent : Il2CppSystem.Object
     {
         public HashSet<string> m_APOpenedRoomList;
     }
@@ -56,7 +56,7 @@ namespace EscapeGame.ArchiveModule
         /// Looked up again on every read, never cached; the result follows the current id, and what
         /// comes back for an id missing from TBItem depends on the Luban table.
         /// </summary>
-        public Item itemCfg => ConfigModule.Instance.m_Tables.TBItem.Get(id);
+        public Item itemCfg => EscapeGame.Manager.ConfigurationManager.Instance._tables.GetTable<TbItem>().Get(id);
 
         public void Init(int id, int count)
         {
@@ -71,7 +71,7 @@ namespace EscapeGame.ArchiveModule
         }
     }
 
-    public class BackpackComponent
+    public class BackpackComponent : Il2CppSystem.Object
     {
         /// <summary>
         /// Keyed by item id, one stack per id.

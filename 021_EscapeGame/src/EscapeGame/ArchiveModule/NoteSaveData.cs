@@ -21,7 +21,7 @@ namespace EscapeGame.ArchiveModule {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr num = default(IntPtr);
             IntPtr* intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr_get_CnfId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref *(IntPtr*)(&num));
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr_get_CnfId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out *(IntPtr*)(&num));
             // Rethrows a native exception as a managed one before the return value is touched.
             // Unboxing a failed call's result would read invalid memory.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -33,7 +33,7 @@ namespace EscapeGame.ArchiveModule {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr num = default(IntPtr);
             IntPtr* intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr_get_Type_Public_get_NoteType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref *(IntPtr*)(&num));
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr_get_Type_Public_get_NoteType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out *(IntPtr*)(&num));
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The enum is unboxed the same way as CnfId. Its size must match the native NoteType.
             return *(cfg.TbCfg.NoteType*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -47,7 +47,7 @@ namespace EscapeGame.ArchiveModule {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr num = default(IntPtr);
             IntPtr* intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr_get_UnlockTrailId_Public_get_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref *(IntPtr*)(&num));
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr_get_UnlockTrailId_Public_get_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out *(IntPtr*)(&num));
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.Generic.List<int> result;
@@ -67,7 +67,7 @@ namespace EscapeGame.ArchiveModule {
             // which clears the native list.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr_set_UnlockTrailId_Public_set_Void_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref *(IntPtr*)(&num));
+            IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr_set_UnlockTrailId_Public_set_Void_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out *(IntPtr*)(&num));
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         }
@@ -97,7 +97,7 @@ namespace EscapeGame.ArchiveModule {
         [CallerCount(344), CachedScanResults(RefRangeStart = 11, RefRangeEnd = 355, XrefRangeStart = 11, XrefRangeEnd = 355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe NoteSaveData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NoteSaveData>.NativeClassPtr)) {
             IntPtr num = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NoteSaveData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

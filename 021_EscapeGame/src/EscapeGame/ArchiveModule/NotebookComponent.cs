@@ -20,7 +20,7 @@ namespace EscapeGame.ArchiveModule {
             IntPtr exc = default(IntPtr);
             // No arguments are passed. The result is a boxed bool, unboxed below after the
             // exception check.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NotebookComponent.NativeMethodInfoPtr_HasAnyNote_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref *(IntPtr*)(&exc));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NotebookComponent.NativeMethodInfoPtr_HasAnyNote_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out *(IntPtr*)(&exc));
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -52,7 +52,7 @@ namespace EscapeGame.ArchiveModule {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171345, XrefRangeEnd = 171351, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe NotebookComponent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotebookComponent>.NativeClassPtr)) {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NotebookComponent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NotebookComponent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace EscapeGame.Audio;
 
-public partial class AudioManager : ManagerUtils.ManagerBase<AudioManager>
+public partial class AudioManager : Utils.ManagerUtils.ManagerBase<AudioManager>
 {
     public FMDictGroup fMDictGroup { get; set; }
 

@@ -14,6 +14,7 @@ using Launch.BuffSystem;
 using MoreMountains.Feedbacks;
 using Tutorial;
 using UnityEngine;
+using static EscapeGame.Utils.Enum;
 
 namespace EscapeGame.Character
 {

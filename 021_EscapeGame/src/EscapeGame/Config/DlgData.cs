@@ -91,7 +91,7 @@ public class DlgData : Il2CppSystem.Object
 		IntPtr value = default(IntPtr);
 		// Runs the native parameterless constructor on the freshly allocated object; a native
 		// exception comes back through value and is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

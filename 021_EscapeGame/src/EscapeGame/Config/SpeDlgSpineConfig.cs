@@ -64,7 +64,7 @@ public class SpeDlgSpineConfig : ScriptableObject
 		IntPtr value = default(IntPtr);
 		// Native constructor failures surface here as managed exceptions instead of leaving a
 		// half-built object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -81,7 +81,7 @@ public class SpeSpinePair : Il2CppSystem.Object
 	{
 		IntPtr value = default(IntPtr);
 		// Exceptions from the native constructor are rethrown after the call returns.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -67,7 +67,7 @@ public class ZoneVCamManagerSO : SerializedScriptableObject
 		IntPtr value = default(IntPtr);
 		// Native constructor call; a thrown native exception becomes managed through the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -138,7 +138,7 @@ public class FocusCam : MonoBehaviour
 		void** intPtr = stackalloc void*[1];
 		// FocusCamData is passed by value, so the boxed native object is unboxed and its raw data
 		// pointer is handed over; a null camData throws here before any call.
-		intPtr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(camData));
+		intPtr[0] = &camData;
 		IntPtr nativePtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoFocusTween_Public_ValueTuple_2_Mover_Mover_FocusCamData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped in a managed tuple holding the two Mover results.

@@ -17,7 +17,7 @@ namespace EscapeGame.EngineExtensions
 	/// object's memory at offsets resolved once in the static constructor, so names passed there
 	/// must match the native field names exactly.
 	/// </summary>
-	public class Timeline_OpCameraClip : PlayableAsset
+	public partial class Timeline_OpCameraClip : PlayableAsset
 	{
 		[CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167419, XrefRangeEnd = 167424, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

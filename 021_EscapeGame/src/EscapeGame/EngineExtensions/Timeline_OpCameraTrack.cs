@@ -41,7 +41,7 @@ namespace EscapeGame.EngineExtensions
             }
         }
 
-        protected override void OnCreateClip(TimelineClip clip)
+        public override void OnCreateClip(TimelineClip clip)
         {
             ResetOpAssets(clip);
         }

@@ -51,7 +51,7 @@ namespace EscapeGame.EngineExtensions
             }
             catch (Exception ex)
             {
-                Debug.LogWarning(ex);
+                UnityEngine.Debug.LogWarning(ex);
             }
         }
         private void OnDestroyOp()
@@ -68,13 +68,13 @@ namespace EscapeGame.EngineExtensions
             {
                 if (this._movers != null)
                 {
-                    this._movers.ForceDone();
+                    this._movers.Complete();
                     this._movers.Stop();
                 }
             }
             catch (Exception ex)
             {
-                Debug.LogWarning(ex);
+                UnityEngine.Debug.LogWarning(ex);
             }
         }
     }

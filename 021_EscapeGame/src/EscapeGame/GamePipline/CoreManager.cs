@@ -58,14 +58,14 @@ namespace EscapeGame.GamePipline
         public bool MessageFrameOverride;
         [NonSerialized] public FSMOwner fSMOwner = null;
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
         }
 
         public void LogFSMState()
         {
-            Debug.Log(currentFSMState);
+            UnityEngine.Debug.Log(currentFSMState);
         }
 
 
@@ -86,7 +86,7 @@ namespace EscapeGame.GamePipline
             base.Init();
         }
 
-        protected override void Start()
+        public override void Start()
         {
             base.Start();
         }
@@ -95,7 +95,7 @@ namespace EscapeGame.GamePipline
         {
         }
 
-        protected override void temporaryFix()
+        public override void temporaryFix()
         {
             base.temporaryFix();
         }

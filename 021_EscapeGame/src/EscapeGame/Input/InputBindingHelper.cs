@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 using Il2CppSystem.Collections.Generic;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 namespace EscapeGame.Input;
 
 public class InputBindingHelper : Il2CppSystem.Object

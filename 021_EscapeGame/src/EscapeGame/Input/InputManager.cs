@@ -73,7 +73,7 @@ namespace EscapeGame.Input
         /// </summary>
         public InputAction PDGetInputAction(string inputActionName, string actionMapName)
         {
-            return _curInputSystemManager.PDGetInputAction(inputActionName, actionMapName);
+            return _curInputSystemManager.GetInputAction(inputActionName, actionMapName);
         }
 
         public void PDRebindingBtn(string originKey, string rebindingKey)
@@ -83,7 +83,7 @@ namespace EscapeGame.Input
 
         public void PDRebindingBtns(Dictionary<string, string> keyDict)
         {
-            _curInputSystemManager.PDRebindingBtns(keyDict);
+            _curInputSystemManager.RebindingBtns(keyDict);
         }
         
         public void PDRebindingBtns(Dictionary<string, Il2CppSystem.ValueTuple<string, string>> keyDict)
@@ -95,7 +95,7 @@ namespace EscapeGame.Input
 
         public void PDCleanRebindingBtn(string inputActionName)
         {
-            _curInputSystemManager.PDCleanRebindingBtn(inputActionName);
+            _curInputSystemManager.CleanRebindingBtn(inputActionName);
         }
 
 
@@ -106,7 +106,7 @@ namespace EscapeGame.Input
         /// <param name="originKey"></param>
         public void PDCleanRebindingBtn(string inputActionName, string originKey)
         {
-            _curInputSystemManager.PDCleanRebindingBtn(inputActionName, originKey);
+            _curInputSystemManager.CleanRebindingBtn(inputActionName, originKey);
         }
         
         /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using EscapeGame;
 using EscapeGame.Input;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -14,7 +14,7 @@ using UnityEngine.InputSystem;
 
 namespace EscapeGame.Input
 {
-	public class InputSystemManagerEventsBased : MonoBehaviour
+	public partial class InputSystemManagerEventsBased : MonoBehaviour
 	{
 		public unsafe Il2CppStructArray<ButtonType> _directBtnType
 		{

@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using Launch.HotFixBase;
-using Launch.Core;
 using YooAsset;
 using Launch;
 using EscapeGame.FSM;
@@ -20,23 +19,22 @@ using Game.Map;
 using Game.UI;
 using FMODUnity;
 using GameCreator.Runtime.Common;
-using EscapeGame.Module.GameCreator;
 using Game.AO;
 
 namespace EscapeGame.InteractiveObjects
 {
-	public class BossArenaEnvItemSound: EnvSoundSpeakerBase
+	public partial class BossArenaEnvItemSound: EnvSoundSpeakerBase
 	{
 		/// <summary>
 		/// Runs the default action instead of base.OnEnable, so whatever the base does on enable is
 		/// skipped here.
 		/// </summary>
-		protected override void OnEnable()
+		public override void OnEnable()
 		{
 			this.PerformDefaultAction();
 		}
 
-		protected override void OnDisable()
+		public override void OnDisable()
 		{
 			base.OnDisable();
 		}

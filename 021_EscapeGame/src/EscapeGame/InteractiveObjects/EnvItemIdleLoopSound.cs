@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using Launch.HotFixBase;
-using Launch.Core;
 using YooAsset;
 using Launch;
 using EscapeGame.FSM;
@@ -20,7 +19,6 @@ using Game.Map;
 using Game.UI;
 using FMODUnity;
 using GameCreator.Runtime.Common;
-using EscapeGame.Module.GameCreator;
 using Game.AO;
 
 namespace EscapeGame.InteractiveObjects

@@ -16,7 +16,7 @@ public class ForcedRelocationMechanismDamage : IAODamageBase
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 216090, XrefRangeEnd = 216103, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnEnable()
+	protected override unsafe void OnEnable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -29,7 +29,7 @@ public class ForcedRelocationMechanismDamage : IAODamageBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 216103, XrefRangeEnd = 216123, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnDisable()
+	protected override unsafe void OnDisable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -44,7 +44,7 @@ namespace EscapeGame.InteractiveObjects
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Resolves the override on the actual native object, so a native subclass's Awake runs
             // rather than always this class's.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).NativeObjPtr, IAOAPBoxItem.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), ((Il2CppObjectBase)this).NativeObjPtr, null, out num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, IAOAPBoxItem.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             // A native exception is reported through num and rethrown here as a managed exception
             // instead of being lost.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -56,7 +56,7 @@ namespace EscapeGame.InteractiveObjects
         {
             nint num;
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).NativeObjPtr, IAOAPBoxItem.NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_0), ((Il2CppObjectBase)this).NativeObjPtr, null, out num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, IAOAPBoxItem.NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -66,17 +66,17 @@ namespace EscapeGame.InteractiveObjects
         {
             nint num;
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).NativeObjPtr, IAOAPBoxItem.NativeMethodInfoPtr_Start_Public_Virtual_Void_0), ((Il2CppObjectBase)this).NativeObjPtr, null, out num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, IAOAPBoxItem.NativeMethodInfoPtr_Start_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 222886, XrefRangeEnd = 222914, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override bool DetonateHandleProcess()
+        protected unsafe override bool DetonateHandleProcess()
         {
             nint num;
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).NativeObjPtr, IAOAPBoxItem.NativeMethodInfoPtr_DetonateHandleProcess_Protected_Virtual_Boolean_0), ((Il2CppObjectBase)this).NativeObjPtr, null, out num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, IAOAPBoxItem.NativeMethodInfoPtr_DetonateHandleProcess_Protected_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native call returns the bool boxed, so unbox it and read one byte; any nonzero
             // byte counts as true.

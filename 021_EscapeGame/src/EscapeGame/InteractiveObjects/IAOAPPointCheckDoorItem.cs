@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace EscapeGame.InteractiveObjects;
 
-public class IAOAPPointCheckDoorItem : IAOGeneralItemBase
+public partial class IAOAPPointCheckDoorItem : IAOGeneralItemBase
 {
     public string SwitcherID => _switcherID;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using EscapeGame.AudioPlay;
 using EscapeGame.EventComponent;
-using EscapeGame.Game;
 using EscapeGame.Global;
 using EscapeGame.Module.SkillModules;
 using EscapeGame.UI;
@@ -36,7 +35,7 @@ public class IAOApproachMetroCalledGate : IAOTempStateItemBase
 			IntPtr exc = default(IntPtr);
 			// Non-virtual invoke: the method handle is used directly, unlike the lifecycle
 			// methods, which resolve the override on the native object first.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwitcherID_Public_Virtual_Final_New_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwitcherID_Public_Virtual_Final_New_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a new managed string on every read, so repeated
 			// reads allocate.
@@ -55,7 +54,7 @@ public class IAOApproachMetroCalledGate : IAOTempStateItemBase
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCanCallTrain_Private_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCanCallTrain_Private_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing assumes a non-null result; the native getter is declared to return Int32,
 			// so a box is always expected here.
@@ -72,7 +71,7 @@ public class IAOApproachMetroCalledGate : IAOTempStateItemBase
 		// to live for the duration of the invoke call.
 		void** ptr = stackalloc void*[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)other).ToPointer();
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		// Rethrows any exception raised inside native code as a managed exception, so native
 		// failures are not silently swallowed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -85,7 +84,7 @@ public class IAOApproachMetroCalledGate : IAOTempStateItemBase
 		IntPtr exc = default(IntPtr);
 		// The override is looked up on the runtime object so a native subclass's Awake runs,
 		// matching normal virtual dispatch.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -94,7 +93,7 @@ public class IAOApproachMetroCalledGate : IAOTempStateItemBase
 	public unsafe override void OnEnable()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -103,7 +102,7 @@ public class IAOApproachMetroCalledGate : IAOTempStateItemBase
 	public unsafe override void Start()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Start_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Start_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +116,7 @@ public class IAOApproachMetroCalledGate : IAOTempStateItemBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IAOApproachMetroCalledGate>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

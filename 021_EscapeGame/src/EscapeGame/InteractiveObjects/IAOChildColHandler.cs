@@ -137,7 +137,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr exception = IntPtr.Zero;
             // Calls the game's own trigger handler, which is private natively; a native exception
             // comes back through the out parameter instead of unwinding into managed code.
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, base.Pointer, (void**)ptr, out exception);
             // Rethrows any native exception as a managed one, so failures inside the game's
             // handler reach the caller here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -149,7 +149,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = (other != null) ? other.Pointer : IntPtr.Zero;
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_OnTriggerStay_Private_Void_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_OnTriggerStay_Private_Void_Collider_0, base.Pointer, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -159,7 +159,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = (other != null) ? other.Pointer : IntPtr.Zero;
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, base.Pointer, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -173,7 +173,7 @@ namespace EscapeGame.InteractiveObjects
         {
             IntPtr exception = IntPtr.Zero;
             // No arguments are passed, so the argument array is null.
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -188,7 +188,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = ((value != null) ? value.Pointer : IntPtr.Zero);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_add_enterColEvent_Public_add_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_add_enterColEvent_Public_add_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -202,7 +202,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = ((value != null) ? value.Pointer : IntPtr.Zero);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_remove_enterColEvent_Public_rem_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_remove_enterColEvent_Public_rem_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -214,7 +214,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = ((value != null) ? value.Pointer : IntPtr.Zero);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_add_stayColEvent_Public_add_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_add_stayColEvent_Public_add_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -226,7 +226,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = ((value != null) ? value.Pointer : IntPtr.Zero);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_remove_stayColEvent_Public_rem_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_remove_stayColEvent_Public_rem_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -238,7 +238,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = ((value != null) ? value.Pointer : IntPtr.Zero);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_add_exitColEvent_Public_add_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_add_exitColEvent_Public_add_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -250,7 +250,7 @@ namespace EscapeGame.InteractiveObjects
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = ((value != null) ? value.Pointer : IntPtr.Zero);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_remove_exitColEvent_Public_rem_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IAOChildColHandler.NativeMethodInfoPtr_remove_exitColEvent_Public_rem_Void_Action_1_Collider_0, base.Pointer, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

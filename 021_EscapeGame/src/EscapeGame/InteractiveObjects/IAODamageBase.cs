@@ -9,7 +9,7 @@ using Formula = GameCreator.Runtime.Stats.Formula;
 namespace EscapeGame.InteractiveObjects
 {
     // Only for PSI Stone damage to Player and Enemy
-    public class IAODamageBase : MonoBehaviour
+    public partial class IAODamageBase : MonoBehaviour
     {
         public static string _osForcedRelocationAudioID = "";
 
@@ -92,7 +92,7 @@ namespace EscapeGame.InteractiveObjects
         {
             // Players tagged IgnoreTrapDMG skip Trap damage only; every other damage kind still
             // applies.
-            if (Player.NeatoTag.CheckTag(ignoreTrapDMGTag) && DamageType == DamageType.Trap) return;
+            if (Player.NeatoTag.HasTag(ignoreTrapDMGTag) && DamageType == DamageType.Trap) return;
 
             // The collider must have an attached Rigidbody, otherwise attachedRigidbody is null
             // and this throws.
@@ -103,7 +103,7 @@ namespace EscapeGame.InteractiveObjects
         {
             // With skipDamageToEnemy set, any target with an Enemy component, including inactive
             // ones, takes nothing.
-            if (skipDamageToEnemy && targetTrait.GetComponent<Enemy>(true)) return;
+            if (skipDamageToEnemy && targetTrait.GetComponentInChildren<Enemy>(true)) return;
 
             // Targets without Traits are ignored entirely.
             if (targetTrait.GetComponent<Traits>())

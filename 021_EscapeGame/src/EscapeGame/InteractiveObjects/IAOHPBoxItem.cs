@@ -39,7 +39,7 @@ namespace EscapeGame.InteractiveObjects
             nint num;
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Virtual lookup on the native object keeps native overrides in effect.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).NativeObjPtr, IAOHPBoxItem.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), ((Il2CppObjectBase)this).NativeObjPtr, null, out num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, IAOHPBoxItem.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             // Turns a native exception reported in num into a managed throw, so failures surface
             // to the caller.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -51,7 +51,7 @@ namespace EscapeGame.InteractiveObjects
         {
             nint num;
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).NativeObjPtr, IAOHPBoxItem.NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_0), ((Il2CppObjectBase)this).NativeObjPtr, null, out num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, IAOHPBoxItem.NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -61,7 +61,7 @@ namespace EscapeGame.InteractiveObjects
         {
             nint num;
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).NativeObjPtr, IAOHPBoxItem.NativeMethodInfoPtr_Start_Public_Virtual_Void_0), ((Il2CppObjectBase)this).NativeObjPtr, null, out num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, IAOHPBoxItem.NativeMethodInfoPtr_Start_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -147,7 +147,7 @@ public class IAOInteractTips : IAOBehaviourBase
         var ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnShowAttackTips_Public_add_Void_Action_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Any exception thrown inside the native method comes back through intPtr and is rethrown
         // here as a managed exception, so failures are not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -167,7 +167,7 @@ public class IAOInteractTips : IAOBehaviourBase
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_remove_OnShowAttackTips_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr, ref intPtr);
+            (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -184,7 +184,7 @@ public class IAOInteractTips : IAOBehaviourBase
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_add_OnShowRingCrossTips_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr, ref intPtr);
+            (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -198,7 +198,7 @@ public class IAOInteractTips : IAOBehaviourBase
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_remove_OnShowRingCrossTips_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr, ref intPtr);
+            (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -214,7 +214,7 @@ public class IAOInteractTips : IAOBehaviourBase
         var ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHideAllTips_Public_add_Void_Action_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -231,7 +231,7 @@ public class IAOInteractTips : IAOBehaviourBase
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_remove_OnHideAllTips_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-            ref intPtr);
+            out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -249,7 +249,7 @@ public class IAOInteractTips : IAOBehaviourBase
         var ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(col);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -266,7 +266,7 @@ public class IAOInteractTips : IAOBehaviourBase
         var ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(col);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -284,7 +284,7 @@ public class IAOInteractTips : IAOBehaviourBase
         var ptr = default(void**);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)ptr, ref intPtr);
+            (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -299,7 +299,7 @@ public class IAOInteractTips : IAOBehaviourBase
         var intPtr = default(IntPtr);
         var ptr = default(void**);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -2,7 +2,7 @@ using System;
 
 namespace EscapeGame.InteractiveObjects;
 
-public class IAOMDDMotionBehav : IAOBehaviourBase
+public abstract class IAOMDDMotionBehav : IAOBehaviourBase
 {
     // Properties
 

@@ -109,7 +109,7 @@ namespace EscapeGame.InteractiveObjects
                 {
                     foreach (var aOp in _externalOp)
                     {
-                        aOp.RequestStart();
+                        aOp.Start();
                     }
                 }
         }

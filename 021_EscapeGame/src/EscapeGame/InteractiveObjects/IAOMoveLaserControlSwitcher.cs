@@ -145,7 +145,7 @@ public unsafe class IAOMoveLaserControlSwitcher : global::EscapeGame.Interactive
     
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217873, XrefRangeEnd = 217875, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe bool BaseAttackEntry(UnityEngine.Collider col)
+    protected override unsafe bool BaseAttackEntry(UnityEngine.Collider col)
     {
         // The argument array is placed on the stack and holds exactly one pointer, matching the
         // method's single parameter. It is valid only for the duration of this call.
@@ -162,7 +162,7 @@ public unsafe class IAOMoveLaserControlSwitcher : global::EscapeGame.Interactive
     
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217875, XrefRangeEnd = 217877, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe bool FluidAttackEntry(UnityEngine.Collider col)
+    protected override unsafe bool FluidAttackEntry(UnityEngine.Collider col)
     {
         // One-slot stack argument array, laid out the same way as in BaseAttackEntry.
         var __params = stackalloc global::System.IntPtr[1];

@@ -56,7 +56,7 @@ public class IAONBPVfxCtrl : ScenePropsVfxBase
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 216218, XrefRangeEnd = 216228, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnTriggerEnter(Collider col)
+    protected override unsafe void OnTriggerEnter(Collider col)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
@@ -65,7 +65,7 @@ public class IAONBPVfxCtrl : ScenePropsVfxBase
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                 NativeMethodInfoPtr_OnTriggerEnter_Protected_Virtual_Void_Collider_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -80,7 +80,7 @@ public class IAONBPVfxCtrl : ScenePropsVfxBase
         var intPtr = default(IntPtr);
         var ptr = default(void**);
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

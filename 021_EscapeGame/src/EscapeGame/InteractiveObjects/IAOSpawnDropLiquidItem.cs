@@ -252,7 +252,7 @@ public class IAOSpawnDropLiquidItem : IAOTRResetItemBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 218245, XrefRangeEnd = 218252, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override bool DetonateHandleProcess()
+	protected unsafe override bool DetonateHandleProcess()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr ptr;

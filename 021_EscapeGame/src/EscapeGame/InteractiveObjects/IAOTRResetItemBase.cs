@@ -155,7 +155,7 @@ namespace EscapeGame.InteractiveObjects
                 // With no sequence assigned, detonating does nothing and reports false.
                 if (_mainOp != null)
                 {
-                    _mainOp.ExecuteSequenceAction();
+                    _mainOp.Start();
                     return true;
                 }
             }
@@ -171,7 +171,7 @@ namespace EscapeGame.InteractiveObjects
                 if (_mainOp != null)
                 {
                     SetAllChildPartOperateArgEndValue(_mainOp);
-                    _mainOp.ExecuteSequenceAction();
+                    _mainOp.Start();
                 }
             }
         }

@@ -4,7 +4,6 @@ using EscapeGame.Framework;
 using EscapeGame.Module;
 using EscapeGame.Module.EngineExtensions;
 using EscapeGame.Playing;
-using EscapeGame.System;
 using EscapeGame.Utility;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

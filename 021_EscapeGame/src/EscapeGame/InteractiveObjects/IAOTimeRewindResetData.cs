@@ -12,7 +12,7 @@ namespace EscapeGame.InteractiveObjects;
 /// Same shape as IAOTempStateData but bound to a different native class, so its tokens differ and
 /// the two cannot share method pointers.
 /// </summary>
-public class IAOTimeRewindResetData : IAOCommonSaveData
+public partial class IAOTimeRewindResetData : IAOCommonSaveData
 {
 	static IAOTimeRewindResetData()
 	{

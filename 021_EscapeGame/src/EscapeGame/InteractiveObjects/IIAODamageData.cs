@@ -1,4 +1,4 @@
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -13,6 +13,19 @@ namespace EscapeGame.InteractiveObjects
         LightDamage = 2,
         HeavyDamage = 3,
         ForcedRelocationDamage = 4,
+        Undefined,
+        Normal,
+        Empty,
+        Electric,
+        Anemopathic,
+        Disintegration,
+        Trap,
+        ElectricImpact,
+        OriginElectric,
+        Special_PocketWatch_EmptyDMG,
+        Special_PocketWatch_HeavyDMG,
+        Special_EruptedMarbles_EmptyDMG,
+        Special_FlickerValleyBoulder_EmptyDMG,
     }
 
     public enum DamageType
@@ -22,6 +35,16 @@ namespace EscapeGame.InteractiveObjects
         Normal_Heavy = 2,
         ForcedRelocation = 3,
         Continuous = 4,
+        Empty,
+        Normal,
+        Heavy,
+        Electric,
+        Anemopathic,
+        Disintegration,
+        Trap,
+        ElectricImpact,
+        OriginElectric,
+        BossEmpty,
     }
 
     /// <summary>

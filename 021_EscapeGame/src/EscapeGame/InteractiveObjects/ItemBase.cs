@@ -7,7 +7,7 @@ using Type = Il2CppSystem.Type;
 
 namespace EscapeGame.InteractiveObjects
 {
-	public class ItemBase : MonoBehaviour
+	public partial class ItemBase : MonoBehaviour
 	{
 		/// <summary>
 		/// The IntPtr constructor lets managed code wrap a native object that already exists; it

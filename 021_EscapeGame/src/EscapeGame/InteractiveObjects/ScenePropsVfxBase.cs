@@ -7,7 +7,7 @@ namespace EscapeGame.InteractiveObjects {
 	/// <summary>
 	/// Base for scene props; subclasses override the trigger hook, which does nothing here.
 	/// </summary>
-	public class ScenePropsVfxBase : MonoBehaviour {
+	public partial class ScenePropsVfxBase : MonoBehaviour {
 		protected virtual void OnTriggerEnter(Collider other)
 		{
 		}

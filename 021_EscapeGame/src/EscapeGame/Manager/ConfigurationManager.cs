@@ -24,7 +24,7 @@ public class ConfigurationManager : Singleton<ConfigurationManager>
 
         private void ExecuteByLoadType()
         {
-            _tables = new Tables(LoadJson);
+            _tables = new Tables(LoadByteBuf);
         }
 
         private static JSONNode LoadJson(string file)

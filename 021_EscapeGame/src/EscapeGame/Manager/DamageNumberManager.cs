@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using EscapeGame.Extensions;
 using EscapeGame.Config;
+using static EscapeGame.Config.DamageNumberConfig;
 using EscapeGame.UI.Data;
 using EscapeGame.Module.Operator;
 using Game.Core;

@@ -75,14 +75,14 @@ namespace EscapeGame.Manager
         /// </summary>
         protected DialogueHistoryHeadIconConf _IconConfig
         {
-            get { return ConfigManager.Instance.tables.TbDialogueHistoryHeadIconConf; }
+            get { return ConfigurationManager.Instance._tables.GetTable<DialogueHistoryHeadIconConf>(); }
         }
 
         protected SpeDlgConfig _SpeDlgConfig
         {
             get
             {
-                return ConfigManager.Instance.tables.TbSpeDlgConfig;
+                return ConfigurationManager.Instance._tables.GetTable<SpeDlgConfig>();
             }
         }
 

@@ -24,7 +24,7 @@ using Sequence = DG.Tweening.Sequence;
 
 namespace EscapeGame.Manager
 {
-    public class DialogueSliceMsg
+    public partial class DialogueSliceMsg
     {
         public string SpeakerName { get; private set; }
         public string SpeakerContent { get; private set; }

@@ -8,6 +8,8 @@ using Object = UnityEngine.Object;
 
 namespace EscapeGame.Manager
 {
+    using Debug = UnityEngine.Debug;
+
     /// <summary>
     /// 特效管理
     /// </summary>
@@ -54,6 +56,16 @@ namespace EscapeGame.Manager
         /// </summary>
         public void Reload()
         {
+            s_gameObjectType = typeof(GameObject);
+            s_timelineType = typeof(PlayableDirector);
+            s_particleType = typeof(ParticleSystem);
+            _effRoot = new GameObject(ROOT_NAME);
+            _effPoolRoot = new GameObject(POOL_ROOT_NAME);
+            _goPools = new Dictionary<string, PoolObject<GameObject>>();
+            _tlPools = new Dictionary<string, PoolObject<PlayableDirector>>();
+            _ptPools = new Dictionary<string, PoolObject<ParticleSystem>>();
+            PoolIdle = true;
+            InitComplete = true;
         }
 
         /// <summary>
@@ -64,7 +76,19 @@ namespace EscapeGame.Manager
         /// <returns></returns>
         private PoolObject<T> CreateSubPool<T>(string location) where T : Object
         {
-            return null;
+            // Missing art is a blank object of that name under the pool root.
+            T template = Resources.Load<T>(location);
+            if (template == null)
+            {
+                var blank = new GameObject(location);
+                blank.SetActive(false);
+                blank.transform.SetParent(_effPoolRoot.transform);
+                template = typeof(T) == s_gameObjectType ? blank as T : blank.AddComponent(typeof(T)) as T;
+            }
+            object creator = typeof(T) == s_gameObjectType ? new Func<string, GameObject, GameObject>(CreateGORa)
+                : typeof(T) == s_particleType ? new Func<string, ParticleSystem, ParticleSystem>(CreatePaRa)
+                : new Func<string, PlayableDirector, PlayableDirector>(CreatePdRa);
+            return new PoolObject<T>(location, template, (Func<string, T, T>)creator);
         }
         #region 私有
         private bool PCheckExist<T>(string location, Dictionary<string, PoolObject<T>> pool) where T : Object
@@ -148,6 +172,8 @@ namespace EscapeGame.Manager
         /// <param name="effect"></param>
         private T PushInRoot<T>(T effect, Transform effRoot) where T : Object
         {
+            var transform = effect is GameObject go ? go.transform : (effect as Component)?.transform;
+            transform?.SetParent(effRoot);
             return effect;
         }
 

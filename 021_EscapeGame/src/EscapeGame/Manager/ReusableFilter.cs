@@ -15,7 +15,7 @@ namespace EscapeGame.Manager
     /// 可用：QTE，粒子，时间线组件动态生成的准备
     /// 同时缩小Localscale，随后再出生时放大到InitScale阻止奇怪特性
     /// </summary>
-    public class ReusableFilter<T> where T : UnityEngine.Object
+    public class ReusableFilter<T> : Il2CppSystem.Object where T : UnityEngine.Object
     {
         /// <summary>
         /// Must be set before the first spawn: the default is a zero vector, which would keep the

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EscapeGame.Data;
-using EscapeGame.Enum;
+using EscapeGame.Core.Enum;
 using EscapeGame.UIGen;
 using EscapeGame.Utils;
 using EscapeGame.UI.Controls;
@@ -12,7 +12,7 @@ using EscapeGame.UI;
 using EscapeGame.UI.Data;
 using EscapeGame.Manager;
 using EscapeGame.Sounds;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using FairyGUI;
 using FairyGUI.Utils;
 using GameCreator.Runtime.Characters;
@@ -58,12 +58,12 @@ namespace EscapeGame.UI
 
         private Dictionary<int, Dictionary<int, CacheSkillTexData>> _cacheSkillIcons;
 
-        protected override string _ShowEventStr => UIEventStr.CharacterHUD_Show;
-        protected override string _HideEventStr => UIEventStr.CharacterHUD_Hide;
+        public override string _ShowEventStr => UIEventStr.CharacterHUD_Show;
+        public override string _HideEventStr => UIEventStr.CharacterHUD_Hide;
 
         #region 监听消息
 
-        protected override void AddEvents()
+        public override void AddEvents()
         {
             // Base registration runs first, then HUD data, player info and weapon listeners.
             // RemoveEvents mirrors this order so every subscription made here is undone.
@@ -73,7 +73,7 @@ namespace EscapeGame.UI
             RegisterWeaponEvents();
         }
 
-        protected override void RemoveEvents()
+        public override void RemoveEvents()
         {
             base.RemoveEvents();
             DeregisterHUDSpeEvents();
@@ -92,7 +92,7 @@ namespace EscapeGame.UI
             EscapeGameLocalData.IsInSilverMode = false;
         }
 
-        protected override void OnViewShowed(IUIPanel uiPanel)
+        public override void OnViewShowed(IUIPanel uiPanel)
         {
             base.OnViewShowed(uiPanel);
             // Refreshes without animation on every show, so values that changed while hidden
@@ -100,7 +100,7 @@ namespace EscapeGame.UI
             RefreshAll(); //显示CharacterHUD的时候刷新信息 不再播放动画
         }
 
-        protected override void HideView()
+        public override void HideView()
         {
             base.HideView();
         }

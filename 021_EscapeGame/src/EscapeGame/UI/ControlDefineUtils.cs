@@ -1,5 +1,5 @@
 using EscapeGame.UI.Controls;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -55,7 +55,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 			nint exc = default(nint);
 			// The getter is static, so it is invoked with IntPtr.Zero as the instance and no
 			// argument array.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_S_HUDLock_Public_Static_get_ScreenHUDLockLevel_0, IntPtr.Zero, (void**)null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_S_HUDLock_Public_Static_get_ScreenHUDLockLevel_0, IntPtr.Zero, (void**)null, out exc);
 			// This turns a native exception reported through exc into a managed throw. Without it,
 			// a failure inside the game would pass unnoticed and the result would be read anyway.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -74,7 +74,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 		nint exc = default(nint);
 		// This takes no parameters, so the argument array is null and the instance is IntPtr.Zero
 		// because the method is static.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRoomEntered_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRoomEntered_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -85,7 +85,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 		nint exc = default(nint);
 		// Callers should pair this with OnHoleReturnDone, since this side of the bridge does not
 		// track whether a return is in progress.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoleReturnBegin_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoleReturnBegin_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -94,7 +94,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 	public unsafe static void OnHoleReturnDone()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoleReturnDone_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHoleReturnDone_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -103,7 +103,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 	public unsafe static void OnShowUIMenu()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowUIMenu_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowUIMenu_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -112,7 +112,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 	public unsafe static void OnHideUIMenu()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideUIMenu_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideUIMenu_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -121,7 +121,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 	public unsafe static void OnShowShop()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowShop_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowShop_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -130,7 +130,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 	public unsafe static void OnHideShop()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideShop_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideShop_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -139,7 +139,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 	public unsafe static void OnShowNPCDialogue()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowNPCDialogue_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowNPCDialogue_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -148,7 +148,7 @@ public abstract class SpeEventCall : Il2CppSystem.Object
 	public unsafe static void OnHideNPCDialogue()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideNPCDialogue_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideNPCDialogue_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

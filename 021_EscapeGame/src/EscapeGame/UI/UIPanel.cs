@@ -149,6 +149,13 @@ public class UIPanel : Il2CppSystem.Object
 			// underlying size as the native enum, or the read takes the wrong number of bytes.
 			return *(UILayerType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
+		set
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OverrideLayer_Public_Virtual_New_set_Void_UILayerType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public virtual unsafe UILayerType Layer
@@ -257,6 +264,13 @@ public class UIPanel : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsDotDel_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+		protected set
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_IsDotDel_Protected_Virtual_New_set_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 

@@ -20,11 +20,11 @@ public class BossHealthBarHUD : UIPanel
     public override string UIPackName => "HUD";
     public override string UIResName => "BossHealthBarHUD";
     public override UIPanelType PanelType => UIPanelType.HUD;
-    protected override void OnInit()
+    public override void OnInit()
     {
         base.OnInit();
     }
-    protected override void OnShow()
+    public override void OnShow()
     {
         OnOpen();
         // "band" with 0 runs only while Frame is hidden, so showing the panel again with the frame
@@ -34,11 +34,11 @@ public class BossHealthBarHUD : UIPanel
             Band("band", 0);
         }
     }
-    protected override void OnHide()
+    public override void OnHide()
     {
         OnClose();
     }
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         // The base teardown runs before OnBtnDestroy.
         base.OnDestroy();

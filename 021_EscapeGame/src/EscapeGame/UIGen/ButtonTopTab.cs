@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using cfg;
 using EscapeGame.UI;
+using Controller = FairyGUI.Controller;
 
 namespace EscapeGame.UIGen;
 

@@ -2,6 +2,7 @@ using EscapeGame.Module.UI;
 using System;
 using UnityEngine.Scripting;
 using UnityEngine;
+using static EscapeGame.Utils.Enum;
 using EscapeGame.UI.Data;
 using EscapeGame.UI;
 using UnityEngine.UI;
@@ -36,19 +37,19 @@ namespace EscapeGame.UIGen
         /// </summary>
         [Preserve]
         public CharacterHUD(IntPtr pointer) : base(pointer){}
-        protected override void OnInit()
+        public override void OnInit()
         {
         }
         
-        protected override void OnShow()
+        public override void OnShow()
         {
         }
 
-        protected override void OnHide()
+        public override void OnHide()
         {
         }
 
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             
         }

@@ -32,7 +32,7 @@ namespace EscapeGame.UIGen
 			IntPtr exception = IntPtr.Zero;
 			// The exception slot starts at zero and is filled by the runtime if the native method
 			// throws; the next line turns that into a managed exception.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInited_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInited_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -46,7 +46,7 @@ namespace EscapeGame.UIGen
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadAllImg_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadAllImg_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -67,7 +67,7 @@ namespace EscapeGame.UIGen
 			// passed through as a zero pointer and any null handling is left to the native method.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(_data);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(_tex);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLoadedChipNoFrame_Public_Void_OneChipModule_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLoadedChipNoFrame_Public_Void_OneChipModule_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -84,7 +84,7 @@ namespace EscapeGame.UIGen
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(_data);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(_tex);
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(_frame);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLoadedChipWithFrame_Public_Void_OneChipModule_Texture2D_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLoadedChipWithFrame_Public_Void_OneChipModule_Texture2D_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -101,7 +101,7 @@ namespace EscapeGame.UIGen
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(_data);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(_img);
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(_frame);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowOperateImg_Public_Void_OneChipModule_Texture2D_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowOperateImg_Public_Void_OneChipModule_Texture2D_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -119,7 +119,7 @@ namespace EscapeGame.UIGen
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(_nowUnlockPosList);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(_nextLvUnlockPosList);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowChipSlot_Public_Void_ICollection_1_Int32_ICollection_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowChipSlot_Public_Void_ICollection_1_Int32_ICollection_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -135,7 +135,7 @@ namespace EscapeGame.UIGen
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(_nextLvUnlockPosList);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayUnlock_Public_Single_ICollection_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayUnlock_Public_Single_ICollection_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A float result comes back boxed as a native object, so it is unboxed and read as a
 			// 4-byte float; a null result here would fault rather than yield zero.
@@ -154,7 +154,7 @@ namespace EscapeGame.UIGen
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(_nowUnlockPosList);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayNextLock_Public_Single_ICollection_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayNextLock_Public_Single_ICollection_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -169,7 +169,7 @@ namespace EscapeGame.UIGen
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneChipItem_Private_OneChipItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneChipItem_Private_OneChipItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The object pool returns a proxy for the native pointer, so repeated calls for the
 			// same native object need not allocate new wrappers.
@@ -188,7 +188,7 @@ namespace EscapeGame.UIGen
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(xml);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -201,7 +201,7 @@ namespace EscapeGame.UIGen
 		public unsafe ChipBrickMap() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChipBrickMap>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -51,13 +51,13 @@ namespace EscapeGame.UIGen
 		public GImage Bar_Upper;
 		public GImage Light_Bottom;
 		public GImage Bar_Bottom;
-		protected override void OnInit()
+		public override void OnInit()
 		{
 			base.OnInit();
 			InputManager.Instance.SetInputType(UIInputType.Dialogue);
 			InputManager.Instance.SetInputType(UIInputType.DialogueHistory);
 		}
-		protected override void OnShow()
+		public override void OnShow()
 		{
 			base.OnShow();
 			InitPanelList();
@@ -76,16 +76,16 @@ namespace EscapeGame.UIGen
 			List_DialogueHistory.selectedIndex = List_DialogueHistory.numItems - 1;
 			RefreshScroll();
 		}
-		protected override void OnHide()
+		public override void OnHide()
 		{
 			base.OnHide();
 		}
-		protected override void OnDestroy()
+		public override void OnDestroy()
 		{
 			InputManager.Instance.RemoveInputType(UIInputType.DialogueHistory);
 			base.OnDestroy();
 		}
-		protected override void OnShowed()
+		public override void OnShowed()
 		{
 			base.OnShowed();
 		}
@@ -335,7 +335,7 @@ namespace EscapeGame.UIGen
         {
         }
 
-        public override string[] GetDependPackages()
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray GetDependPackages()
         {
             // Packages that must be loaded before the panel's resources resolve.
             return new string[] { "H_Shopping", "H_Shopping_Constant" };

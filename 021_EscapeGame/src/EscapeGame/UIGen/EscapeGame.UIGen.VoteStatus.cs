@@ -78,7 +78,7 @@ namespace EscapeGame.UIGen
       *(long*)(&intPtr) = 0L;
       // OnInited takes no arguments, so the argument array is null. The return value is unused
       // because the native method returns void.
-      global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::EscapeGame.UIGen.VoteStatus.NativeMethodInfoPtr_OnInited_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+      global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::EscapeGame.UIGen.VoteStatus.NativeMethodInfoPtr_OnInited_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
       // A non-zero slot means the native method threw. That exception is rethrown here as a
       // managed exception, so callers see failures as ordinary throws.
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -99,7 +99,7 @@ namespace EscapeGame.UIGen
       // The method is looked up on the object's runtime class rather than called directly, so a
       // native subclass's override of ConstructFromXML runs, as a virtual call would. The instance
       // is passed as ptr, which line 80 has already checked for non-null.
-      global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::EscapeGame.UIGen.VoteStatus.NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0), ptr, (void**)ptr3, ref intPtr);
+      global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::EscapeGame.UIGen.VoteStatus.NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0), ptr, (void**)ptr3, out intPtr);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -111,7 +111,7 @@ namespace EscapeGame.UIGen
       *(long*)(&intPtr) = 0L;
       // The native constructor runs only on this path. The pointer constructor below never runs
       // it.
-      global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::EscapeGame.UIGen.VoteStatus.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+      global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::EscapeGame.UIGen.VoteStatus.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -34,6 +34,6 @@ namespace EscapeGame.UIGen
 		/// <summary>
 		/// Lists the Common package as a dependency of this panel.
 		/// </summary>
-		override public string[] GetDependPackages() { return new string[] { "Common", }; }
+		override public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray GetDependPackages() { return new string[] { "Common", }; }
 	}
 }

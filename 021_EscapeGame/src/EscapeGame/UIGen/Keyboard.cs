@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using FairyGUI;
 using FairyGUI.Utils;
+using Controller = FairyGUI.Controller;
 
 namespace EscapeGame.UIGen
 {

@@ -194,7 +194,7 @@ public class MapTimetips : GComponent
 		nint obj = 0;
 		// Any native exception comes back through obj instead of unwinding; the next line rethrows
 		// it as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInited_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInited_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -206,7 +206,7 @@ public class MapTimetips : GComponent
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(_txt);
 		nint obj = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisplayMapExplore_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisplayMapExplore_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -221,7 +221,7 @@ public class MapTimetips : GComponent
 		nint obj = 0;
 		// Resolves the override from the object's actual native class at call time, so a subclass
 		// override on the native side runs instead of this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -231,7 +231,7 @@ public class MapTimetips : GComponent
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapTimetips>.NativeClassPtr))
 	{
 		nint obj = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

@@ -20,8 +20,8 @@ namespace EscapeGame.UIGen
 	/// </summary>
 	public class NotetipAsidePopup : DyUXTipsBase
 	{
-		public override string EntryUXName { get; protected set; }
-		public override string ExitUXName { get; protected set; }
+		public override string EntryUXName { get; set; }
+		public override string ExitUXName { get; set; }
 		
 		/// <summary>
 		/// Static, so one value is shared by every instance of this popup.

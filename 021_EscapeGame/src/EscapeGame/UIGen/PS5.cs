@@ -1173,7 +1173,7 @@ public unsafe class PS5 : GComponent
 		// threw.
 		nint exception = 0;
 		// No arguments are passed, so args stays null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInited_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInited_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native exception does not unwind through il2cpp_runtime_invoke. It comes back only as
 		// the pointer filled above, and this call turns it into a managed throw. Dropping this
 		// line would let a failed OnInited pass silently.
@@ -1200,7 +1200,7 @@ public unsafe class PS5 : GComponent
 		// subclass runs instead of the base entry. The other two calls in this class skip this
 		// lookup and invoke their stored handle directly.
 		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0);
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// This rethrows any native exception from ConstructFromXML. If it throws, the panel may be
 		// partly built, with some child fields still zero, so the properties for those fields
 		// return null.
@@ -1219,7 +1219,7 @@ public unsafe class PS5 : GComponent
 		void** args = null;
 		nint exception = 0;
 		// If this throws, the native object stays allocated and wrapped but not constructed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

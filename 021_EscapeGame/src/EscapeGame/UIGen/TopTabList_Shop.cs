@@ -24,7 +24,7 @@ namespace EscapeGame.UIGen
             IntPtr exception = IntPtr.Zero;
             // A native exception is handed back through the ref slot instead of unwinding into
             // managed code. The next line rethrows it as a managed exception.
-            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_OnInited_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_OnInited_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -34,7 +34,7 @@ namespace EscapeGame.UIGen
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_HideTop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_HideTop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -44,7 +44,7 @@ namespace EscapeGame.UIGen
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_InitLabs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_InitLabs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -58,7 +58,7 @@ namespace EscapeGame.UIGen
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(com);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_OnBtnShowConfirmPost_Private_Void_GObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_OnBtnShowConfirmPost_Private_Void_GObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -70,7 +70,7 @@ namespace EscapeGame.UIGen
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(com);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_OnBtnSelectConfirmPost_Private_Void_GObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr_OnBtnSelectConfirmPost_Private_Void_GObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -87,7 +87,7 @@ namespace EscapeGame.UIGen
             // ConstructFromXML is resolved through il2cpp_object_get_virtual_method on the live
             // object, so a native subclass's override runs instead of this class's body. Calling
             // the cached method pointer directly would skip that override.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TopTabList_Shop.NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TopTabList_Shop.NativeMethodInfoPtr_ConstructFromXML_Public_Virtual_Void_XML_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -96,7 +96,7 @@ namespace EscapeGame.UIGen
         public unsafe TopTabList_Shop() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TopTabList_Shop>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(TopTabList_Shop.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

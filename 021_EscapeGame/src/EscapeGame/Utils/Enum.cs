@@ -188,7 +188,11 @@ public class Enum
         GameEndingTureStage,
         TrapAttackProtect,
         SkipJumpChallenge = 97,
-        PauseActor = 98
+        PauseActor = 98,
+        InteractedIAOAttribute,
+        PocketWatchIAOAttribute,
+        EruptedMarblesIAOAttribute,
+        FlickerValleyBoulderIAOAttribute
     }
 
     public enum ButtonStates
@@ -338,6 +342,7 @@ public class Enum
         SP_BaseRate,
         ATT_Rate_Change,
         Dmg_Rate_Change,
-        JP_Max
+        JP_Max,
+        Speed
     }
 }

@@ -11,7 +11,7 @@ public class HUDBarCommonConfig : Il2CppSystem.Object
 		nint exception = 0;
 		// The native constructor takes no arguments, so no argument block is passed.
 		void** param_ = null;
-		_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param_, ref exception);
+		_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param_, out exception);
 		// Any exception thrown by the native constructor is only reported through this slot.
 		// Without this check, a failed construction would go unnoticed and leave a
 		// half-initialized object.

@@ -149,7 +149,7 @@ public class GlobalUtils : Il2CppSystem.Object
 		{
 			// The setter stores only the pointer, and the managed wrapper keeps referring to the
 			// same native object.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_MapBoundingSo, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_MapBoundingSo, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -170,7 +170,7 @@ public class GlobalUtils : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_inst, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_inst, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -191,7 +191,7 @@ public class GlobalUtils : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_CheckLayerNames, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_CheckLayerNames, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -212,7 +212,7 @@ public class GlobalUtils : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DetectHits, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DetectHits, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

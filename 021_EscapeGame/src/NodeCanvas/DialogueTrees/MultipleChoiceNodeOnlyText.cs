@@ -52,7 +52,7 @@ namespace NodeCanvas.DialogueTrees
 
 		public override bool requireActorSelection => saySelection;
 
-		protected override Status OnExecute( Component agent, IBlackboard bb )
+		public override Status OnExecute( Component agent, IBlackboard bb )
 		{
 			// The checks run before any request is built, so a misconfigured node errors instead
 			// of showing an empty choice window.

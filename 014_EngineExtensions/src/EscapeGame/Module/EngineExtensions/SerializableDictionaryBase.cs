@@ -11,7 +11,7 @@ using Object = Il2CppSystem.Object;
 namespace EscapeGame.Module.EngineExtensions {
 
     [Serializable]
-    public unsafe class SerializableDictionaryBase<TKey, TValue, TValueStorage> : SerializableDictionaryBase {
+    public unsafe partial class SerializableDictionaryBase<TKey, TValue, TValueStorage> : SerializableDictionaryBase {
 
         private static readonly IntPtr NativeFieldInfoPtr_m_dict;
         private static readonly IntPtr NativeFieldInfoPtr_m_keys;
@@ -122,7 +122,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IntPtr ret = IntPtr.Zero;
             void** obj = null;
             // Parameterless native calls pass a null argument block.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             // Native exceptions come back through the out pointer rather than propagating. This
             // call rethrows one as a managed exception, so any failure in the constructor surfaces
             // here.
@@ -136,7 +136,7 @@ namespace EscapeGame.Module.EngineExtensions {
             // A null dict becomes a zero pointer. Whether the native constructor accepts that is
             // decided on the native side.
             void** obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(dict) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDictionary_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDictionary_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -148,7 +148,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(dict) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_IDictionary_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_IDictionary_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -158,7 +158,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -168,7 +168,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -179,7 +179,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_ICollection_1_TKey_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_Virtual_Final_New_get_ICollection_1_TKey_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // A zero result maps to null. Otherwise the collection wrapper comes from the
                 // object pool, so repeated calls may return the same managed wrapper.
@@ -194,7 +194,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_ICollection_1_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Values_Public_Virtual_Final_New_get_ICollection_1_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ICollection<TValue>>(intPtr) : null;
             }
@@ -207,7 +207,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The return value arrives as a boxed native int and is unboxed and read in place.
                 // Changing the declared return type without changing this read would misinterpret
@@ -223,7 +223,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // A boxed native bool is unboxed here, and only its first byte is read.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -238,7 +238,7 @@ namespace EscapeGame.Module.EngineExtensions {
             // Throws on a default or unwrapped pair, because the pair must have a native object
             // behind it.
             void** obj = stackalloc void*[1] { (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item)) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -248,7 +248,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -258,7 +258,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = stackalloc void*[1] { (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item)) };
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -269,7 +269,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = stackalloc void*[1] { (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item)) };
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -280,7 +280,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEnumerator<KeyValuePair<TKey, TValue>>>(intPtr) : null;
         }
@@ -291,7 +291,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IEnumerator>(intPtr) : null;
         }
@@ -303,7 +303,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFixedSize_Public_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFixedSize_Public_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -319,7 +319,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ICollection>(intPtr) : null;
             }
@@ -332,7 +332,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ICollection>(intPtr) : null;
             }
@@ -345,7 +345,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSynchronized_Public_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSynchronized_Public_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -358,7 +358,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = IntPtr.Zero;
                 void** obj = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SyncRoot_Public_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SyncRoot_Public_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Object>(intPtr) : null;
             }
@@ -373,7 +373,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 // A null key is passed as a zero pointer, and the native implementation decides
                 // whether that throws.
                 void** obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(key) };
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_Object_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_Object_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Object>(intPtr) : null;
             }
@@ -389,7 +389,7 @@ namespace EscapeGame.Module.EngineExtensions {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(key),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(value)
                 };
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_Virtual_Final_New_set_Void_Object_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_Virtual_Final_New_set_Void_Object_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
             }
         }
@@ -406,7 +406,7 @@ namespace EscapeGame.Module.EngineExtensions {
             (void*)IL2CPP.Il2CppObjectBaseToPtr(key),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(value)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_Object_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_Object_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -416,7 +416,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(key) };
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -427,7 +427,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IDictionaryEnumerator>(intPtr) : null;
         }
@@ -438,7 +438,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(key) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -448,7 +448,7 @@ namespace EscapeGame.Module.EngineExtensions {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = IntPtr.Zero;
             void** obj = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(sender) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeserialization_Public_Virtual_Final_New_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeserialization_Public_Virtual_Final_New_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -461,7 +461,7 @@ namespace EscapeGame.Module.EngineExtensions {
             (void*)IL2CPP.Il2CppObjectBaseToPtr(info),
             (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context))
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -475,7 +475,7 @@ namespace EscapeGame.Module.EngineExtensions {
             (void*)IL2CPP.Il2CppObjectBaseToPtr(info),
             (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context))
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectData_Public_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectData_Public_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0, ((Il2CppObjectBase)this).Pointer, (void**)obj, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 

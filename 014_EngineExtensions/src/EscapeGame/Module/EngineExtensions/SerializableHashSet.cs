@@ -75,7 +75,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         // Passing null as the argument array matches a method with no parameters. Any native
         // exception is written to the out slot instead of unwinding through native frames.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Converts a nonzero exception slot into a managed throw. This must run before any result
         // is read, because a failed call's return pointer is not meaningful.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -177,7 +177,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         // pointers, not as pointers to them.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(set);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -193,7 +193,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(set);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ISet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ISet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -205,7 +205,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -217,7 +217,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -227,7 +227,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Value-type results come back boxed. The box is unwrapped and its payload read as a
             // 4-byte int; reading the box pointer itself would return an address, not the count.
@@ -241,7 +241,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same unboxing as Count, reading a single bool from the payload.
             return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -259,7 +259,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExceptWith_Public_Virtual_Final_New_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExceptWith_Public_Virtual_Final_New_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -269,7 +269,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IntersectWith_Public_Virtual_Final_New_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IntersectWith_Public_Virtual_Final_New_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -279,7 +279,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsProperSubsetOf_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsProperSubsetOf_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boolean result is boxed and must be unboxed only after the exception check, since a
         // failed call returns no valid box.
@@ -292,7 +292,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsProperSupersetOf_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsProperSupersetOf_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -303,7 +303,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSubsetOf_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSubsetOf_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -314,7 +314,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSupersetOf_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSupersetOf_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -325,7 +325,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Overlaps_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Overlaps_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -336,7 +336,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEquals_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEquals_Public_Virtual_Final_New_Boolean_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -347,7 +347,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SymmetricExceptWith_Public_Virtual_Final_New_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SymmetricExceptWith_Public_Virtual_Final_New_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -357,7 +357,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnionWith_Public_Virtual_Final_New_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnionWith_Public_Virtual_Final_New_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -365,7 +365,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -377,7 +377,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         if (result == IntPtr.Zero)
         {
@@ -393,7 +393,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         if (result == IntPtr.Zero)
         {
@@ -411,7 +411,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         IntPtr exception = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeserialization_Public_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeserialization_Public_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -428,7 +428,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         // StreamingContext is a value type, so the native method expects a pointer to its unboxed
         // data, not to the box. Passing the box pointer would shift every field it reads.
         ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -443,7 +443,7 @@ public class SerializableHashSet<T> : SerializableHashSetBase
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
         ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectData_Public_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectData_Public_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

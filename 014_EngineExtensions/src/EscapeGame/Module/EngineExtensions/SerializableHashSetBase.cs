@@ -22,7 +22,7 @@ public class SerializableHashSetBase : Il2CppSystem.Object
 			IntPtr* parms = null;
 			// The native constructor takes no arguments, so a null argument array is passed. The
 			// return value is unused because a constructor returns nothing.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			// Any managed exception thrown by the native constructor comes back through exc and is
 			// rethrown here. Skipping this would leave a half-built object without notice.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -65,7 +65,7 @@ public class SerializableHashSetBase : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* parms = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -78,7 +78,7 @@ public class SerializableHashSetBase : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(set);
 			IntPtr* parms = ptr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISet_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISet_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -92,7 +92,7 @@ public class SerializableHashSetBase : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
 			*(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 			IntPtr* parms = ptr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -128,7 +128,7 @@ public class SerializableHashSetBase : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

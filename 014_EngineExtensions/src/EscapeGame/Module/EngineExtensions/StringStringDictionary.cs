@@ -28,7 +28,7 @@ namespace EscapeGame.Module.EngineExtensions {
         public unsafe StringStringDictionary()
             : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EscapeGame.Module.EngineExtensions.StringStringDictionary>.NativeClassPtr)) {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(StringStringDictionary.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(StringStringDictionary.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

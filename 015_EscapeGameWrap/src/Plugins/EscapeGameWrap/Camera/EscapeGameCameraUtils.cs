@@ -46,7 +46,7 @@ public class EscapeGameCameraUtils : Il2CppSystem.Object
             IntPtr exception = IntPtr.Zero;
             // A static call, so the instance argument is IntPtr.Zero. A native exception is
             // written into exception rather than thrown.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wrapper_Public_Static_get_ICameraMgrWrapper_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wrapper_Public_Static_get_ICameraMgrWrapper_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means no manager has been set. The pool returns a managed proxy for
             // any other pointer.
@@ -82,7 +82,7 @@ public class EscapeGameCameraUtils : Il2CppSystem.Object
         // is passed as zero.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWrapper_Public_Static_Void_ICameraMgrWrapper_0, IntPtr.Zero, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWrapper_Public_Static_Void_ICameraMgrWrapper_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -93,7 +93,7 @@ public class EscapeGameCameraUtils : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // Forwards to the native static method, and returns null when the native side yields no
         // camera.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurUsingCam_Public_Static_Camera_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurUsingCam_Public_Static_Camera_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(result);
     }
@@ -103,7 +103,7 @@ public class EscapeGameCameraUtils : Il2CppSystem.Object
     public static unsafe UnityEngine.Camera GetMainCamera()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMainCamera_Public_Static_Camera_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMainCamera_Public_Static_Camera_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(result);
     }
@@ -114,7 +114,7 @@ public class EscapeGameCameraUtils : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EscapeGameCameraUtils>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -30,7 +30,7 @@ public class ICameraMgrWrapper : Il2CppObjectBase
         // supplies its own camera.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetCurUsingCam_Public_Abstract_Virtual_New_Camera_0);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Returns null when the manager reports no active camera.
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(result);
@@ -43,7 +43,7 @@ public class ICameraMgrWrapper : Il2CppObjectBase
         // This uses the same per-object virtual dispatch as GetCurUsingCam.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetMainCam_Public_Abstract_Virtual_New_Camera_0);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(result);
     }

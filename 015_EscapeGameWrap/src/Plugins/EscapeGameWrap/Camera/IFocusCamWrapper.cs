@@ -37,7 +37,7 @@ public class IFocusCamWrapper : Il2CppObjectBase
             // abstract slot directly would not reach the override.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_Cam_Public_Abstract_Virtual_New_get_Camera_0);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result maps to null. The proxy is returned through the object pool.
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(result);
@@ -54,7 +54,7 @@ public class IFocusCamWrapper : Il2CppObjectBase
             // implementation yields no GameObject.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_go_Public_Abstract_Virtual_New_get_GameObject_0);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(result);
         }

@@ -40,7 +40,7 @@ namespace Plugins.EscapeGameWrap.Effect
 			// Virtual dispatch picks the implementation of the concrete native object, so an
 			// overriding native class receives the call.
 			nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_WrapSpawn_Public_Abstract_Virtual_New_T_String_0<T>.Pointer);
-			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 		}

@@ -62,7 +62,7 @@ namespace Plugins.EscapeGameWrap.Effect
 			nint* args = stackalloc nint[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
 			// Static method, so the instance argument is zero.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWrapper_Public_Static_Void_IMMEffectMgrWrapper_0, 0, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWrapper_Public_Static_Void_IMMEffectMgrWrapper_0, 0, (void**)args, out exception);
 			// Rethrows any native exception as a managed one before the call returns.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -76,7 +76,7 @@ namespace Plugins.EscapeGameWrap.Effect
 			// The key is copied into a native string for each call; a null key is passed on as it
 			// is.
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(location);
-			nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Spawn_Public_Static_T_String_0<T>.Pointer, 0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Spawn_Public_Static_T_String_0<T>.Pointer, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 		}

@@ -150,7 +150,7 @@ public class InstructionSeekGameObject : global::GameCreator.Runtime.VisualScrip
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine)
 			};
-			IL2CPP.il2cpp_runtime_invoke(arg1: ptr, methodPointer: NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, obj: IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), exc: out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -850,7 +850,7 @@ public unsafe partial class ConstDefaults : Il2CppSystem.Object
 		nint* ptr = null;
 		// Il2CppObjectBaseToPtrNotNull requires that the wrapper hold a native pointer. The
 		// chained this(...) call has set it by this point.
-		IL2CPP.il2cpp_runtime_invoke(ConstDefaults.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ConstDefaults.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception is turned into a managed one here. Without this step a failing native
 		// constructor would go unnoticed and leave a partly built object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

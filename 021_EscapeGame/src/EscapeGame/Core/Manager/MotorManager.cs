@@ -8,7 +8,7 @@ namespace EscapeGame.Core.Manager
     /// Singleton that tracks whether controller rumble is active and owns the one timer that ends
     /// it.
     /// </summary>
-    public class MotorManager : Game.Core.Singleton<MotorManager>
+    public class MotorManager : global::Game.Core.Singleton<MotorManager>
     {
         public Timer m_Timer;
         public bool isRumble;

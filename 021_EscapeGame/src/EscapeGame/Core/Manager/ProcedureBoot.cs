@@ -17,6 +17,8 @@ using Launch;
 
 namespace EscapeGame.Core.Manager
 {
+    using Debug = UnityEngine.Debug;
+
     public abstract partial class ProcedureBoot
     {
         public static ProcedureFSM fsm;

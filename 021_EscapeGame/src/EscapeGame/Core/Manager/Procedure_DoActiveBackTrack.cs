@@ -116,7 +116,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 			// The state machine is a value type, so the native method expects the address of the
 			// unboxed data as its receiver, not the boxed object. No arguments are passed, so the
 			// argument array is null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out intPtr);
 			// A native exception is reported through intPtr and rethrown here as a managed
 			// exception. The return value is ignored because the method returns void.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -131,7 +131,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 			// pointer.
 			void** ptr = stackalloc void*[1];
 			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -269,7 +269,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -280,7 +280,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -390,7 +390,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = null;
 			// Passes the unboxed address as the receiver, for the same reason as in d__2.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -401,7 +401,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -451,7 +451,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(_param);
 		// The runtime resolves the override on the actual native object before invoking, so a
 		// native subclass's OnEnter runs instead of this class's version.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -462,7 +462,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 		IntPtr intPtr = IntPtr.Zero;
 		void** ptr = null;
 		// OnExit uses the same virtual dispatch as OnEnter. It takes no arguments.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -473,7 +473,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 		IntPtr intPtr = IntPtr.Zero;
 		void** ptr = null;
 		// This is a private native method, so it is invoked directly without a virtual lookup.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoActiveBackTrack_Private_Task_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoActiveBackTrack_Private_Task_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Threading.Tasks.Task result;
@@ -498,7 +498,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 		void** ptr = null;
 		// Invoked directly and unwrapped the same way as DoActiveBackTrack. A zero result also
 		// gives null here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoBeforeBlackScreen_InActiveBackTrack_Private_Task_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoBeforeBlackScreen_InActiveBackTrack_Private_Task_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Threading.Tasks.Task result;
@@ -520,7 +520,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 		IntPtr intPtr = IntPtr.Zero;
 		void** ptr = null;
 		// Exceptions thrown natively while finishing the step surface here as managed exceptions.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnProcedureFinish_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnProcedureFinish_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -536,7 +536,7 @@ public class Procedure_DoActiveBackTrack : Procedure_SaveOrLoad
 	{
 		IntPtr intPtr = IntPtr.Zero;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

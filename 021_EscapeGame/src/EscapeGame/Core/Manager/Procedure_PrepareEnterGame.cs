@@ -88,7 +88,7 @@ namespace EscapeGame.Core.Manager
                 // The state machine is a value type, so the native method needs the unboxed data
                 // pointer rather than the boxed object; passing the box would shift every field
                 // read by the header size.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(_Do_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref e);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(_Do_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out e);
                 // A native exception comes back through e and is rethrown here as a managed
                 // exception; without this check a failure inside the routine would pass silently.
                 Il2CppException.RaiseExceptionIfNecessary(e);
@@ -104,7 +104,7 @@ namespace EscapeGame.Core.Manager
                 // non-throwing conversion is used for the argument.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr e = IntPtr.Zero;
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(_Do_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref e);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(_Do_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out e);
                 Il2CppException.RaiseExceptionIfNecessary(e);
             }
 
@@ -158,7 +158,7 @@ namespace EscapeGame.Core.Manager
             IntPtr ex = IntPtr.Zero;
             // OnEnter is looked up on the runtime type of this object, so a subclass override is
             // the one that runs rather than this class's own body.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Procedure_PrepareEnterGame.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Procedure_PrepareEnterGame.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -169,7 +169,7 @@ namespace EscapeGame.Core.Manager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = IntPtr.Zero;
             // As with OnEnter, the virtual lookup picks the override of the actual instance.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Procedure_PrepareEnterGame.NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Procedure_PrepareEnterGame.NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -181,7 +181,7 @@ namespace EscapeGame.Core.Manager
             IntPtr ex = IntPtr.Zero;
             // Do is invoked directly by its method pointer with no virtual lookup, so it always
             // runs this class's implementation.
-            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr_Do_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr_Do_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -191,7 +191,7 @@ namespace EscapeGame.Core.Manager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr_GeneateBackTrackBall_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr_GeneateBackTrackBall_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -201,7 +201,7 @@ namespace EscapeGame.Core.Manager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr_CreateCDActorManager_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr_CreateCDActorManager_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -211,7 +211,7 @@ namespace EscapeGame.Core.Manager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr_ReloadGamePlayManager_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr_ReloadGamePlayManager_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -220,7 +220,7 @@ namespace EscapeGame.Core.Manager
         public unsafe Procedure_PrepareEnterGame() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Procedure_PrepareEnterGame>.NativeClassPtr))
         {
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Procedure_PrepareEnterGame.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

@@ -7,7 +7,7 @@ namespace EscapeGame.Gameplay.Character;
 /// resolved in the static constructor, so the wrapper holds no state of its own beyond the object
 /// pointer.
 /// </summary>
-public class IStateRoleCtrl : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+public partial class IStateRoleCtrl : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     public virtual unsafe System.String CurrentState()

@@ -15,7 +15,7 @@ namespace EscapeGame.Gameplay.Character;
 /// through the offsets and method pointers found in the static constructor.
 /// </summary>
 [Serializable]
-public class NPCAnimationStateData : Il2CppSystem.Object
+public partial class NPCAnimationStateData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr__UseBlend_k__BackingField;
 

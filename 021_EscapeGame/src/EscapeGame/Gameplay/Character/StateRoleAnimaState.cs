@@ -9,7 +9,7 @@ namespace EscapeGame.Gameplay.Character;
 /// its own, and every member reads native memory or invokes the native method through the pointers
 /// cached by the static constructor.
 /// </summary>
-public class StateRoleAnimaState : Il2CppSystem.Object
+public partial class StateRoleAnimaState : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr__useBlend;
 

@@ -7,6 +7,7 @@ using Game.Audio;
 using Game.Core.Timer;
 using Game.Scene;
 using Game.Utils;
+using IxvaTor.Prirovo.Timer;
 using UnityEngine;
 using UnityEngine.Playables;
 
@@ -80,7 +81,7 @@ namespace EscapeGame.Gameplay.Character
 				{
 					foreach (ObjTimelineStateData stateData in this.AnimationData)
 					{
-						int index = stateData.index;
+						int index = stateData.PlayIndex;
 						// Assumes every configured index is a key of _playablesDic; a missing one
 						// throws KeyNotFoundException.
 						this.PasteTime(index, (float)this._playablesDic[index].time);
@@ -103,7 +104,7 @@ namespace EscapeGame.Gameplay.Character
 				{
 					// Appends to the caller's list without clearing it, so repeated calls add
 					// duplicates.
-					container.Add(stateData.name);
+					container.Add(stateData.Name);
 				});
 			}
 			return container;

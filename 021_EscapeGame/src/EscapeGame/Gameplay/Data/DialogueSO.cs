@@ -11,7 +11,7 @@ using UnityEngine;
 namespace EscapeGame.Gameplay.Data;
 
 [Serializable]
-public class DialogueSO : ScriptableObject
+public partial class DialogueSO : ScriptableObject
 {
     private static readonly IntPtr NativeFieldInfoPtr_DialogueType;
 

@@ -14,7 +14,7 @@ namespace EscapeGame.Manager.Pool
 	/// field at an offset looked up once. The wrapper holds no state of its own apart from the
 	/// native object pointer.
 	/// </summary>
-	public class PoolObject<T> : Il2CppSystem.Object where T : UnityEngine.Object
+	public partial class PoolObject<T> : Il2CppSystem.Object where T : UnityEngine.Object
 	{
 		public unsafe string Location {
 			[CallerCount(0)]

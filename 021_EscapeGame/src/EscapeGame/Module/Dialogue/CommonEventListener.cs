@@ -3,7 +3,7 @@ using EscapeGame.Module.ItemPackage.Item.InventoryNeedItem;
 using EscapeGame.Module.ItemPackage.Item.InventoryNeedItem.Property;
 using EscapeGame.PluginWrap;
 using EscapeGame.PluginWrap.Attribute;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using GameCreator.Runtime.Characters;
 using GameCreator.Runtime.Variables;
 using GameCreator.Runtime.VisualScripting;

@@ -10,6 +10,8 @@ using UnityEngine.Playables;
 
 namespace EscapeGame.Module.Dialogue
 {
+    using Debug = UnityEngine.Debug;
+
     /*这个来配置各个物品的台词*/
     public class DialogueConfigurator : MonoBehaviour
     {

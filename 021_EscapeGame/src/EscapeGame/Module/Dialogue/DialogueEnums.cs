@@ -12,6 +12,9 @@ namespace EscapeGame.Module.Dialogue
         GameScheduleEvent = 1,
         RoleEvent = 2,
         PlayerEvent = 3,
+        ListenerEvent = 4,
+        RunAction = 5,
+        RunTrigger = 6,
     }
 
     /// <summary>
@@ -68,6 +71,8 @@ namespace EscapeGame.Module.Dialogue
         None = 0,
         Trigger = 1,
         Action = 2,
+        ON_ANY_EVENT = 3,
+        ONLY_ONE_TIME = 4,
     }
 }
 #pragma warning restore 1591

@@ -11,7 +11,7 @@ namespace EscapeGame.Module.Dialogue;
 /// <summary>
 /// Generic instruction record; each closed type T resolves its own native class and handles.
 /// </summary>
-public class DialogueInsData<T> : Object
+public partial class DialogueInsData<T> : IDialogueData
 {
 	internal static readonly nint NativeFieldInfoPtr_Data;
 

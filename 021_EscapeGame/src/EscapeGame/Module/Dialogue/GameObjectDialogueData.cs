@@ -1,6 +1,6 @@
 using System;
 using EscapeGame.Gameplay.Data;
-using EscapeGame.Module.EngineExtensions.SerializableDictionary;
+using static EscapeGame.Module.EngineExtensions.SerializableDictionary;
 using UnityEngine;
 
 namespace EscapeGame.Module.Dialogue {

@@ -12,7 +12,7 @@ namespace EscapeGame.Module.Dialogue;
 /// Wraps the native dialogue-data interface, so it derives from Il2CppObjectBase and has no
 /// constructor of its own.
 /// </summary>
-public class IDialogueData : Il2CppObjectBase
+public partial class IDialogueData : Il2CppObjectBase
 {
 	internal static readonly nint NativeMethodInfoPtr_get_TypeKey_Public_Abstract_Virtual_New_get_String_0;
 

@@ -30,6 +30,7 @@ public partial class SRTPlayer : IDisposable
 	public SRTPlayer(string srtPath)
 	{
 		_parser = new SRTParser(srtPath);
+		_totalDur = _parser.Duration;
 		_curClipDur = 0f;
 		_curSubtitle = null;
 		_totalTimer = Timer.Create(Mathf.FloorToInt((float)(_totalDur * 1000.0)), DurationType.Millisecond, OnSrtUpdate, TotalComplete, 0.01f, EasingType.Linear);

@@ -7,7 +7,7 @@ namespace EscapeGame.Module.Dialogue;
 /// Managed proxy over a native SubtitleBlock. Every member reads or writes the native object, so
 /// nothing is cached on the managed side and each access crosses into the runtime.
 /// </summary>
-public class SubtitleBlock : Il2CppSystem.Object
+public partial class SubtitleBlock : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_s_blank;
 

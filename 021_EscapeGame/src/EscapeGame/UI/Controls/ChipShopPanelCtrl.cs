@@ -15,19 +15,19 @@ using UnityEngine;
 
 namespace EscapeGame.UI.Controls;
 
-public class ChipShopPanelCtrl : PanelCtrlBase<ChipShopPanel>
+public partial class ChipShopPanelCtrl : PanelCtrlBase<ChipShopPanel>
 {
-    protected override void AddEvents()
+    public override void AddEvents()
     {
         base.AddEvents();
     }
 
-    protected override void RemoveEvents()
+    public override void RemoveEvents()
     {
         base.RemoveEvents();
     }
 
-    protected override void CombineInputSystem()
+    public override void CombineInputSystem()
     {
         base.CombineInputSystem();
         InputManager.Instance.AddPressAction(InputActions.XPad_Stick_R, OnBtnStickR);
@@ -45,7 +45,7 @@ public class ChipShopPanelCtrl : PanelCtrlBase<ChipShopPanel>
         InputManager.Instance.AddPressAction(InputActions.XPad_A, OnBtnConfirm);
     }
 
-    protected override void UnCombineInputSystem()
+    public override void UnCombineInputSystem()
     {
         base.UnCombineInputSystem();
         InputManager.Instance.RemovePressAction(InputActions.XPad_Stick_R, OnBtnStickR);
@@ -214,7 +214,7 @@ public class ChipShopPanelCtrl : PanelCtrlBase<ChipShopPanel>
         }
     }
 
-    protected override void ShowView(Il2CppSystem.Object viewParam = null, Il2CppSystem.Action onViewEnd = null)
+    public override void ShowView(Il2CppSystem.Object viewParam = null, Il2CppSystem.Action onViewEnd = null)
     {
         base.ShowView(viewParam, onViewEnd);
         // Every opening starts from the Normal state, so Confirm works again after a previous
@@ -222,7 +222,7 @@ public class ChipShopPanelCtrl : PanelCtrlBase<ChipShopPanel>
         CurShopState = ShopState.Normal;
     }
 
-    protected override void OnViewShowed(IUIPanel uiPanel)
+    public override void OnViewShowed(IUIPanel uiPanel)
     {
         base.OnViewShowed(uiPanel);
         UIFunction.ChangeHeadMenu(HeadMenuType.All);
@@ -235,7 +235,7 @@ public class ChipShopPanelCtrl : PanelCtrlBase<ChipShopPanel>
         NoticeHelper.AddEvent(NoticeIDUI.SetReceiveInput, Notice_SwitchGCFlow, this);
     }
 
-    protected override void HideView()
+    public override void HideView()
     {
         // This resets readCoroutineCount before the base hide runs. That makes a running
         // ListenYBtn loop stop on its next poll.

@@ -67,7 +67,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 			// The state machine is a value type, so the native MoveNext receives the unboxed data
 			// pointer rather than the boxed object header. Passing the boxed pointer would make
 			// the method read and write its fields at the wrong offsets.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref value);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out value);
 			// Rethrows any native exception as a managed one. Without it, a failure inside the
 			// state machine would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -85,7 +85,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 			Unsafe.SkipInit<IntPtr>(out IntPtr value2);
 			// This is unboxed for the same reason as in MoveNext, so the builder link is written
 			// into the struct's own data.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref value2);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 
@@ -407,7 +407,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IntPtr* intPtr = null;
 		// Overridable methods are looked up on the object's runtime class, so a native subclass
 		// override is the one that runs.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddEvents_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddEvents_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -418,7 +418,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveEvents_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveEvents_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -429,7 +429,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineInputSystem_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineInputSystem_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -440,7 +440,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnCombineInputSystem_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnCombineInputSystem_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -454,7 +454,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IntPtr* value = stackalloc IntPtr[1];
 		*value = IL2CPP.Il2CppObjectBaseToPtr(_msg);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value2);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowWnd_Private_Void_DifficultChoosePanelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref value2);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowWnd_Private_Void_DifficultChoosePanelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out value2);
 		Il2CppException.RaiseExceptionIfNecessary(value2);
 	}
 
@@ -466,7 +466,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IntPtr* value = stackalloc IntPtr[1];
 		*value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)uiPanel);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value2);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnViewShowed_Protected_Virtual_Void_IUIPanel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref value2);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnViewShowed_Protected_Virtual_Void_IUIPanel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out value2);
 		Il2CppException.RaiseExceptionIfNecessary(value2);
 	}
 
@@ -477,7 +477,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HideView_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HideView_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -490,7 +490,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IntPtr* intPtr = null;
 		// Private methods are invoked through the stored pointer directly, with no virtual lookup,
 		// because they cannot be overridden.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDifficultData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDifficultData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -501,7 +501,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoMoveLeft_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoMoveLeft_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -512,7 +512,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoMoveRight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoMoveRight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -526,7 +526,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnConfirmExecute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnConfirmExecute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -537,7 +537,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenDifficultConfirmPanel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenDifficultConfirmPanel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -548,7 +548,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 	{
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -559,7 +559,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnConfirmExecute_b__21_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnConfirmExecute_b__21_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -570,7 +570,7 @@ public class DifficultMode_PanelCtrl : PanelCtrlBase<DifficultMode_Panel>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		Unsafe.SkipInit<IntPtr>(out IntPtr value);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnConfirmExecute_b__21_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnConfirmExecute_b__21_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 }

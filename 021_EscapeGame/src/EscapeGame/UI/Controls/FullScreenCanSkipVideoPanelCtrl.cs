@@ -79,7 +79,7 @@ namespace EscapeGame.UI.Controls
         /// <summary>
         /// 合并输入系统，用于处理视频跳过按钮的显示逻辑
         /// </summary>
-        protected override void CombineInputSystem()
+        public override void CombineInputSystem()
         {
             // Registers OnBtnAnyKey for the key-down of every KeyCode value, so any key or mouse
             // button counts. UnCombineInputSystem must remove the same set, or listeners are left
@@ -93,7 +93,7 @@ namespace EscapeGame.UI.Controls
         /// <summary>
         /// 取消合并输入系统，用于处理视频跳过按钮的显示逻辑
         /// </summary>
-        protected override void UnCombineInputSystem()
+        public override void UnCombineInputSystem()
         {
             foreach (KeyCode key in KeyCode.GetValues(typeof(KeyCode)))
             {
@@ -290,7 +290,7 @@ namespace EscapeGame.UI.Controls
         /// <summary>
         /// 添加UI交互事件
         /// </summary>
-        protected override void AddEvents()
+        public override void AddEvents()
         {
             // Both panel buttons are routed to the same handler as key presses, so clicking them
             // follows the same show-then-skip rule.
@@ -301,7 +301,7 @@ namespace EscapeGame.UI.Controls
         /// <summary>
         /// 移除UI交互事件
         /// </summary>
-        protected override void RemoveEvents()
+        public override void RemoveEvents()
         {
             this._viewUI.m_panelController.m_CompleteButtonDownEvent.Remove(OnBtnAnyKey);
             this._viewUI.m_panelController.m_SkipButtonDownEvent.Remove(OnBtnAnyKey);
@@ -463,7 +463,7 @@ namespace EscapeGame.UI.Controls
         /// <summary>
         /// 显示界面
         /// </summary>
-        protected override void ShowView(Il2CppSystem.Object viewParam = null, Il2CppSystem.Action onViewEnd = null)
+        public override void ShowView(Il2CppSystem.Object viewParam = null, Il2CppSystem.Action onViewEnd = null)
         {
             base.ShowView(viewParam, onViewEnd);
         }
@@ -471,7 +471,7 @@ namespace EscapeGame.UI.Controls
         /// <summary>
         /// 界面显示完成
         /// </summary>
-        protected override void OnViewShowed(IUIPanel uiPanel)
+        public override void OnViewShowed(IUIPanel uiPanel)
         {
             base.OnViewShowed(uiPanel);
         }

@@ -27,7 +27,7 @@ namespace EscapeGame.UI.Controls
 		public int m_UserDefineMarkIndex = 0;
 		public List<int> m_UserDefineEnum = null;
 
-		protected override void CombineInputSystem()
+		public override void CombineInputSystem()
 		{
 			base.CombineInputSystem();
 			//combin button
@@ -42,7 +42,7 @@ namespace EscapeGame.UI.Controls
 		/// This must unhook exactly the handlers that CombineInputSystem hooked, so the two lists
 		/// have to be kept in step.
 		/// </summary>
-		protected override void UnCombineInputSystem()
+		public override void UnCombineInputSystem()
 		{
 			base.UnCombineInputSystem();
 			//combin button
@@ -118,7 +118,7 @@ namespace EscapeGame.UI.Controls
 			DoDirectionChange_Up(DownStateType.DOWN);
 		}
 
-		protected override void OnViewShowed(IUIPanel uiPanel)
+		public override void OnViewShowed(IUIPanel uiPanel)
 		{
 			// Resets both controllers to the sample view before the panel contents are drawn.
 			OnMinMapExampleOpen();
@@ -129,7 +129,7 @@ namespace EscapeGame.UI.Controls
 		/// Clears the held directions, overlay direction, mark index and arrow images before the
 		/// base hide, so the next open starts from a neutral state.
 		/// </summary>
-		protected override void HideView()
+		public override void HideView()
 		{
 			//重置状态
 			OnMinMapSampleExampleClose();

@@ -52,7 +52,7 @@ namespace EscapeGame.UI.Controls
 		/// <summary>
 		/// 生命周期节点 注册事件
 		/// </summary>
-		protected override void AddEvents()
+		public override void AddEvents()
 		{
 			base.AddEvents();
 			
@@ -61,7 +61,7 @@ namespace EscapeGame.UI.Controls
 		/// <summary>
 		/// 生命周期节点 注销事件
 		/// </summary>
-		protected override void RemoveEvents()
+		public override void RemoveEvents()
 		{
 			base.RemoveEvents();
 		}
@@ -70,7 +70,7 @@ namespace EscapeGame.UI.Controls
 		/// 生命周期节点 界面显示时
 		/// </summary>
 		/// <param name="uiPanel"></param>
-		protected override void OnViewShowed(IUIPanel uiPanel)
+		public override void OnViewShowed(IUIPanel uiPanel)
 		{
 			base.OnViewShowed(uiPanel);
 			
@@ -120,7 +120,7 @@ namespace EscapeGame.UI.Controls
 			CombineInputSystem();
 		}
 
-		protected override void HideView()
+		public override void HideView()
 		{
 			base.HideView();
 			
@@ -166,7 +166,7 @@ namespace EscapeGame.UI.Controls
 		/// <summary>
 		/// 生命周期节点 合批输入
 		/// </summary>
-		protected override void CombineInputSystem()
+		public override void CombineInputSystem()
 		{
 			base.CombineInputSystem();
 
@@ -190,7 +190,7 @@ namespace EscapeGame.UI.Controls
 		/// <summary>
 		/// 生命周期节点 反批输入
 		/// </summary>
-		protected override void UnCombineInputSystem()
+		public override void UnCombineInputSystem()
 		{
 			base.UnCombineInputSystem();
 

@@ -54,7 +54,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
             // through this frame. The next line turns it into a managed exception before the
             // result is used.
             IntPtr exc = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MenuType_Public_Virtual_Final_New_get_RightMenuType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MenuType_Public_Virtual_Final_New_get_RightMenuType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed enum, so the value is copied out of the box. If a
             // null result were unboxed here, it would be a null dereference.
@@ -69,7 +69,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         get
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_nowSelectedWeapon_Private_get_WeaponEnhanceModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_nowSelectedWeapon_Private_get_WeaponEnhanceModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means no weapon is currently selected, and callers get null rather
             // than an exception. Otherwise the pool hands back a wrapper for the same native
@@ -85,7 +85,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         get
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_nowSelectedUnlockData_Private_get_WeaponEnhanceUnlockModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_nowSelectedUnlockData_Private_get_WeaponEnhanceUnlockModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Null when the native side has no unlock data for the current selection. Callers must
             // check for null before using the result.
@@ -208,7 +208,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         // The call is dispatched through the native virtual table, so a native subclass override
         // of OnViewShowed runs instead of this class's body. The panel is converted without a null
         // check, so a null panel reaches the native side as a zero pointer.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnViewShowed_Protected_Virtual_Void_IUIPanel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnViewShowed_Protected_Virtual_Void_IUIPanel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -219,7 +219,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         IntPtr exc = IntPtr.Zero;
         // Show is invoked on the fixed method pointer without virtual lookup, so a native override
         // of Show is not reached through this wrapper.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -229,7 +229,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
     {
         IntPtr exc = IntPtr.Zero;
         // Hide is invoked on the fixed method pointer without virtual lookup, the same as Show.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -241,7 +241,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         // Resolved through the virtual table so that native overrides of input wiring are
         // honoured. It should be paired with UnCombineInputSystem, or the controller handlers stay
         // attached after the panel is gone.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineInputSystem_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineInputSystem_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -252,7 +252,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         IntPtr exc = IntPtr.Zero;
         // Mirror of CombineInputSystem and dispatched the same way. It detaches the handlers that
         // CombineInputSystem attached.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnCombineInputSystem_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UnCombineInputSystem_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -263,7 +263,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         IntPtr exc = IntPtr.Zero;
         // Moves the selection one step in reaction to the up button. The new position is written
         // to the selection fields on the native side.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -273,7 +273,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
     {
         IntPtr exc = IntPtr.Zero;
         // Same as OnBtnUp, in reaction to the down button.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -283,7 +283,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
     {
         IntPtr exc = IntPtr.Zero;
         // Same as OnBtnUp, in reaction to the left button.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnLeft_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnLeft_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -293,7 +293,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
     {
         IntPtr exc = IntPtr.Zero;
         // Same as OnBtnUp, in reaction to the right button.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnRight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBtnRight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -303,7 +303,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
     {
         IntPtr exc = IntPtr.Zero;
         // Redraws the panel from the current state.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoDisplay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoDisplay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -314,7 +314,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         IntPtr exc = IntPtr.Zero;
         // Sets the selection state. It should run before any refresh, because the refresh methods
         // read the selection fields.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -325,7 +325,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         IntPtr exc = IntPtr.Zero;
         // Refreshes the whole panel, both upper and bottom views. Call it after changing any of
         // the selection fields so that the display matches them.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -335,7 +335,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
     {
         IntPtr exc = IntPtr.Zero;
         // Refreshes only the upper part of the panel.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshUpperView_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshUpperView_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -345,7 +345,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
     {
         IntPtr exc = IntPtr.Zero;
         // Refreshes only the bottom part of the panel.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshButtomView_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshButtomView_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -357,7 +357,7 @@ public class InGameMenuWeaponCtrl : PanelCtrlBase<InGameMenuWeapon>
         IntPtr exc = IntPtr.Zero;
         // If the native constructor throws, the managed wrapper still exists but points at a
         // partly built native object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

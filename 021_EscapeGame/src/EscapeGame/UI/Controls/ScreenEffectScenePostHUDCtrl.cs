@@ -19,8 +19,8 @@ namespace EscapeGame.UI.Controls
         private EVVODEXScreenPostUXConfig _evvodexConf;
         private EVVODEXScreenPostGroupParam _entryParam;
 
-        protected override string _ShowEventStr => UIEvents.SHOW_SCREEN_POST_SCENE;
-        protected override string _HideEventStr => UIEvents.HIDE_SCREEN_POST_SCENE;
+        public override string _ShowEventStr => UIEvents.SHOW_SCREEN_POST_SCENE;
+        public override string _HideEventStr => UIEvents.HIDE_SCREEN_POST_SCENE;
 
         //=========配置常量=========
         public static string PARAM_NOISE_WIDTH;
@@ -31,17 +31,17 @@ namespace EscapeGame.UI.Controls
         public static string PARAM_UP_RAD;
         public static string PARAM_UP_POSITION_Y;
 
-        protected override void AddEvents()
+        public override void AddEvents()
         {
             base.AddEvents();
         }
 
-        protected override void RemoveEvents()
+        public override void RemoveEvents()
         {
             base.RemoveEvents();
         }
 
-        protected override void OnViewShowed(IUIPanel uiPanel)
+        public override void OnViewShowed(IUIPanel uiPanel)
         {
             base.OnViewShowed(uiPanel);
 
@@ -51,7 +51,7 @@ namespace EscapeGame.UI.Controls
             OnExplosion();
         }
 
-        protected override void HideView()
+        public override void HideView()
         {
             base.HideView();
         }

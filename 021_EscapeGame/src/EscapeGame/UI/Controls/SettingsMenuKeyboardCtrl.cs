@@ -44,7 +44,7 @@ namespace EscapeGame.UI.Controls
         /// Fixed texts are set first and then replaced by RefreshLanguage; the action map must
         /// exist before RebindingOptionBtn and the device-type update run.
         /// </summary>
-        protected override void AddEvents() 
+        public override void AddEvents() 
         {
             template.GetNodeByPath("inputMenu_textField_1").text                = "未绑定";
             template.GetNodeByPath("inputMenu_textField_2").text                = "未绑定";
@@ -68,7 +68,7 @@ namespace EscapeGame.UI.Controls
             this.UpdateKeyboardSelectByGamepadType(PlayerSetting.Instance.s_playerControllerOptions.Prefix == GamepadPrefix ? InputDeviceType.Gamepad : InputDeviceType.MouseKeyboard);
         }
 
-        protected override void OnViewShowed(IUIPanel uiPanel){
+        public override void OnViewShowed(IUIPanel uiPanel){
             base.OnViewShowed(uiPanel);
             AudioManager.Instance.PlayAudioByID(EscapeGame.UI.AudioId.ui_panel_open_1);
         }
@@ -77,7 +77,7 @@ namespace EscapeGame.UI.Controls
         /// Teardown order: pending delays are cancelled and the indicator hidden before the mouse
         /// listener and action map are disposed, then the menu refreshes its rebind display.
         /// </summary>
-        protected override void HideView()
+        public override void HideView()
         {
             base.HideView();
             this.CancelAllCtrlDelay();
@@ -93,7 +93,7 @@ namespace EscapeGame.UI.Controls
         /// Releases input handling for every gamepad and keyboard row, both remap buttons of each
         /// keyboard row, and the panel's own buttons.
         /// </summary>
-        protected override void UnCombineInputSystem()
+        public override void UnCombineInputSystem()
         {
             for (int i = 0; i < this.template.GamepadList.numItems; i++)
             {

@@ -36,11 +36,11 @@ public class StartMenuStoreReadPanelCtrl : PanelCtrlBase<StartMenuStoreReadPanel
 		}
 	};
 
-	protected override string _ShowEventStr => KV.KV_YD_UI_SAVELOAD;
+	public override string _ShowEventStr => KV.KV_YD_UI_SAVELOAD;
 
-	protected override string _HideEventStr => KV.KV_YD_UI_SAVELOAD;
+	public override string _HideEventStr => KV.KV_YD_UI_SAVELOAD;
 
-	protected override void CombineInputSystem()
+	public override void CombineInputSystem()
 	{
 		base.CombineInputSystem();
 		combineInputSystem.Player.Qed.performed += delegate
@@ -54,12 +54,12 @@ public class StartMenuStoreReadPanelCtrl : PanelCtrlBase<StartMenuStoreReadPanel
 		combineInputSystem.Player.UpDown.performed += NewRightPerformed;
 	}
 
-	protected override void UnCombineInputSystem()
+	public override void UnCombineInputSystem()
 	{
 		base.UnCombineInputSystem();
 	}
 
-	protected override void OnViewShowed(IUIPanel uiPanel)
+	public override void OnViewShowed(IUIPanel uiPanel)
 	{
 		base.OnViewShowed(uiPanel);
 		SetSavePageInfo();
@@ -233,7 +233,7 @@ public class StartMenuStoreReadPanelCtrl : PanelCtrlBase<StartMenuStoreReadPanel
 		}
 	}
 
-	protected override void HideView()
+	public override void HideView()
 	{
 		base.HideView();
 		// Closing this panel while the difficulty panel is pending clears the flag and closes that

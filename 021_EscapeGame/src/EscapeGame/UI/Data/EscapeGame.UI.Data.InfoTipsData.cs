@@ -49,7 +49,7 @@ public class InfoTipsData : Il2CppSystem.Object
 			nint num = default(nint);
 			// Passing num by ref receives any native exception, and RaiseExceptionIfNecessary
 			// rethrows it on the managed side.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayDuration_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayDuration_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The float comes back boxed, so it is unboxed and read in place.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num2);
@@ -64,7 +64,7 @@ public class InfoTipsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnTipsDisplayComplete_Public_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnTipsDisplayComplete_Public_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// A zero pointer means the native callback is null; otherwise the pool returns a
 			// wrapper for that native object.
@@ -79,7 +79,7 @@ public class InfoTipsData : Il2CppSystem.Object
 			nint* obj = stackalloc nint[1];
 			// A null value becomes a zero pointer, which clears the callback instead of throwing.
 			obj[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnTipsDisplayComplete_Public_Virtual_Final_New_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnTipsDisplayComplete_Public_Virtual_Final_New_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -92,7 +92,7 @@ public class InfoTipsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(num2);
 		}
@@ -106,7 +106,7 @@ public class InfoTipsData : Il2CppSystem.Object
 			// The managed string is copied into a new native string, and that pointer is the
 			// single argument passed.
 			obj[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Title_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Title_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -119,7 +119,7 @@ public class InfoTipsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Desc_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Desc_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(num2);
 		}
@@ -131,7 +131,7 @@ public class InfoTipsData : Il2CppSystem.Object
 			nint num = default(nint);
 			nint* obj = stackalloc nint[1];
 			obj[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Desc_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Desc_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -149,7 +149,7 @@ public class InfoTipsData : Il2CppSystem.Object
 		nint* obj = stackalloc nint[2];
 		obj[0] = IL2CPP.ManagedStringToIl2Cpp(title);
 		obj[1] = IL2CPP.ManagedStringToIl2Cpp(desc);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

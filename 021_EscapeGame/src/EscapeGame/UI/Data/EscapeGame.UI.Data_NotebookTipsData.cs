@@ -42,7 +42,7 @@ public class NotebookTipsData : Il2CppSystem.Object
 			nint num = 0;
 			// Any exception raised inside the runtime call is written into num and rethrown on the
 			// next line, so the check must follow each invoke directly.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_get_DisplayDuration_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_get_DisplayDuration_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The getter's float comes back boxed, so it is unboxed and read in place; this cast
 			// assumes the result is never a null pointer.
@@ -58,7 +58,7 @@ public class NotebookTipsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_get_OnTipsDisplayComplete_Public_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_get_OnTipsDisplayComplete_Public_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// A null callback is returned as null rather than as an empty wrapper, so callers must
 			// check it before invoking.
@@ -72,7 +72,7 @@ public class NotebookTipsData : Il2CppSystem.Object
 			nint num = 0;
 			nint* value2 = stackalloc nint[1];
 			*value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_set_OnTipsDisplayComplete_Public_Virtual_Final_New_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_set_OnTipsDisplayComplete_Public_Virtual_Final_New_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -85,7 +85,7 @@ public class NotebookTipsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -97,7 +97,7 @@ public class NotebookTipsData : Il2CppSystem.Object
 			nint num = 0;
 			nint* value2 = stackalloc nint[1];
 			*value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_set_Title_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_set_Title_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -109,7 +109,7 @@ public class NotebookTipsData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_get_Msg_Public_get_NotebookMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NotebookTipsData.NativeMethodInfoPtr_get_Msg_Public_get_NotebookMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Msg is read by copying it straight out of the unboxed result, so this only holds if
 			// NotebookMsg is a value type laid out the same way on both sides; a change in its

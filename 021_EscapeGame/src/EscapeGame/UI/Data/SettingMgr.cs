@@ -13,7 +13,7 @@ using static BlockMgr;
 using UnityEngine.InputSystem;
 using UnityEngine.U2D;
 using UnityEngine.UI;
-using static cfg.TbCfg;
+using cfg.TbCfg;
 using JsonSerializer = Newtonsoft.Json.JsonSerializer;
 using UnityEngine.Video;
 

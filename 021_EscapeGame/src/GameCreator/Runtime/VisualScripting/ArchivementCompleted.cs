@@ -16,7 +16,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// Returns an already completed task, so the instruction list continues without waiting a
         /// frame.
         /// </summary>
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             await Task.CompletedTask;
         }

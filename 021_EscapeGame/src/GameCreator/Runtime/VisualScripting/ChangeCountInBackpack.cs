@@ -27,7 +27,7 @@ public class ChangeCountInBackpack : Instruction
 			IntPtr intPtr = IntPtr.Zero;
 			// The getter takes no arguments, so a null argument array is passed and the exception
 			// slot starts at zero.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChangeCountInBackpack.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChangeCountInBackpack.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
 			// A native exception written into the slot is rethrown here as a managed exception, so
 			// the string is never read after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -46,7 +46,7 @@ public class ChangeCountInBackpack : Instruction
 			IntPtr intPtr = IntPtr.Zero;
 			// Called directly rather than through the virtual table, because this getter is not
 			// virtual.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ChangeCountInBackpack.NativeMethodInfoPtr_get_tips_Private_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ChangeCountInBackpack.NativeMethodInfoPtr_get_tips_Private_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(returned);
 		}
@@ -63,7 +63,7 @@ public class ChangeCountInBackpack : Instruction
 			IntPtr intPtr = IntPtr.Zero;
 			// Same direct call as tips; it reads this step's native name getter, not a Unity
 			// object name.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ChangeCountInBackpack.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ChangeCountInBackpack.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(returned);
 		}
@@ -78,7 +78,7 @@ public class ChangeCountInBackpack : Instruction
 		IntPtr* value = stackalloc IntPtr[1];
 		*value = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChangeCountInBackpack.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChangeCountInBackpack.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = returned;
 		Task result;
@@ -104,7 +104,7 @@ public class ChangeCountInBackpack : Instruction
 		// constructor runs on that object to set its fields.
 		IntPtr* parameters = null;
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ChangeCountInBackpack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ChangeCountInBackpack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using EscapeGame.Module.Interface;
 using EscapeGame.Module.Action;
 using UnityEngine;
@@ -33,7 +33,7 @@ namespace GameCreator.Runtime.VisualScripting
         public PropertyGetBool _bool = new PropertyGetBool();
 
         // RUN METHOD: ----------------------------------------------------------------
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Awaiting an already completed task lets the step finish in the same frame.
             await Task.CompletedTask;

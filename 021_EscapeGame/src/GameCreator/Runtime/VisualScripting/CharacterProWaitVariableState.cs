@@ -46,7 +46,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// then polls once per frame until its active-and-playing status equals _boolValue; returns
         /// at once if no state has that name.
         /// </summary>
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             var tree = args.Self as BehaviourTreeOwner;
             Component component = tree.GetComponent<BehaviourTreeRunner>();

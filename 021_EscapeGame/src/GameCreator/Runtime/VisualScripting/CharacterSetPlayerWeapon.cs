@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using EscapeGame;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using EscapeGame.Module.Interface;
 using EscapeGame.Module.Action;
 using UnityEngine;
@@ -31,7 +31,7 @@ namespace GameCreator.Runtime.VisualScripting
         public PlayerWeaponType _type;
 
         // EXECUTABLE: ----------------------------------------------------------------
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // The player and its weapon component are looked up on every run rather than cached,
             // so the current player is always the one changed.

@@ -14,7 +14,7 @@ namespace GameCreator.Runtime.VisualScripting
 
 		// PROPERTIES: ----------------------------------------------------------------
 
-		protected override string Summary
+		public override string Summary
         {
             get
             {
@@ -24,7 +24,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         // RUN METHOD: ----------------------------------------------------------------
 
-        protected override bool Run(Args args)
+        public override bool Run(Args args)
         {
             // The cast drops any fraction toward zero, so 2.9 AP compares as 2 against Value, and
             // -0.5 as 0.

@@ -22,7 +22,7 @@ namespace GameCreator.Runtime.VisualScripting
 
 		// RUN METHOD: ----------------------------------------------------------------
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
             LockOnTargetBase zoneByID = GlobalEvents.FindLockOnZone(this.inArea.value.intValue) as LockOnTargetBase;
 

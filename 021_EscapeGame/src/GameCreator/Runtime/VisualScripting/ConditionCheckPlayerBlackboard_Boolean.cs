@@ -1,5 +1,5 @@
 using System;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using EscapeGame.Module.Interface;
 using EscapeGame.Module.Action;
 using EscapeGame.Module.Blackboard;
@@ -23,7 +23,7 @@ namespace GameCreator.Runtime.VisualScripting
 		/// <summary>
 		/// The summary uses the readable name of the chosen value rather than the raw enum.
 		/// </summary>
-		protected override string Summary => $"按键检查角色布尔值类型 - {EscapeGame.Utils.Tool.BlackboardTool.GetFriendlyPlayerString(this._blackboardEnumType)}";
+		public override string Summary => $"按键检查角色布尔值类型 - {EscapeGame.Utils.Tool.BlackboardTool.GetFriendlyPlayerString(this._blackboardEnumType)}";
 		public EscapeGame.Utils.Enum.BlackboardGroupEnumType _blackboardEnumType = BlackboardGroupEnumType.None;
 		/// <summary>
 		/// The expected value; true by default, so the condition passes when the player's value is
@@ -31,7 +31,7 @@ namespace GameCreator.Runtime.VisualScripting
 		/// </summary>
 		public bool _checkCondition = true;
 
-        protected override bool Run(Args args)
+        public override bool Run(Args args)
 		{
 			// 1. 查找玩家输出：
 			var playerInfo = EscapeGame.Utils.Tool.BlackboardTool.FindBlackboard(BlackboardGroupEnumType.PlayerBlackBoard);

@@ -33,9 +33,9 @@ namespace GameCreator.Runtime.VisualScripting
 
 
 		public string m_Desc;
-		protected override string Summary => m_Desc;
+		public override string Summary => m_Desc;
 
-		protected override bool Run(Args args)
+		public override bool Run(Args args)
 		{
 			// map characters with item count providers
 			MapProvidersToCharacters providersToCharacters = new MapProvidersToCharacters();

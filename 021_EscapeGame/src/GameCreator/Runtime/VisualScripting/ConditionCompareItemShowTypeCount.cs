@@ -27,9 +27,9 @@ namespace GameCreator.Runtime.VisualScripting
 
 		public CompareInteger m_CompareTo;
 
-		protected override string Summary => $"装备显示页签物品数量 {this.m_CompareTo}";
+		public override string Summary => $"装备显示页签物品数量 {this.m_CompareTo}";
 		
-		protected override bool Run(Args args)
+		public override bool Run(Args args)
 		{
 			// map characters with item count providers
 			MapProvidersToCharacters providersToCharacters = new MapProvidersToCharacters();

@@ -24,13 +24,13 @@ namespace GameCreator.Runtime.VisualScripting
 		/// <summary>
 		/// Summary is m_Desc as entered; an empty value gives an empty summary.
 		/// </summary>
-		protected override string Summary => m_Desc;
+		public override string Summary => m_Desc;
 
 		/// <summary>
 		/// Always returns true, so m_Id is never read and the condition passes whatever buff is
 		/// named.
 		/// </summary>
-		protected override bool Run(Args args)
+		public override bool Run(Args args)
 		{
 			return true;
 		}

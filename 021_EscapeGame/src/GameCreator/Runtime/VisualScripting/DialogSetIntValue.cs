@@ -17,7 +17,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         public override string Title => "[Escape] Dialog SetProperty";
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // m_Npc is evaluated again on the next line; a property whose value changes between
             // reads could pass this check yet build the pair from a different name.

@@ -20,7 +20,7 @@ namespace GameCreator.Runtime.VisualScripting
         public override string Title => "Fgui bubble dialog";
         
         // 主运行
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Each run builds a new FGUIBubbleCtrl around FollowTargetPoint; nothing is awaited,
             // so the instruction ends as soon as the bubble is started.

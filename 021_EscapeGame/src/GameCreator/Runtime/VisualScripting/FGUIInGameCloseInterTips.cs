@@ -19,7 +19,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         public override string Title => "关闭与NPC交互的提示";
 
-        protected async override Task Run(Args args)
+        public async override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Forget() detaches the wait, so this step completes at once while polling continues
             // each frame.

@@ -44,7 +44,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// NPCInsID is an int and never null, so the NPC name lookup always runs.
         /// </summary>
         public override string Title => "显示NPC详情UI元素 ID: " + Config?.ID + "(" + (NPCInsID != null ? GlobalData.GetNPCDataByInsId(NPCInsID).OtherInfo?.Name : "") + ")";
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Does nothing when no NPC has interaction-tip data, or when this NPC's instance ID
             // has none. The step then ends without touching the UI.

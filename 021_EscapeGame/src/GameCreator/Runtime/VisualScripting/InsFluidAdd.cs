@@ -32,7 +32,7 @@ namespace GameCreator.Runtime.VisualScripting
             public enum Math { Add, Sub }
     
         
-            protected override Task Run(Args args)
+            public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
             {
 
                 return default;

@@ -1,5 +1,5 @@
 using System;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using GameCreator.Runtime.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -22,7 +22,7 @@ public class InsGetMaxAndMinOfMoney : Instruction
 			IntPtr intPtr = IntPtr.Zero;
 			// Virtual dispatch, as in ChangeCountInBackpack.Title, so a native override of the
 			// title is the one used.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InsGetMaxAndMinOfMoney.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InsGetMaxAndMinOfMoney.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(returned);
 		}
@@ -37,7 +37,7 @@ public class InsGetMaxAndMinOfMoney : Instruction
 		IntPtr* value = stackalloc IntPtr[1];
 		*value = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InsGetMaxAndMinOfMoney.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InsGetMaxAndMinOfMoney.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		// Rethrows a native failure from Run before the returned pointer is inspected.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = returned;
@@ -64,7 +64,7 @@ public class InsGetMaxAndMinOfMoney : Instruction
 		IntPtr intPtr = IntPtr.Zero;
 		// Runs the native constructor on the object the chained constructor allocated, so field
 		// defaults are set natively.
-		IL2CPP.il2cpp_runtime_invoke(InsGetMaxAndMinOfMoney.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InsGetMaxAndMinOfMoney.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

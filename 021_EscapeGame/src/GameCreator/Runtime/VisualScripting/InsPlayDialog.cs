@@ -32,7 +32,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// of Run polls it.
         /// </summary>
         public bool _playComplete = false;
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             var asset = this.DlgTreeAsset.Get(args);
             if (!asset)

@@ -39,7 +39,7 @@ namespace GameCreator.Runtime.VisualScripting
 		/// once the center tween has finished. The final bounds are applied only after both awaits
 		/// complete.
 		/// </summary>
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			var limitRegion = CGTxt.getActiveCameraOrCam2D().GetComponent<GameCreatorVCameraLimitRegion>();
 

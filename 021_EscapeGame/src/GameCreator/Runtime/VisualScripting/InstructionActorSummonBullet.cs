@@ -49,7 +49,7 @@ namespace GameCreator.Runtime.VisualScripting
             return "";
         }
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // An empty name is rejected before the asset lookup, so GetFromAssets never sees it.
             if (String.IsNullOrEmpty(prefabName))

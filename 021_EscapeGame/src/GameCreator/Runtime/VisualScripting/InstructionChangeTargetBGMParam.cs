@@ -37,7 +37,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         // Run method: ----------------------------------------------------------------
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Unknown ids give no config, so the local audio change is skipped without error.
             var audioConfig=Client.Instance.ResTable.Bgm.GetOrDefault(this._audioID);

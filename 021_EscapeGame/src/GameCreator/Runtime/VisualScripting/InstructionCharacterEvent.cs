@@ -16,7 +16,7 @@ namespace GameCreator.Runtime.VisualScripting
 		public PropertyGetBool m_Value;
 
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			GameObject character = this.m_Character.Get(args);
 			// A missing character ends the instruction quietly, with no message sent.

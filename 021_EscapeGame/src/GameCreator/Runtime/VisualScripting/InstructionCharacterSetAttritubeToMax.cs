@@ -1,5 +1,5 @@
 using System;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

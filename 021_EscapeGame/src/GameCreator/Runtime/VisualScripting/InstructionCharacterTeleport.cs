@@ -23,7 +23,7 @@ namespace GameCreator.Runtime.VisualScripting
         public PropertyGetBool m_BAutoUnFree;
 
         public override string Title => "Teleport Character";
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             if (m_Position == null)
             {

@@ -23,7 +23,7 @@ namespace GameCreator.Runtime.VisualScripting
         public PropertyGetBool _bAutoUnFree;
 
         public override string Title => "Teleport Character By Transform";
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             if (_target == null)
             {

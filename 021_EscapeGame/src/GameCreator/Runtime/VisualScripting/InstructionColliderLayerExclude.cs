@@ -44,7 +44,7 @@ namespace GameCreator.Runtime.VisualScripting
             get => $"将 {this.m_Collider} 的包含碰撞盒对应的碰撞层排除 {this.m_OverrideMask }";
         }
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Skips the whole action when the selected object resolves to null or a destroyed
             // Unity object.

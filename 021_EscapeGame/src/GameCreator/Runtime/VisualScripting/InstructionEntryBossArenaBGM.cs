@@ -34,7 +34,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         // Run method: ----------------------------------------------------------------
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // The flag is handed to the manager rather than checked here, so any routing to
             // ambient sound is decided there.

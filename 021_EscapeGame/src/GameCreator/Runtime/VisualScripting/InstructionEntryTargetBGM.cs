@@ -34,7 +34,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         // Run method: ----------------------------------------------------------------
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // The id is passed as typed, with no lookup here, so any check on an unknown id is
             // left to the manager.

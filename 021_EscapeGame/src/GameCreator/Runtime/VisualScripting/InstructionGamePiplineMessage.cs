@@ -17,7 +17,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// </summary>
         public bool OverrideProhibit = true;
 
-        async protected override Task Run(GameCreator.Runtime.Common.Args args)
+        async public override Il2CppSystem.Threading.Tasks.Task Run(GameCreator.Runtime.Common.Args args)
         {
 
             // The message is saved before either branch, so it is stored even when the step

@@ -12,7 +12,7 @@ namespace GameCreator.Runtime.VisualScripting
 
 
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			// A missing Self and a Self without ITestingSelfAct both count as NONE, so neither
 			// reaches the falling case.

@@ -33,7 +33,7 @@ public class InstructionIsDialogueNodeCanvasrControllable : Instruction
 
 	public override string Title => "是否是对话树图编辑器控制的";
 
-	protected override async Task Run(Args args)
+	public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
 		GameObject val = 对话树资源.Get(args);
 		// With no dialogue-tree asset the instruction ends without checking or logging anything.

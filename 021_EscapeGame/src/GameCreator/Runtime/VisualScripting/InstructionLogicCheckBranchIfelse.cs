@@ -25,7 +25,7 @@ namespace GameCreator.Runtime.VisualScripting
         
         // EXECUTABLE: ----------------------------------------------------------------------------
         
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // The second condition set is checked only after the first fails, so its conditions
             // never run when the first set holds.

@@ -11,7 +11,7 @@ namespace GameCreator.Runtime.VisualScripting
     /// <summary>
     /// 全局UI-事件/开关面板
     /// </summary>
-    [Title("开关全局UI-事件")]
+    [GameCreator.Runtime.Common.Title("开关全局UI-事件")]
     [Category("Custom/开关全局UI-事件")]
     [Image(typeof(IconEye), ColorTheme.Type.Blue)]
     [Description("开关全局UI-事件/开关面板")]
@@ -31,7 +31,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         //--------------------------------------------------------------------------------------------------------------
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         { 
             // Polls every frame until UIModule exists and its main panel has finished
             // initializing; if that never happens, this step never completes.

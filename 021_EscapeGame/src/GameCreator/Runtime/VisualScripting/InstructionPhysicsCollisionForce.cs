@@ -26,7 +26,7 @@ namespace GameCreator.Runtime.VisualScripting
 
 		public override string Title => "Add Velocity from Collision";
 
-		protected override Task Run(Args args)
+		public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			GameObject gameObject = this.m_GameObject.Get(args);
 

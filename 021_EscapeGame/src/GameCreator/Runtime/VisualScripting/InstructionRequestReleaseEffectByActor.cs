@@ -65,7 +65,7 @@ public class InstructionRequestReleaseEffectByActor : Instruction
 			IntPtr intPtr = default(IntPtr);
 			// The method runs on the unboxed value, because the native method expects a pointer to
 			// the struct data rather than to the boxed object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
 			// A native exception is recorded in intPtr and rethrown here as a managed exception;
 			// without this check a failure would pass unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -81,7 +81,7 @@ public class InstructionRequestReleaseEffectByActor : Instruction
 			IntPtr* array = stackalloc IntPtr[1];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -134,7 +134,7 @@ public class InstructionRequestReleaseEffectByActor : Instruction
 			IntPtr num = default(IntPtr);
 			// Looks up the override on the runtime class of the native object, so a subclass's
 			// Title is used instead of this class's.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Converts the returned native string to a managed one; a null native string comes
 			// back as null.
@@ -177,7 +177,7 @@ public class InstructionRequestReleaseEffectByActor : Instruction
 		IntPtr intPtr = default(IntPtr);
 		// Dispatches virtually like Title, passing args as the single argument; a null args is
 		// sent as a zero pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Wraps the native Task; a zero return maps to null instead of a wrapper.
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr2) : null;
@@ -193,7 +193,7 @@ public class InstructionRequestReleaseEffectByActor : Instruction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstructionRequestReleaseEffectByActor>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

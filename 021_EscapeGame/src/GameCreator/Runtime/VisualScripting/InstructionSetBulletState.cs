@@ -31,7 +31,7 @@ namespace GameCreator.Runtime.VisualScripting
         public BulletBase BulletBase = null;
 
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // With no bullet assigned the step only logs an error and finishes, so later steps
             // still run.

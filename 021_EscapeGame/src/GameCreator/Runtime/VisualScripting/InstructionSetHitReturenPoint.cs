@@ -20,7 +20,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         // RUN METHOD: ------------------------------------------------------------------------------
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // With no object assigned, nothing is stored and the player is not moved.
             if (go != null)

@@ -33,7 +33,7 @@ namespace GameCreator.Runtime.VisualScripting
             get => $"在地图中设置{this.name}状态为{this.value}";
         }
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             string tag = name.Get(args);
             bool value = this.value.Get(args);

@@ -29,7 +29,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// <summary>
         /// 如果满足，设置地图切片激活
         /// </summary>
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             string roomName = this.roomName.Get(args);
             // The map service is looked up on every run rather than cached, so each call goes

@@ -24,7 +24,7 @@ namespace GameCreator.Runtime.VisualScripting
 
 		public override string Title => "Add Velocity from Collision";
 
-		protected override Task Run(Args args)
+		public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			GameObject gameObject = this.m_GameObject.Get(args);
 			float forceAmount = (float)this.m_Force.Get(args);

@@ -21,7 +21,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// <summary>
         /// Finishes without awaiting anything, so the next instruction starts in the same frame.
         /// </summary>
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             await Task.CompletedTask;
         }

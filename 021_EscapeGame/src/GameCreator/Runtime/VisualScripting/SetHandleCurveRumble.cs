@@ -25,7 +25,7 @@ namespace GameCreator.Runtime.VisualScripting
 
         public override string Title => "Set Handle Intensity Curve({0}, exp {1})";
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             return Task.CompletedTask;
         }

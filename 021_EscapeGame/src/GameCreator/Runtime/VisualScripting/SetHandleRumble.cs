@@ -22,7 +22,7 @@ namespace GameCreator.Runtime.VisualScripting
         private PropertyGetDecimal m_intensity = new PropertyGetDecimal(1f);   
         public override string Title => "Set Handle Intensity({0})";
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             return Task.CompletedTask;
         }

@@ -35,7 +35,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// </summary>
         public float ratio;
             
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
           
                 return default;

@@ -30,7 +30,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// </summary>
         public float ratio;
             
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
           
 

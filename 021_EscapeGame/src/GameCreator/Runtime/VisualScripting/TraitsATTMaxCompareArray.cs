@@ -20,7 +20,7 @@ namespace GameCreator.Runtime.VisualScripting
         public float current = 0;
         public float ratio = 10;
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             if(m_target == null) return Task.CompletedTask;
             GameCreator.Runtime.Stats.Traits target = null;

@@ -186,7 +186,7 @@ public class VFXInitForATTRRation : GameCreator.Runtime.VisualScripting.Instruct
             // Title is virtual, so the call is resolved against the object's runtime class; a
             // subclass override on the native side is the one that runs.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), this.Pointer, null
-        , ref il2cppException);
+        , out il2cppException);
             // Converts a native exception raised during the call into a managed one, so failures
             // surface here instead of being lost.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -203,7 +203,7 @@ public class VFXInitForATTRRation : GameCreator.Runtime.VisualScripting.Instruct
         // Run is dispatched through the object's virtual method table, so a native subclass
         // override of Run is honoured.
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), this.Pointer, __args
-        , ref il2cppException);
+        , out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         // A null native task comes back as null rather than a wrapper, so callers awaiting the
         // result must check for it.
@@ -221,7 +221,7 @@ public class VFXInitForATTRRation : GameCreator.Runtime.VisualScripting.Instruct
         // Private native methods are invoked directly by method pointer with no virtual lookup,
         // unlike Title and Run.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecoverSp_Private_Void_0, this.Pointer, null
-        , ref il2cppException);
+        , out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -237,7 +237,7 @@ public class VFXInitForATTRRation : GameCreator.Runtime.VisualScripting.Instruct
         // how that is handled is up to the native code.
         void** __args = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data) };
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObtainTarget_Private_Transform_GameObject_0, this.Pointer, __args
-        , ref il2cppException);
+        , out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         // Returns null when the native code found no target transform.
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(__result);
@@ -254,7 +254,7 @@ public class VFXInitForATTRRation : GameCreator.Runtime.VisualScripting.Instruct
         // Passes the character as a native pointer; a null character is passed as zero.
         void** __args = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pro) };
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFullFPState_Private_Void_CharacterPro_0, this.Pointer, __args
-        , ref il2cppException);
+        , out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -266,7 +266,7 @@ public class VFXInitForATTRRation : GameCreator.Runtime.VisualScripting.Instruct
         // parameterless constructor on it so its field initializers take effect.
         var il2cppException = IntPtr.Zero;
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null
-        , ref il2cppException);
+        , out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

@@ -48,7 +48,7 @@ namespace GameCreator.Runtime.VisualScripting
         
 		// RUN METHOD: ----------------------------------------------------------------
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			GameObject target = this.m_GameObject.Get(args);
 			// The position is read once, so every play starts from the same point even if the

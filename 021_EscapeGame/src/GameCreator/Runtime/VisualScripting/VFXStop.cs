@@ -15,7 +15,7 @@ namespace GameCreator.Runtime.VisualScripting
     {
         public PropertyGetGameObject m_vfx;
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             VisualEffect vfxObj = m_vfx.Get(args).GetComponent<VisualEffect>();
             // Without a VisualEffect on the object, nothing is stopped and the step still

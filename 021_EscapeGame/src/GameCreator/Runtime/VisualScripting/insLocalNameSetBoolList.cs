@@ -17,7 +17,7 @@ namespace GameCreator.Runtime.VisualScripting
 
 		public List<LocalNameVariables> datalist; //赋值用，不需要手动赋值
 
-		protected override Task Run(Args args)
+		public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			// A missing list finishes the step at once without storing anything.
 			if (datalist == null)

@@ -32,7 +32,7 @@ namespace GameCreator.Runtime.VisualScripting
         {
 
         }
-        protected async override Task Run(Args args)
+        public async override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             if (mTarget != null && mTarget.TryGetComponent(out MaterialModuleRunner MMR))
             {

@@ -1,17 +1,18 @@
 using System;
 using System.Threading.Tasks;
 using CustomPlugins;
+using ShaderFunctions = CustomPlugins.ShaderFunctions;
 using GameCreator.Runtime.Common;
 using GameCreator.Runtime.VisualScripting;
 using UnityEngine;
 
 namespace GameCreator.Runtime.VisualScripting
 {
-    [VisualScripting.Title("[mat.] Set 材质球参数（权重）")]
-    [VisualScripting.Category("Objects — GameObject/Renderer/[mat.] Set 材质球参数（权重）")]
-    [VisualScripting.Description("设置当前镜头的镜头遮罩（Overlay）沉浸值")]
-    [VisualScripting.Image(typeof(IconCubeSolid), ColorTheme.Type.TextNormal)]
-    [VisualScripting.Keywords(
+    [Title("[mat.] Set 材质球参数（权重）")]
+    [Category("Objects — GameObject/Renderer/[mat.] Set 材质球参数（权重）")]
+    [Description("设置当前镜头的镜头遮罩（Overlay）沉浸值")]
+    [Image(typeof(IconCubeSolid), ColorTheme.Type.TextNormal)]
+    [Keywords(
         "material", 
         "materials",
         "textures",
@@ -32,9 +33,9 @@ namespace GameCreator.Runtime.VisualScripting
 
 
         public PropertyGetDecimal ValueType = GetDecimalDecimal.Create(0f);
-        public ShaderFunctions.ShaderFloat colortype = 0f;
+        public ShaderFunctions.ShaderFloat colortype = 0;
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             if (this.target == null) return DefaultResult;
             var ren = target.GetComponent<Renderer>();

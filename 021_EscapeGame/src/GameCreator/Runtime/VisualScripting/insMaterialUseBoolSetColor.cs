@@ -23,14 +23,14 @@ namespace GameCreator.Runtime.VisualScripting
     public class insMaterialUseBoolSetColor : TInstructionGameObject
     {
         public ShaderColor colortype;
-        [Tooltip("Color")]
+        [UnityEngine.Tooltip("Color")]
         [SerializeField] private PropertyGetColor m_color;
 
         public insMaterialUseBoolSetColor()
         {
 
         }
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Targets without a MaterialModuleRunner are skipped silently and the instruction
             // still completes.

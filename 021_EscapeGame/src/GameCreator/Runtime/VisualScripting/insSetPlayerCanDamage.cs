@@ -18,7 +18,7 @@ namespace GameCreator.Runtime.VisualScripting
 
 		// RUN METHOD: ----------------------------------------------------------------
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // The bool is read from args on each run. Player.main and its health must already
             // exist, since nothing here checks for null.

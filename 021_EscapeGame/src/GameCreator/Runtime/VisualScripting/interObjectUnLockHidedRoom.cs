@@ -19,7 +19,7 @@ namespace GameCreator.Runtime.VisualScripting
 
 		// RUN METHOD: ----------------------------------------------------------------
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			GameObject goo = args.Self;
 			ItemObjectHideScript itemScript = goo != null ? goo.GetComponent<ItemObjectHideScript>() : null;

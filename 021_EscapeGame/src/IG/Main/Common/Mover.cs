@@ -5,7 +5,7 @@ namespace IG.Main.Common;
 /// or field handles resolved once in the static constructor, so the managed side holds no state of
 /// its own beyond the native pointer.
 /// </summary>
-public class Mover : Il2CppSystem.Object
+public partial class Mover : Il2CppSystem.Object
 {
     private static readonly nint NativeFieldInfoPtr__start;
 

@@ -16,7 +16,7 @@ namespace IxvaTor.Prirovo.Timer
     /// Holds the clock state shared across the scene; Odin serialization is used so the dictionary
     /// field below can be saved, which Unity's own serializer cannot do.
     /// </summary>
-    public class TimerManager : SerializedMonoBehaviour
+    public partial class TimerManager : SerializedMonoBehaviour
     {
         /// <summary>
         /// Nothing here assigns this; it stays null until set elsewhere.

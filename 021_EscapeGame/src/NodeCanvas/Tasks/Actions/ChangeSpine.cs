@@ -11,9 +11,9 @@ namespace NodeCanvas.Tasks.Actions
 	{
 		public string 多选项主题句;
 
-		protected override string info => "Call 改动骨骼()" + OwnerSystemInfo;
+		public override string info => "Call 改动骨骼()" + OwnerSystemInfo;
 
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			// A non-blank 多选项主题句 only acts as a flag; its text is never read here.
 			if (!string.IsNullOrWhiteSpace(多选项主题句))

@@ -17,7 +17,7 @@ namespace NodeCanvas.Tasks.Actions
         public GameObject mono;
         public bool GameRootParent;
 
-        protected override string info
+        public override string info
         {
             get
             {
@@ -25,7 +25,7 @@ namespace NodeCanvas.Tasks.Actions
             }
         }
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             try
             {

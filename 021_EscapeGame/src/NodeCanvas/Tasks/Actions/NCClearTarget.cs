@@ -22,7 +22,7 @@ namespace NodeCanvas.Tasks.Actions
 
         public NCClearTarget():base(){}
 
-        protected override string info
+        public override string info
         {
             get
             {
@@ -31,7 +31,7 @@ namespace NodeCanvas.Tasks.Actions
                 return $"ClearTarget {type.ToString()}";
             }
         }
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // Each listed kind is passed straight through to ClearTarget; a value outside these
             // five cases clears nothing.

@@ -9,14 +9,14 @@ namespace NodeCanvas.Tasks.Actions
         public BBParameter<string> m_Message;
         public BBParameter<bool> m_Overrideable;
 
-        protected override string info
+        public override string info
         {
             get
             {
                 return $"NCGameMessage:{this.m_Message.ToString()}";
             }
         }
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             base.OnExecute();
             // A new message is built on each execution, taking the blackboard values current at

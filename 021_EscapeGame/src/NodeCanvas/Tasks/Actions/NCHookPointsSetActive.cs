@@ -21,7 +21,7 @@ namespace NodeCanvas.Tasks.Actions
         public BBParameter<bool> IsActive;
         public HookPointList HookPoints;
 
-        protected override string info
+        public override string info
         {
             get
             {
@@ -29,7 +29,7 @@ namespace NodeCanvas.Tasks.Actions
             }
         }
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             AvatarCtrlEx current = AvatarManagerMono.Singleton.current;
             // With no current avatar nothing is toggled, yet the action still ends, so the graph

@@ -9,9 +9,9 @@ namespace NodeCanvas.Tasks.Actions
 {
 	public class NC_CleanSpine : ActionTask
 	{
-		protected override string info => "Call 改动骨骼()" + OwnerSystemInfo;
+		public override string info => "Call 改动骨骼()" + OwnerSystemInfo;
 
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			SpineMixIndex component = base.agent.GetComponent<SpineMixIndex>();
 			// An agent without SpineMixIndex is skipped, and the node still finishes.

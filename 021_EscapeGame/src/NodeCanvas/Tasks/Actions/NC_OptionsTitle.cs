@@ -15,9 +15,9 @@ namespace NodeCanvas.Tasks.Actions
 		/// <summary>
 		/// The yellow rich-text tag affects only the editor label.
 		/// </summary>
-		protected override string info => "真主角@选项主题句<color=#FFFF00>" + 多选项主题句 + "</color>";
+		public override string info => "真主角@选项主题句<color=#FFFF00>" + 多选项主题句 + "</color>";
 
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			// Replaces maintitle outright; an empty value is written as is, not ignored.
 			OwnerSystem().Dialogue.maintitle = 多选项主题句;

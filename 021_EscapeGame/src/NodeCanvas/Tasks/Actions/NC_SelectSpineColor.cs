@@ -11,9 +11,9 @@ namespace NodeCanvas.Tasks.Actions
 	{
 		public SpineBase.HorizontalColor SpineColorType;
 
-		protected override string info => "Call 改动骨骼()" + OwnerSystemInfo;
+		public override string info => "Call 改动骨骼()" + OwnerSystemInfo;
 
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			SpineMixIndex component = base.agent.GetComponent<SpineMixIndex>();
 			if (component != null)

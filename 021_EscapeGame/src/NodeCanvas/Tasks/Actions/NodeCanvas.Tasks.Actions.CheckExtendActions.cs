@@ -20,7 +20,7 @@ public class CheckExtendActions : ActionTask
 
 	public BBParameter<string> m_Actions;
 
-	public Actions actions;
+	public GameCreator.Runtime.VisualScripting.Actions actions;
 
 	/// <summary>
 	/// UniTask is a struct, so this field starts as a default, already completed task until

@@ -10,7 +10,7 @@ namespace NodeCanvas.Tasks.Actions
 	[Description("Waits for the specified number of frames before finishing, using async delay")]
 	public class WaitForFrame : ActionTask
 	{
-		protected override string info
+		public override string info
 		{
 			get
 			{
@@ -20,7 +20,7 @@ namespace NodeCanvas.Tasks.Actions
 			}
 		}
 
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			// Fire-and-forget: OnExecute returns while the delay runs, and the action stays
 			// running until EndAction is called.
@@ -42,7 +42,7 @@ namespace NodeCanvas.Tasks.Actions
 			EndAction(finishStatus == CompactStatus.Success);
 		}
 
-		protected override void OnUpdate()
+		public override void OnUpdate()
 		{
 		}
 

@@ -7,7 +7,7 @@ using UnityEngine;
 using GameCreator.Runtime.VisualScripting;
 using GameCreator.Runtime.Common;
 using NodeCanvas.Framework;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 
 namespace NodeCanvas.Tasks.Conditions
 {

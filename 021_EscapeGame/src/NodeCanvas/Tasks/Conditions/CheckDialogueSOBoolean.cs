@@ -10,13 +10,13 @@ namespace NodeCanvas.Tasks.Conditions
         public string m_key;
         public bool m_value;
 
-        protected override string info
+        public override string info
         {
             // Text is built from the current field values.
             get { return "Check " + m_Npc + "." + m_key + " == " + m_value; }
         }
 
-        protected override bool OnCheck()
+        public override bool OnCheck()
         {
             // Passes only when the stored flag equals m_value, so a false expectation succeeds on
             // a false flag.

@@ -37,8 +37,8 @@ namespace NodeCanvas.Tasks.Conditions
         /// Text shown on the node in the graph editor, for example "DialogueSO Number : Guard
         /// visits Larger 3".
         /// </summary>
-        protected override string info => "DialogueSO Number :" + $" {m_Npc} {m_key} {m_Math} {m_value}";
-        protected override bool OnCheck()
+        public override string info => "DialogueSO Number :" + $" {m_Npc} {m_key} {m_Math} {m_value}";
+        public override bool OnCheck()
         {
             var varinfo = dialog.GetVariableInfo(m_Npc, m_key);
             // Only a boxed int counts; a missing variable, or a value stored as any other type

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 
 namespace NodeCanvas.Tasks.Conditions;
 

@@ -26,7 +26,7 @@ public class CheckTargetDistanceByAxis : ConditionTask
     /// <summary>
     /// Returns false when either character cannot be resolved, or when the axis is not X, Y or Z.
     /// </summary>
-    protected override bool OnCheck()
+    public override bool OnCheck()
     {
         if (StartCharacter == null) return false;
         var start=ConditionUtility.GetComponentByTargetType(StartCharacter.value, Data, gameObject);

@@ -18,7 +18,7 @@ public class CheckTargetExist : ConditionTask
         get { return "Check Target Exist "; }
     }
 
-    protected override bool OnCheck()
+    public override bool OnCheck()
     {
         // Throws if Target is null; there is no guard here, unlike the distance check.
         var component=ConditionUtility.GetComponentByTargetType(Target.value, Data, gameObject);

@@ -29,9 +29,9 @@ namespace NodeCanvas.Tasks.Conditions
         /// <summary>
         /// Editor label for the node showing the selected mode.
         /// </summary>
-        protected override string info => $"ConditionDescription:{m_BackTrackMode}";
+        public override string info => $"ConditionDescription:{m_BackTrackMode}";
 
-        protected override bool OnCheck()
+        public override bool OnCheck()
         {
             // The result is whatever LevelMgr reports for this mode, read from its singleton each
             // time the node is checked, so it follows level state changes between ticks.

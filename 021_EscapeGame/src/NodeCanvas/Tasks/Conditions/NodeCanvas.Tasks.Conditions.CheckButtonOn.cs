@@ -1,4 +1,4 @@
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -35,7 +35,7 @@ public class CheckButtonOn : ConditionTask
 			void** intPtr = default(void**);
 			// The method is looked up virtually on the live object, so a native subclass override
 			// runs instead of this base entry.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 			// A native exception comes back only through num and is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -51,7 +51,7 @@ public class CheckButtonOn : ConditionTask
 		IntPtr num = default(IntPtr);
 		void** intPtr = default(void**);
 		// No arguments are passed, so the argument array stays null.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The native call returns a boxed bool, which must be unboxed before it is read.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(val);
@@ -65,7 +65,7 @@ public class CheckButtonOn : ConditionTask
 		void** intPtr = default(void**);
 		// Runs the native constructor so native field initialisers take effect before the object
 		// is used.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -1,4 +1,4 @@
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -35,7 +35,7 @@ public class CheckButtonPress : ConditionTask
 			void** intPtr = default(void**);
 			// Dispatches through the object's virtual table, so native overrides of the
 			// description are honoured.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Turns the returned native string into a managed string.
 			return IL2CPP.Il2CppStringToManaged(result);
@@ -50,7 +50,7 @@ public class CheckButtonPress : ConditionTask
 		IntPtr num = default(IntPtr);
 		void** intPtr = default(void**);
 		// The native call returns a boxed result, and num receives any native exception.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 		// This must come before the unbox, because the returned pointer is not usable after a
 		// failure.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -64,7 +64,7 @@ public class CheckButtonPress : ConditionTask
 		IntPtr num = default(IntPtr);
 		void** intPtr = default(void**);
 		// The native constructor sets field defaults, so skipping it leaves them zeroed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -1,5 +1,5 @@
 using System;
-using EscapeGame.Utils.Enum;
+using static EscapeGame.Utils.Enum;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -41,7 +41,7 @@ public class CheckButtonPressTime : ConditionTask
 			IntPtr num = default(IntPtr);
 			void** intPtr = default(void**);
 			// Virtual lookup picks up a native override of the description text, if one exists.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_info_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -56,7 +56,7 @@ public class CheckButtonPressTime : ConditionTask
 		void** intPtr = default(void**);
 		// The comparison of press time against Timelimit runs natively; only the boolean result
 		// crosses back.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCheck_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The result arrives boxed and is unboxed to read the bool.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(val);
@@ -70,7 +70,7 @@ public class CheckButtonPressTime : ConditionTask
 		void** intPtr = default(void**);
 		// Runs native initialisers such as the default Timelimit parameter; without it those
 		// fields stay zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

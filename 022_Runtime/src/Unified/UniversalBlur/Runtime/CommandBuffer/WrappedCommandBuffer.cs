@@ -39,7 +39,7 @@ namespace Unified.UniversalBlur.Runtime.CommandBuffer
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(commandBuffer);
             // The native type is a value type, so its constructor runs on the unboxed data inside
             // the new object, not on the box.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Unified.UniversalBlur.Runtime.CommandBuffer.WrappedCommandBuffer.NativeMethodInfoPtr__ctor_Public_Void_CommandBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ___ex);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Unified.UniversalBlur.Runtime.CommandBuffer.WrappedCommandBuffer.NativeMethodInfoPtr__ctor_Public_Void_CommandBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ___ex);
             // Rethrows a native failure as a managed exception, so a failed constructor does not
             // return silently.
             Il2CppException.RaiseExceptionIfNecessary(___ex);

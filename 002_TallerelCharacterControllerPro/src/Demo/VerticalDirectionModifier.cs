@@ -1,0 +1,11 @@
+using System;
+
+namespace Tallerel.CharacterControllerPro.Demo
+{
+    public class VerticalDirectionModifier : UnityEngine.MonoBehaviour
+    {
+        public VerticalDirectionModifier(IntPtr pointer) : base(pointer) { }
+
+        public VerticalDirectionModifier() { }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Micosmo.SensorToolkit.Extras
+{
+    public class StupidSimpleFSM : UnityEngine.MonoBehaviour
+    {
+        public StupidSimpleFSM(IntPtr pointer) : base(pointer) { }
+    }
+}

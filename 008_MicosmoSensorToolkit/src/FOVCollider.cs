@@ -1,0 +1,9 @@
+using System;
+
+namespace Micosmo.SensorToolkit
+{
+    public class FOVCollider : UnityEngine.MonoBehaviour
+    {
+        public FOVCollider(IntPtr pointer) : base(pointer) { }
+    }
+}

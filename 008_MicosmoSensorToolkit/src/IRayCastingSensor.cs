@@ -1,0 +1,9 @@
+using System;
+
+namespace Micosmo.SensorToolkit
+{
+    public class IRayCastingSensor : Il2CppSystem.Object
+    {
+        public IRayCastingSensor(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Micosmo.SensorToolkit
+{
+    public partial class Sensor
+    {
+        public SensorMemory Memory { get; } = new SensorMemory();
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Micosmo.SensorToolkit
+{
+    public class SteeringSensor : Sensor
+    {
+        public SteeringSensor(IntPtr pointer) : base(pointer) { }
+    }
+}

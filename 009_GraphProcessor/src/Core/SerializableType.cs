@@ -1,0 +1,10 @@
+using System;
+
+namespace GraphProcessor
+{
+	[Serializable]
+	public class SerializableType
+	{
+		public Type type;
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Tallerel.Utilities
+{
+    public abstract class ColliderComponent2D : ColliderComponent
+    {
+        protected ColliderComponent2D(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Tallerel.Utilities
+{
+    public sealed class HitInfo : Il2CppSystem.ValueType
+    {
+        public HitInfo(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NodeCanvas.DialogueTrees
+{
+    /// <summary>
+    /// Whoever speaks in a dialogue tree.
+    /// </summary>
+    public interface IDialogueActor
+    {
+    }
+}

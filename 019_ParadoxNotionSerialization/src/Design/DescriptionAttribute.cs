@@ -1,0 +1,18 @@
+using System;
+
+namespace ParadoxNotion.Design
+{
+    /// <summary>
+    /// A plain design-time label of a task or node.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.All)]
+    public class DescriptionAttribute : Attribute
+    {
+        public DescriptionAttribute(string text)
+        {
+            this.text = text;
+        }
+
+        public readonly string text;
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections;
+using UnityEngine;
+
+public partial class TestManager4
+{
+    IEnumerator loadPrefab()
+    {
+        yield return new WaitForEndOfFrame();
+    }
+}

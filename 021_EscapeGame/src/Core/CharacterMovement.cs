@@ -1,0 +1,12 @@
+using Game;
+
+namespace Core
+{
+    /// <summary>
+    /// How the core character may move.
+    /// </summary>
+    public class CharacterMovement
+    {
+        public MovementConstraint Constraint;
+    }
+}

@@ -1,0 +1,7 @@
+namespace EscapeGame.InteractiveObjects
+{
+	public partial class ItemBase
+	{
+		public ItemBase() { }
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace EscapeGame.InteractiveObjects
+{
+	public partial class ScenePropsVfxBase
+	{
+		public ScenePropsVfxBase(IntPtr pointer) : base(pointer) { }
+
+		public ScenePropsVfxBase() { }
+	}
+}

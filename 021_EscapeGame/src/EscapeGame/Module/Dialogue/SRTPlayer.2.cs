@@ -1,0 +1,18 @@
+namespace EscapeGame.Module.Dialogue;
+
+public partial class SRTPlayer
+{
+	/// <summary>
+	/// Shows every block whose start has been reached by the played time, in order.
+	/// </summary>
+	private void OnSrtUpdate(float playedSeconds)
+	{
+		while (_curIndex + 1 < _parser.Blocks.Count && _parser.Blocks[_curIndex + 1]._From_k__BackingField <= playedSeconds)
+		{
+			_curIndex++;
+			_curSubtitle = _parser.Blocks[_curIndex];
+			_curClipDur = (float)_curSubtitle._Length_k__BackingField;
+			RequestSubtitleGUI(_curSubtitle);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Game.Core
+{
+	public static class Sugar
+	{
+		public static void LogError(string message) => Debug.LogError(message);
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Game
+{
+    public static class Debugger
+    {
+        public static void LogError(string message) => Debug.LogError(message);
+    }
+}

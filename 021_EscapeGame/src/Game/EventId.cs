@@ -1,0 +1,10 @@
+namespace Game
+{
+    /// <summary>
+    /// What a published game event asks for.
+    /// </summary>
+    public enum EventId
+    {
+        Get,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Game
+{
+    /// <summary>
+    /// The prefabs a character is made from.
+    /// </summary>
+    public enum NpcEnumType
+    {
+        player,
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Game
+{
+    /// <summary>
+    /// An animancer of a character, named.
+    /// </summary>
+    [Serializable]
+    public class StringAnimancerPair
+    {
+    }
+}

@@ -1,0 +1,4 @@
+// The namespace EscapeGame.Core.Manager.Procedure, which the files name in a using and take no type from.
+namespace EscapeGame.Core.Manager.Procedure
+{
+}

@@ -1,0 +1,4 @@
+// The namespace GCGame, which the files name in a using and take no type from.
+namespace GCGame
+{
+}

@@ -1,0 +1,7 @@
+namespace cfg
+{
+public sealed partial class SaveSystem
+{
+    public static readonly int __ID__;
+}
+}

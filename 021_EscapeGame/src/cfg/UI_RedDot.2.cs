@@ -1,0 +1,9 @@
+namespace cfg
+{
+public sealed partial class UI_RedDot
+{
+    partial void POSTINIT(Luban.ByteBuf _buf);
+
+    partial void POSTRESOLVE(Tables tables);
+}
+}

@@ -1,0 +1,9 @@
+namespace com.tallerel.charactercontrollerpro.core
+{
+    public enum IBuffPointStates
+    {
+        Off,
+        Temp,
+        On
+    }
+}

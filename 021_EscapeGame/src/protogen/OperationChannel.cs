@@ -1,0 +1,10 @@
+namespace protogen
+{
+    /// <summary>
+    /// Channels of the operation events.
+    /// </summary>
+    public enum OperationChannel
+    {
+        SetType
+    }
+}

@@ -1,0 +1,43 @@
+// The start: does the Unity player's part for EscapeGame and no more.
+using System;
+using System.IO;
+using System.Reflection;
+using EscapeGame.Core.Manager;
+using EscapeGame.Core.Manager.Launch;
+using EscapeGame.GamePipline;
+using UnityEngine;
+
+namespace EscapeGame.Host;
+
+public static class Program
+{
+    /// <summary>The managers the boot scene holds, one a line.</summary>
+    static readonly Type[] BootSceneManagers =
+    {
+        typeof(CoreManager),
+        typeof(EscapeGame.Event.EventManager),
+        typeof(EscapeGame.Debug.DebugSetting),
+    };
+
+    public static int Main(string[] args)
+    {
+        int frames = args.Length > 0 ? int.Parse(args[0]) : 60;
+        Console.WriteLine("EscapeGame host: boot scene, data under " + Application.persistentDataPath);
+        new GameObject(nameof(LaunchManager)).AddComponent<LaunchManager>();
+        PlayerLoopStandIn.Run(frames);
+
+        // LaunchState_JumpProcedure's native body would jump into the game's module here.
+        string jsonPath = Path.Combine(Application.persistentDataPath, "Json");
+        CallBoot("InitJsonPath", jsonPath);
+        CallBoot(nameof(ProcedureBoot.BootGame));
+        Console.WriteLine("EscapeGame host: booted, JsonPath " + ProcedureBoot.JsonPath);
+        foreach (var manager in BootSceneManagers)
+            new GameObject(manager.Name).AddComponent(manager);
+        PlayerLoopStandIn.Run(frames);
+        Console.WriteLine($"EscapeGame host: {Time.frameCount} frames, {Time.time:0.00} s");
+        return 0;
+    }
+
+    static void CallBoot(string method, params object[] args) =>
+        typeof(ProcedureBoot).GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, args);
+}

@@ -1,0 +1,7 @@
+// Stand-in for FairyGUI's FillType.
+namespace FairyGUI;
+
+public enum FillType
+{
+    None, Scale, ScaleMatchHeight, ScaleMatchWidth, ScaleFree, ScaleNoBorder
+}

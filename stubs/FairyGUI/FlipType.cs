@@ -1,0 +1,7 @@
+// Stand-in for FairyGUI's FlipType.
+namespace FairyGUI;
+
+public enum FlipType
+{
+    None, Horizontal, Vertical, Both
+}

@@ -1,0 +1,4 @@
+// Stand-in for FairyGUI's GTweenCallback delegate.
+namespace FairyGUI;
+
+public delegate void GTweenCallback();

@@ -1,0 +1,4 @@
+// Stand-in for FairyGUI's ListItemProvider delegate.
+namespace FairyGUI;
+
+public delegate string ListItemProvider(int index);

@@ -1,0 +1,4 @@
+// Stand-in for FairyGUI's ListItemRenderer delegate.
+namespace FairyGUI;
+
+public delegate void ListItemRenderer(int index, GObject item);

@@ -1,0 +1,7 @@
+// Stand-in for FairyGUI's ListLayoutType.
+namespace FairyGUI;
+
+public enum ListLayoutType
+{
+    SingleColumn, SingleRow, FlowHorizontal, FlowVertical, Pagination
+}

@@ -1,0 +1,4 @@
+// Stand-in for FairyGUI's TransitionHook delegate.
+namespace FairyGUI;
+
+public delegate void TransitionHook();

@@ -1,0 +1,7 @@
+// Stand-in for FairyGUI's VertAlignType.
+namespace FairyGUI;
+
+public enum VertAlignType
+{
+    Top, Middle, Bottom
+}

@@ -1,0 +1,18 @@
+// Stand-in for GameCreator's GetGameObjectPlayer: the scene's object tagged Player.
+using System;
+using UnityEngine;
+
+namespace GameCreator.Runtime.Common;
+
+public class GetGameObjectPlayer : PropertyTypeGetGameObject
+{
+    public GetGameObjectPlayer(IntPtr pointer) : base(pointer) { }
+
+    public GetGameObjectPlayer() { }
+
+    public override GameObject Get(Args args) => GameObject.FindWithTag("Player");
+
+    public override string String => "Player";
+
+    public static PropertyGetGameObject Create() => new(new GetGameObjectPlayer());
+}

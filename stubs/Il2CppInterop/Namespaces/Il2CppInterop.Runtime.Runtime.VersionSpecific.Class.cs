@@ -1,0 +1,6 @@
+// Stand-in: Il2CppInterop's namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class, which the files name in a using and take no type from.
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
+
+internal static class NamespaceMarker
+{
+}

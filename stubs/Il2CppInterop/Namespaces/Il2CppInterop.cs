@@ -1,0 +1,6 @@
+// Stand-in: Il2CppInterop's namespace Il2CppInterop, which the files name in a using and take no type from.
+namespace Il2CppInterop;
+
+internal static class NamespaceMarker
+{
+}

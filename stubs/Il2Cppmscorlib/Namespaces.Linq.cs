@@ -1,0 +1,6 @@
+// Stand-in: mscorlib's namespace System.Linq, which the files name in a using and take no type from.
+namespace Il2CppSystem.Linq;
+
+internal static class NamespaceMarker
+{
+}

@@ -1,0 +1,9 @@
+// Stand-in for Odin Inspector's EnumPaging attribute: an editor hint with no effect at run time.
+using System;
+
+namespace Sirenix.OdinInspector;
+
+[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+public class EnumPagingAttribute : Attribute
+{
+}

@@ -1,0 +1,7 @@
+// Stand-in for UniTask's IUniTaskAsyncDisposable: something released with await DisposeAsync().
+namespace Cysharp.Threading.Tasks;
+
+public interface IUniTaskAsyncDisposable
+{
+    UniTask DisposeAsync();
+}

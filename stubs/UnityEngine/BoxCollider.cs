@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.BoxCollider: a box's centre and size.
+using System;
+
+namespace UnityEngine;
+
+public class BoxCollider : Collider
+{
+    public BoxCollider(IntPtr pointer) : base(pointer) { }
+
+    public BoxCollider() { }
+
+    public Vector3 center { get; set; }
+
+    public Vector3 size { get; set; } = Vector3.one;
+
+    public override Bounds bounds => new(transform.TransformPoint(center), Vector3.Scale(size, transform.lossyScale));
+}

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.CameraClearFlags.
+namespace UnityEngine;
+
+public enum CameraClearFlags
+{
+    Skybox = 1,
+    SolidColor = 2,
+    Depth = 3,
+    Nothing = 4
+}

@@ -1,0 +1,19 @@
+// Stand-in for UnityEngine.CanvasGroup: alpha and interaction settings for a UI subtree.
+using System;
+
+namespace UnityEngine;
+
+public sealed class CanvasGroup : Behaviour
+{
+    public CanvasGroup(IntPtr pointer) : base(pointer) { }
+
+    public CanvasGroup() { }
+
+    public float alpha { get; set; } = 1f;
+
+    public bool interactable { get; set; } = true;
+
+    public bool blocksRaycasts { get; set; } = true;
+
+    public bool ignoreParentGroups { get; set; }
+}

@@ -1,0 +1,13 @@
+// Stand-in for UnityEngine.CollisionFlags.
+using System;
+
+namespace UnityEngine;
+
+[Flags]
+public enum CollisionFlags
+{
+    None = 0,
+    Sides = 1,
+    Above = 2,
+    Below = 4
+}

@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.QueryTriggerInteraction.
+namespace UnityEngine;
+
+public enum QueryTriggerInteraction
+{
+    UseGlobal = 0,
+    Ignore = 1,
+    Collide = 2
+}

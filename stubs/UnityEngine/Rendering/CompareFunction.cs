@@ -1,0 +1,15 @@
+// Stand-in for Unity's UnityEngine.Rendering.CompareFunction.
+namespace UnityEngine.Rendering;
+
+public enum CompareFunction
+{
+    Disabled,
+    Never,
+    Less,
+    Equal,
+    LessEqual,
+    Greater,
+    NotEqual,
+    GreaterEqual,
+    Always,
+}

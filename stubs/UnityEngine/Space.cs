@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.Space.
+namespace UnityEngine;
+
+public enum Space
+{
+    World = 0,
+    Self = 1
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using cfg;
+using EscapeGame.Manager;
+using Luban;
+using Xunit;
+
+namespace EscapeGame.Tests;
+
+public class ConfigTests
+{
+    static byte[] Bytes(Action<BinaryWriter> write)
+    {
+        var stream = new MemoryStream();
+        using (var writer = new BinaryWriter(stream)) write(writer);
+        return stream.ToArray();
+    }
+
+    static void Text(BinaryWriter writer, string text)
+    {
+        var bytes = Encoding.UTF8.GetBytes(text);
+        writer.Write(bytes.Length);
+        writer.Write(bytes);
+    }
+
+    static void ItemRow(BinaryWriter writer, int id, string name, int showType)
+    {
+        writer.Write(id); writer.Write(99);
+        foreach (var text in new[] { "icon", "detailIcon", name, "desc", "detDesc" }) Text(writer, text);
+        writer.Write(showType); writer.Write(1); Text(writer, "buff"); writer.Write(0);
+    }
+
+    static Tables Load(string file, byte[] bytes) => new Tables(path => new ByteBuf(path == file ? bytes : new byte[4]));
+
+    // J57: the manager loads every registered table from its file and a row is found by id.
+    [Fact]
+    public void ConfigurationManager_LoadsTablesFromTheirFiles()
+    {
+        string folder = Path.Combine(UnityEngine.Application.streamingAssetsPath, "Config");
+        Directory.CreateDirectory(folder);
+        foreach (var table in typeof(Tables).Assembly.GetTypes().Where(t => t.Namespace == "cfg" && t.IsClass && typeof(ITable).IsAssignableFrom(t)))
+            File.WriteAllBytes(Path.Combine(folder, table.Name.ToLowerInvariant() + ".bytes"), new byte[4]);
+        File.WriteAllBytes(Path.Combine(folder, "tbitem.bytes"), Bytes(w => { w.Write(2); ItemRow(w, 1, "Key", 1); ItemRow(w, 7, "Chip", 4); }));
+        try
+        {
+            Assert.Equal("Chip", new ConfigurationManager()._tables.GetTable<TbItem>().Get(7).Name);
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    // J58: stored numbers read back as the enums' pinned members.
+    [Fact]
+    public void Rows_ReadStoredNumbersAsPinnedEnumMembers()
+    {
+        var item = Item.DeserializeItem(new ByteBuf(Bytes(w => ItemRow(w, 1, "Film", 2))));
+        var option = UI_SetingDropDown.DeserializeUI_SetingDropDown(new ByteBuf(Bytes(w => { w.Write(9); Text(w, "Resolution"); })));
+        Assert.Equal(cfg.TbCfg.ShowType.Flim, item.ShowType);
+        Assert.Equal(cfg.TbCfg.DropDownBarType.Resolution1, option.Key);
+    }
+
+    [Fact]
+    public void Table_MissingIdGivesNullOrThrows()
+    {
+        var items = Load("tbitem", Bytes(w => { w.Write(1); ItemRow(w, 1, "Key", 1); })).GetTable<TbItem>();
+        Assert.Null(items.GetOrDefault(3));
+        Assert.Throws<KeyNotFoundException>(() => items.Get(3));
+    }
+
+    [Fact]
+    public void Table_DuplicateIdAbortsTheLoad()
+    {
+        var bytes = Bytes(w => { w.Write(2); ItemRow(w, 1, "Key", 1); ItemRow(w, 1, "Again", 1); });
+        Assert.Throws<ArgumentException>(() => Load("tbitem", bytes));
+    }
+
+    [Fact]
+    public void ControllerImages_KeyedByDeviceWithNestedRecords()
+    {
+        var bytes = Bytes(w =>
+        {
+            w.Write(1); w.Write(2); w.Write(1); Text(w, "Jump");
+            foreach (var text in new[] { "A", "click", "bot", "mid", "top", "hold" }) Text(w, text);
+        });
+        var images = Load("tbcontroller_images", bytes).GetTable<TbController_Images>();
+        Assert.Equal("click", images.Get(cfg.TbCfg.InputDeviceType.PS5).BindingImages["Jump"].ClickImage);
+        Assert.Throws<Exception>(() => images.Get(cfg.TbCfg.InputDeviceType.XBOX));
+    }
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Reflection;
+using GameCreator.Runtime.Common;
+using GameCreator.Runtime.Global;
+using GameCreator.Runtime.VisualScripting;
+using com.tallerel.charactercontrollerpro.core;
+using CustomPlugins.ShaderFunctions;
+using NeatoTags.Core;
+using UnityEngine;
+using Xunit;
+
+namespace EscapeGame.Tests;
+
+[Collection("PlayerLoop")]
+public class GameCreatorTests
+{
+    static ConditionCheckTag HasTag(NeatoTag tag) =>
+        new() { m_GameObject = GetGameObjectTarget.Create(), m_Tag = tag };
+
+    static GameObject Tagged(NeatoTag tag)
+    {
+        var gameObject = new GameObject("tagged");
+        gameObject.AddComponent<Tagger>().Tags.Add(tag);
+        return gameObject;
+    }
+
+    static int TableValue(string table, string key)
+    {
+        int value = -1;
+        GlobalVariables.UpdateDataSet(table, database => value = database.TryGetValue(key, out int found) ? found : -1);
+        return value;
+    }
+
+    // J61: an if/else instruction checks its condition lists in order and awaits the list of the first that holds.
+    [Fact]
+    public void IfElse_RunsTheInstructionsOfTheFirstConditionsThatHold()
+    {
+        var tag = ScriptableObject.CreateInstance<NeatoTag>();
+        var other = ScriptableObject.CreateInstance<NeatoTag>();
+        string table = "gctest" + Guid.NewGuid().ToString("N");
+        InstructionList Add(string key, int value) => new(new InstructionAddIntDictValue
+        {
+            m_DataSet = new PropertyGetString(table), m_Name = new PropertyGetString(key), m_Value = new PropertyGetInteger(value)
+        });
+        var branch = new InstructionLogicCheckBranchIfelse
+        {
+            m_If = new ConditionList(HasTag(other)),
+            m_if_TrueInstruction = Add("if", 1),
+            m_else = new ConditionList(HasTag(tag)),
+            m_else_TrueInstruction = Add("else", 2),
+            m_FalseInstruction = Add("false", 3)
+        };
+
+        Assert.True(new InstructionList(branch, branch).Run(new Args(null, Tagged(tag))).IsCompleted);
+
+        Assert.Equal(-1, TableValue(table, "if"));
+        Assert.Equal(2, TableValue(table, "else"));
+        Assert.Equal(-1, TableValue(table, "false"));
+    }
+
+    [Fact]
+    public void TagCondition_HoldsOnlyForATargetCarryingTheTag()
+    {
+        var tag = ScriptableObject.CreateInstance<NeatoTag>();
+        Assert.True(HasTag(tag).Check(new Args(null, Tagged(tag))));
+        Assert.False(HasTag(tag).Check(new Args(null, new GameObject("untagged"))));
+        Assert.False(HasTag(tag).Check(new Args(null, null)));
+        Assert.False(new ConditionCheckTag().Check(new Args(null, Tagged(tag))));
+    }
+
+    // A line instruction adds a point at the resolved object's position; with no line object set it throws.
+    [Fact]
+    public void LinePosition_AddsThePointOfTheResolvedObjectAndNeedsItsLine()
+    {
+        var line = new GameObject("line").AddComponent<LineRenderer>();
+        var from = new GameObject("from");
+        from.transform.position = new Vector3(1f, 2f, 3f);
+        var instruction = new SetPositionInLineRenderer();
+        Set(instruction, "m_Set", line.gameObject);
+        Set(instruction, "m_From", GetGameObjectTarget.Create());
+
+        instruction.Run(new Args(null, from));
+
+        Assert.Equal(3, line.positionCount);
+        Assert.Equal(from.transform.position, line.GetPosition(2));
+        Assert.Throws<NullReferenceException>(() => new ResetLineRendererPosCount().Run(new Args(line.gameObject)));
+    }
+
+    // An instruction sets a shader value on its target's material; with no target, no renderer or no material it does nothing.
+    [Fact]
+    public void MaterialValue_SetsTheTargetsShaderFloatAndSkipsWhatIsMissing()
+    {
+        var renderer = new GameObject("mesh").AddComponent<MeshRenderer>();
+        renderer.material = new Material(Shader.Find("Standard"));
+        var list = new InstructionList(new insMaterialSetValue
+        {
+            ValueType = GetDecimalDecimal.Create(0.25), colortype = ShaderFloat.Transparency, m_GameObject = GetGameObjectTarget.Create()
+        });
+
+        list.Run(new Args(null, renderer.gameObject));
+        Assert.Equal(0.25f, renderer.material.GetFloat("_Transparency"));
+
+        Assert.True(list.Run(new Args(null, null)).IsCompleted);
+        Assert.True(list.Run(new Args(null, new GameObject("bare"))).IsCompleted);
+        Assert.True(list.Run(new Args(null, new GameObject("no material").AddComponent<MeshRenderer>().gameObject)).IsCompleted);
+    }
+
+    static PointControllable Point(string name, IBuffPointStates state)
+    {
+        var point = new GameObject(name).AddComponent<PointControllable>();
+        point.currState = state;
+        return point;
+    }
+
+    static void Save(InstructionSaveOperate.SaveOperateState state, GameObject savePoint) =>
+        new InstructionSaveOperate { state = state, savePoint = savePoint }.Run(new Args(savePoint));
+
+    // J46: a hit on a save point saves there; a permanent one takes over the player's temporary point, and a clear forgets the save.
+    [Fact]
+    public void SaveOperate_HitSavesAtThePointAndClearForgetsIt()
+    {
+        var player = new GameObject("player").AddComponent<PlayerCpt>();
+        player.transformCpt.ptTarget = Point("current", IBuffPointStates.Temp);
+        var point = Point("point", IBuffPointStates.Off);
+        point.pointId = 7;
+        point.transform.position = new Vector3(4f, 0f, 0f);
+        var data = player.transformCpt.playerTransferData;
+
+        Save(InstructionSaveOperate.SaveOperateState.AttackPermanentSave, point.gameObject);
+        Assert.Equal(IBuffPointStates.On, point.currState);
+        Assert.Same(point, player.transformCpt.ptTarget);
+        Assert.Equal((7, new Vector3(4f, 0f, 0f)), (data.lastestPointId, data.lastestTransformOffset));
+
+        Save(InstructionSaveOperate.SaveOperateState.ClearLastestPlayerPos, null);
+        Assert.Equal((0, "", Vector3.zero), (data.lastestPointId, data.lastestScreenId, data.lastestTransformOffset));
+    }
+
+    [Fact]
+    public void SaveOperate_TemporaryHitKeepsAnOffPointOffAndNeedsAPointController()
+    {
+        var player = new GameObject("player").AddComponent<PlayerCpt>();
+        var current = Point("current", IBuffPointStates.On);
+        player.transformCpt.ptTarget = current;
+        var point = Point("point", IBuffPointStates.Off);
+
+        Save(InstructionSaveOperate.SaveOperateState.AttackTemporarySave, point.gameObject);
+        Assert.Equal(IBuffPointStates.Off, point.currState);
+        Assert.Same(current, player.transformCpt.ptTarget);
+
+        Save(InstructionSaveOperate.SaveOperateState.AttackTemporarySave, null);
+        Save(InstructionSaveOperate.SaveOperateState.AttackTemporarySave, new GameObject("no point"));
+        Assert.Same(current, player.transformCpt.ptTarget);
+    }
+
+    [Fact]
+    public void SaveOperate_EnterHidesTheCooldownAreaForATenthOfASecondAndEntersThePermanentSave()
+    {
+        var player = new GameObject("player").AddComponent<PlayerCpt>();
+        var point = Point("point", IBuffPointStates.Temp);
+        point.projectilePointCdAreaControllable = new GameObject("cd area").transform;
+
+        Save(InstructionSaveOperate.SaveOperateState.EnterPermanentSave, point.gameObject);
+        Assert.Same(point, player.transformCpt.ptTarget);
+        Assert.Equal(IBuffPointStates.Temp, point.currState);
+        Assert.False(point.projectilePointCdAreaControllable.gameObject.activeSelf);
+        PlayerLoopStandIn.Run(12);
+        Assert.True(point.projectilePointCdAreaControllable.gameObject.activeSelf);
+    }
+
+    static void Set(object target, string field, object value) =>
+        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+}

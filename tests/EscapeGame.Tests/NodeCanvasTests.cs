@@ -1,0 +1,56 @@
+using System.Diagnostics;
+using System.Threading.Tasks;
+using NodeCanvas.Framework;
+using NodeCanvas.Tasks.Actions;
+using ParadoxNotion;
+using UnityEngine;
+using Xunit;
+
+namespace EscapeGame.Tests;
+
+[Collection("PlayerLoop")]
+public class NodeCanvasTests
+{
+    static async Task<Status> RunUntilEnded(ActionTask task, Component agent, IBlackboard blackboard)
+    {
+        var status = task.ExecuteAction(agent, blackboard);
+        for (var clock = Stopwatch.StartNew(); status == Status.Running && clock.ElapsedMilliseconds < 5000; status = task.ExecuteAction(agent, blackboard))
+        {
+            PlayerLoopStandIn.Step();
+            await Task.Delay(1);
+        }
+        return status;
+    }
+
+    // J62: a wait action reads its frame count from the graph's blackboard, runs over frames, then ends as set.
+    [Fact]
+    public async Task WaitForFrame_WaitsTheBlackboardsFrameCountThenEndsAsSet()
+    {
+        var agent = new GameObject("agent").AddComponent<Blackboard>();
+        agent.variables["frames"] = new Variable<int> { name = "frames", value = 3 };
+        var wait = new WaitForFrame { FrameCount = new BBParameter<int> { name = "frames" } };
+
+        int start = Time.frameCount;
+        Assert.Equal(Status.Running, wait.ExecuteAction(agent, agent));
+        Assert.Equal(Status.Success, await RunUntilEnded(wait, agent, agent));
+        Assert.True(Time.frameCount - start >= 3);
+
+        var failing = new WaitForFrame { FrameCount = new BBParameter<int>(), finishStatus = CompactStatus.Failure };
+        Assert.Equal(Status.Failure, await RunUntilEnded(failing, agent, agent));
+    }
+
+    [Fact]
+    public void BBParameter_NamedReadsAndWritesTheBlackboardElseKeepsItsOwnValue()
+    {
+        var blackboard = new GameObject("bb").AddComponent<Blackboard>();
+        var bound = new BBParameter<float> { name = "speed", bb = blackboard };
+        bound.value = 2f;
+        Assert.Equal(2f, ((Variable<float>)blackboard.variables["speed"]).value);
+        blackboard.variables["speed"].objectValue = 5f;
+        Assert.Equal(5f, bound.value);
+
+        var own = new BBParameter<float> { value = 1f, bb = blackboard };
+        Assert.Equal(1f, own.value);
+        Assert.Single(blackboard.variables);
+    }
+}

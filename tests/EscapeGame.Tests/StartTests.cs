@@ -1,0 +1,217 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading.Tasks;
+using EscapeGame.Core.Manager;
+using EscapeGame.Core.Manager.Launch;
+using EscapeGame.FiniteState;
+using EscapeGame.GamePipline;
+using NodeCanvas.Framework;
+using protogen;
+using UnityEngine;
+using Xunit;
+
+namespace EscapeGame.Tests;
+
+/// <summary>The start's path: the launcher's procedures, the boot, the boot scene's managers, timers.</summary>
+[Collection("PlayerLoop")]
+public class StartTests
+{
+    static void CallBoot(string method, params object[] args) =>
+        typeof(ProcedureBoot).GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+
+    static Dictionary<BehaviourChannel, bool> ListenToLocks()
+    {
+        var locks = new Dictionary<BehaviourChannel, bool>();
+        foreach (var channel in new[] { BehaviourChannel.LockRun, BehaviourChannel.LockJump, BehaviourChannel.LockHackMove })
+            EvetBus.Register<BehaviourEvntokenDataProxy>(channel, data => locks[channel] = data.behaviourEvntokenDataProxy);
+        return locks;
+    }
+
+    static LaunchManager StartLauncher()
+    {
+        var launcher = new GameObject(nameof(LaunchManager)).AddComponent<LaunchManager>();
+        PlayerLoopStandIn.Step();
+        Assert.IsType<LaunchState_SplashScreen>(launcher.Fsm.CurrentProcedure);
+        return launcher;
+    }
+
+    static T Load<T>(LaunchManager launcher, string path) where T : Object, new()
+    {
+        T asset = null;
+        launcher.CacheLoader.LoadAssetFileAsync<T>(path, loaded => asset = (T)loaded, null);
+        return asset;
+    }
+
+    [Fact]
+    public void PrepareShaderWarmsUpTheLoadersVariantsAndGoesOnThroughPrepareConfig()
+    {
+        var launcher = StartLauncher();
+        var variants = Load<ShaderVariantCollection>(launcher, "Assets/Shader/ShaderVariants.shadervariants");
+        variants.variantCount = 3;
+        var config = Load<LaunchLanConfig>(launcher, LaunchState_PrepareConfig.CONFIG_PATH);
+
+        launcher.Fsm.SwitchTo<LaunchState_PrepareShader>();
+
+        Assert.True(variants.isWarmedUp);
+        Assert.Same(config, LaunchLanConfig.Ins);
+        Assert.IsType<LaunchState_JumpProcedure>(launcher.Fsm.CurrentProcedure);
+        Object.DestroyImmediate(launcher.gameObject);
+        LaunchLanConfig._ins = null;
+    }
+
+    [Fact]
+    public void GetLanGivesTheLanguagesTextAndTheKeyWhenThereIsNone()
+    {
+        Assert.Equal("Tip", LaunchLanConfig.GetLan(SystemLanguage.English, "Tip"));
+        var launcher = StartLauncher();
+        var config = Load<LaunchLanConfig>(launcher, LaunchState_PrepareConfig.CONFIG_PATH);
+        config.Lan = new List<LaunchLanData> { new LaunchLanData { Key = "Tip", Cn = "提示", En = "Hint", Jp = "ヒント" } };
+        launcher.Fsm.SwitchTo<LaunchState_PrepareConfig>();
+
+        Assert.Equal("ヒント", LaunchLanConfig.GetLan(SystemLanguage.Japanese, "Tip"));
+        Assert.Equal("提示", LaunchLanConfig.GetLan(SystemLanguage.ChineseSimplified, "Tip"));
+        Assert.Equal("Hint", LaunchLanConfig.GetLan(SystemLanguage.German, "Tip"));
+        Assert.Null(LaunchLanConfig.GetLan(SystemLanguage.Korean, "Tip"));
+        Assert.Equal("Missing", LaunchLanConfig.GetLan(SystemLanguage.Japanese, "Missing"));
+        Object.DestroyImmediate(launcher.gameObject);
+        LaunchLanConfig._ins = null;
+    }
+
+    [Fact]
+    public void BootGameLocksByIdAndUnlocksJumpAndHackMoveHalfASecondLater()
+    {
+        var locks = ListenToLocks();
+        CallBoot(nameof(ProcedureBoot.BootGame));
+        EvetBus.Invoke(OperationChannel.SetType, new BehaviourEvntokenDataProxy { id = 3 });
+        Assert.True(locks[BehaviourChannel.LockJump]);
+        Assert.False(locks[BehaviourChannel.LockRun]);
+        Assert.False(locks[BehaviourChannel.LockHackMove]);
+
+        PlayerLoopStandIn.Run(40);
+
+        Assert.False(locks[BehaviourChannel.LockJump]);
+        Assert.False(locks[BehaviourChannel.LockHackMove]);
+    }
+
+    [Theory]
+    [InlineData(1, "LockRun:True")]
+    [InlineData(2, "LockJump:False LockRun:False")]
+    [InlineData(4, "LockHackMove:False LockJump:False LockRun:False")]
+    [InlineData(0, "")]
+    [InlineData(5, "")]
+    public void BootGameMapsEachLockIdAndIgnoresOthers(int id, string expected)
+    {
+        CallBoot(nameof(ProcedureBoot.BootGame));
+        var locks = ListenToLocks();
+        EvetBus.Invoke(OperationChannel.SetType, new BehaviourEvntokenDataProxy { id = id });
+        var seen = new List<string>();
+        foreach (var (channel, locked) in locks) seen.Add(channel + ":" + locked);
+        seen.Sort();
+        Assert.Equal(expected, string.Join(" ", seen));
+    }
+
+    [Fact]
+    public async Task InitJsonPathThenDeteleAllJsonFolderEmptiesThatFolder()
+    {
+        string before = ProcedureBoot.JsonPath;
+        string folder = Directory.CreateTempSubdirectory("json").FullName;
+        Directory.CreateDirectory(Path.Combine(folder, "slot1"));
+        File.WriteAllText(Path.Combine(folder, "save.json"), "{}");
+        File.WriteAllText(Path.Combine(folder, "slot1", "save.json"), "{}");
+
+        CallBoot("InitJsonPath", folder);
+        CallBoot("DeteleAllJsonFolder");
+        for (int i = 0; i < 100 && Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Length > 0; i++) await Task.Delay(20);
+
+        Assert.Equal(folder, ProcedureBoot.JsonPath);
+        Assert.Empty(Directory.GetFiles(folder, "*", SearchOption.AllDirectories));
+        Assert.True(Directory.Exists(Path.Combine(folder, "slot1")));
+        ProcedureBoot.JsonPath = before;
+        Directory.Delete(folder, true);
+    }
+
+    [Fact]
+    public void ASecondManagerOfAKindTakesOverAndTheFirstIsDestroyed()
+    {
+        var first = new GameObject("_CoreManager").AddComponent<CoreManager>();
+        Assert.Same(first, CoreManager.Instance);
+        Assert.Equal("CoreManager", first.name);
+        var firstObject = first.gameObject;
+
+        var second = new GameObject("CoreManager").AddComponent<CoreManager>();
+        PlayerLoopStandIn.Step();
+
+        Assert.Same(second, CoreManager.Instance);
+        Assert.True(first == null);
+        Assert.True(second != null);
+        Object.DestroyImmediate(firstObject);
+        Object.DestroyImmediate(second.gameObject);
+        CoreManager._instance = null;
+    }
+
+    [Fact]
+    public void ANewManagerBesideOneKeptAcrossScenesDestroysItsOwnObject()
+    {
+        var kept = new GameObject("CoreManager DontDestroyOnLoad").AddComponent<CoreManager>();
+        var added = new GameObject("CoreManager").AddComponent<CoreManager>();
+        var addedObject = added.gameObject;
+        PlayerLoopStandIn.Step();
+
+        Assert.Same(kept, CoreManager.Instance);
+        Assert.True(addedObject == null);
+        Object.DestroyImmediate(kept.gameObject);
+        CoreManager._instance = null;
+    }
+
+    [Fact]
+    public async Task GraphMessageWaitsForTheStateToRestAndOpensTheFrameWindow()
+    {
+        var core = new GameObject("CoreManager").AddComponent<CoreManager>();
+        var owner = new GameObject("Pipeline").AddComponent<FSMOwner>();
+        owner.graph = ScriptableObject.CreateInstance<FSMGraph>();
+        var playing = new GameObject("Playing").AddComponent<EventFSMState>();
+        var next = new GameObject("Next").AddComponent<EventFSMState>();
+        playing.status = Status.Running;
+        owner.currentFSMState = playing;
+        core.fSMOwner = owner;
+
+        var message = CoreManager.GraphMessage("Go");
+        owner.currentFSMState = next;
+        playing.status = Status.Resting;
+
+        Assert.True(await message);
+        Assert.Equal(FSMGraph.s_MessageFrameCrossProfit, MessageFrameIndex.Value);
+        Assert.True(await CoreManager.GraphMessage("Skipped"));
+        PlayerLoopStandIn.Step();
+        Assert.Equal(0, MessageFrameIndex.Value);
+
+        next.disablePreviousMessageIfreceiveNew = true;
+        owner.currentFSMState = next;
+        Assert.True(await CoreManager.GraphMessage("Again"));
+        Assert.Equal(0, MessageFrameIndex.Value);
+
+        owner.currentFSMState = null;
+        Assert.False(await CoreManager.GraphMessage("Nowhere"));
+        foreach (var go in new[] { core.gameObject, owner.gameObject, playing.gameObject, next.gameObject }) Object.DestroyImmediate(go);
+        CoreManager._instance = null;
+    }
+
+    [Fact]
+    public void RumbleStopsWhenItsTimerRunsOutAndANewRumbleCancelsTheOldTimer()
+    {
+        var motor = new MotorManager();
+        motor.StartRumble(1f, 0.5f);
+        Assert.True(motor.isRumble);
+        PlayerLoopStandIn.Run(40);
+        Assert.False(motor.isRumble);
+
+        motor.StartRumble(1f, 0.2f);
+        PlayerLoopStandIn.Run(6);
+        motor.StartRumble(1f, 0.5f);
+        PlayerLoopStandIn.Run(12);
+        Assert.True(motor.isRumble);
+        PlayerLoopStandIn.Run(30);
+        Assert.False(motor.isRumble);
+    }
+}
