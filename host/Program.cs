@@ -14,9 +14,23 @@ public static class Program
     /// <summary>The managers the boot scene holds, one a line.</summary>
     static readonly Type[] BootSceneManagers =
     {
+        typeof(GameCreator.Runtime.Variables.LocalNameVariables),
         typeof(CoreManager),
         typeof(EscapeGame.Event.EventManager),
         typeof(EscapeGame.Debug.DebugSetting),
+        typeof(EscapeGame.Core.GMOManager),
+        typeof(CustomPlugins.Manager.IEnumeratorManager),
+        typeof(CustomPlugins.Manager.PoolObjectManager),
+        typeof(SWS.WaypointManager),
+        typeof(IxvaTor.Prirovo.Timer.TimerManager),
+        typeof(IxvaTor.Prirovo.Timer.TimerEventManager),
+        typeof(EntityManager),
+        typeof(EnemyManager),
+        typeof(NPCManager),
+        typeof(PathWalkerManager),
+        typeof(PropsManager),
+        typeof(GSceneManager),
+        typeof(APManager),
     };
 
     public static int Main(string[] args)

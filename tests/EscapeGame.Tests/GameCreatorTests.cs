@@ -1,11 +1,14 @@
 using System;
 using System.Reflection;
+using System.Threading.Tasks;
+using GameCreator.Runtime.Characters;
 using GameCreator.Runtime.Common;
 using GameCreator.Runtime.Global;
 using GameCreator.Runtime.VisualScripting;
 using com.tallerel.charactercontrollerpro.core;
 using CustomPlugins.ShaderFunctions;
 using NeatoTags.Core;
+using NodeCanvas.Framework;
 using UnityEngine;
 using Xunit;
 
@@ -103,6 +106,47 @@ public class GameCreatorTests
         Assert.True(list.Run(new Args(null, null)).IsCompleted);
         Assert.True(list.Run(new Args(null, new GameObject("bare"))).IsCompleted);
         Assert.True(list.Run(new Args(null, new GameObject("no material").AddComponent<MeshRenderer>().gameObject)).IsCompleted);
+    }
+
+    // A teleport moves its target character's player body to the resolved position and stops its gravity; with no character it only logs.
+    [Fact]
+    public void Teleport_MovesTheCharactersBodyAndStopsItsGravity()
+    {
+        var body = new GameObject("body");
+        var rigidbody = body.AddComponent<Rigidbody>();
+        var character = new GameObject("character").AddComponent<Character>();
+        character._player = body;
+        var spot = new GameObject("spot");
+        spot.transform.position = new Vector3(5f, 6f, 7f);
+        var teleport = new InstructionCharacterTeleport
+        {
+            m_Character = GetGameObjectTarget.Create(), m_Position = GetPositionSelf.Create(), m_BAutoUnFree = new PropertyGetBool(false)
+        };
+
+        teleport.Run(new Args(spot, character.gameObject));
+        Assert.Equal(spot.transform.position, body.transform.position);
+        Assert.False(rigidbody.useGravity);
+
+        spot.transform.position = Vector3.zero;
+        teleport.Run(new Args(spot, null));
+        teleport.Run(new Args(spot, new GameObject("no character")));
+        Assert.Equal(new Vector3(5f, 6f, 7f), body.transform.position);
+    }
+
+    // A blackboard instruction writes the number on its character's blackboard, where a task's named parameter reads it.
+    [Fact]
+    public async Task BlackBoardSetNumber_WritesTheCharactersBlackboard()
+    {
+        var character = new GameObject("character");
+        var set = new InstructionBlackBoardSetNumber();
+        Set(set, "m_Character", GetGameObjectTarget.Create());
+        Set(set, "m_Value", new PropertyGetInteger(4));
+        Set(set, "m_IntValueName", new PropertyGetString("hits"));
+
+        await new InstructionList(set).Run(new Args(null, character));
+
+        var blackboard = character.GetComponent<Blackboard>();
+        Assert.Equal(4, new BBParameter<int> { name = "hits", bb = blackboard }.value);
     }
 
     static PointControllable Point(string name, IBuffPointStates state)

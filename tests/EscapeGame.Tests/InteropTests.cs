@@ -1,10 +1,15 @@
+using Cinemachine;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using LWGUI.Runtime.LwguiGradient;
 using Il2CppMicrosoft.CSharp.RuntimeBinder.Errors;
 using Il2CppMicrosoft.CSharp.RuntimeBinder.Semantics;
 using Il2CppSystem.Collections.Generic;
 using Obfuz;
 using ParadoxNotion.Serialization;
 using ParadoxNotion.Serialization.FullSerializer;
+using UltEvents;
+using UnityEngine;
 using Xunit;
 
 namespace EscapeGame.Tests;
@@ -14,6 +19,39 @@ public class InteropTests
 {
     static T New<T>() where T : Il2CppSystem.Object =>
         (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    [Fact]
+    public void ImpulseChannelAttributeIsOneObjectOfItsClass()
+    {
+        var attribute = new CinemachineImpulseChannelPropertyAttribute();
+        Assert.NotEqual(System.IntPtr.Zero, attribute.Pointer);
+        Assert.Same(attribute, Il2CppObjectPool.Get<PropertyAttribute>(attribute.Pointer));
+    }
+
+    [Fact]
+    public void GradientHelperTakesACurve()
+    {
+        var curve = new AnimationCurve();
+        curve.SetLinearTangents();
+        Assert.NotNull(Il2CppObjectPool.Get<AnimationCurve>(curve.Pointer));
+    }
+
+    [Fact]
+    public void CollisionAndTriggerEventsPassWhatTheyGot()
+    {
+        var onCollision = new CollisionEvent3D();
+        var onTrigger = new TriggerEvent2D();
+        Collision collision = null;
+        Collider2D collider = null;
+        onCollision.DynamicCalls += c => collision = c;
+        onTrigger.DynamicCalls += c => collider = c;
+        var hit = new Collision();
+        var other = new GameObject("other").AddComponent<CircleCollider2D>();
+        onCollision.Invoke(hit);
+        onTrigger.Invoke(other);
+        Assert.Same(hit, collision);
+        Assert.Same(other, collider);
+    }
 
     [Fact]
     public void BinderProxiesHoldTheirReferences()

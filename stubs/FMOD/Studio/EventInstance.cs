@@ -33,9 +33,7 @@ public struct EventInstance
 
     public bool isValid() => Get() != null;
 
-    public string path => Get()?.Path;
-
-    public bool isPlaying => Get()?.Playing == true;
+    public void getPlaybackState(out PLAYBACK_STATE state) => state = Get()?.Playing == true ? PLAYBACK_STATE.PLAYING : PLAYBACK_STATE.STOPPED;
 
     public void start()
     {
@@ -59,8 +57,6 @@ public struct EventInstance
         var state = Get();
         if (state != null) state.Volume = volume;
     }
-
-    public void getVolume(out float volume) => volume = Get()?.Volume ?? 0f;
 
     public void setParameterByName(string name, float value, bool ignoreseekspeed = false)
     {

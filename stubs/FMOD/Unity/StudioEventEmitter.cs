@@ -21,6 +21,4 @@ public class StudioEventEmitter : UnityEngine.MonoBehaviour
         if (!EventInstance.isValid()) EventInstance = RuntimeManager.CreateInstance(EventReference);
         EventInstance.start();
     }
-
-    public void Stop() => EventInstance.stop(STOP_MODE.ALLOWFADEOUT);
 }

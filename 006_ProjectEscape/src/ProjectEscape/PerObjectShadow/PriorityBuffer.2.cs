@@ -40,7 +40,7 @@ namespace ProjectESCAPE.PerObjectShadow
                 Set(index, priority, data);
                 _Count_k__BackingField = count + 1;
             }
-            else if (count > 0 && comparer.Compare(priority, m_HeapPriorities[0]) < 0)
+            else if (count > 0 && comparer.Compare(priority, m_HeapPriorities[0]) > 0)
             {
                 int index = 0;
                 for (int child; (child = index * 2 + 1) < count; index = child)

@@ -10,6 +10,13 @@ public class Character : MonoBehaviour
 
     public Character() { }
 
+    public GameObject _player;
+
+    public void SetGravityEnabled(bool enabled)
+    {
+        if (_player != null && _player.TryGetComponent(out Rigidbody body)) body.useGravity = enabled;
+    }
+
     public bool IsDead { get; private set; }
 
     public void Kill() => IsDead = true;

@@ -13,4 +13,10 @@ public class SignalArgs : Il2CppSystem.ValueType
 
     /// <summary>The signal's name.</summary>
     public string Name { get; set; }
+
+    /// <summary>Raised for every signal sent.</summary>
+    public static event Action<SignalArgs> Emitted;
+
+    /// <summary>Sends the signal to whoever listens.</summary>
+    public void Execute() => Emitted?.Invoke(this);
 }

@@ -10,11 +10,13 @@ public class Condition : Il2CppSystem.Object
 
     public Condition() { }
 
+    public bool isNot;
+
     public virtual string Title => Summary;
 
     public virtual string Summary => GetType().Name;
 
     public virtual bool Run(Args args) => true;
 
-    public bool Check(Args args) => Run(args);
+    public bool Check(Args args) => Run(args) != isNot;
 }

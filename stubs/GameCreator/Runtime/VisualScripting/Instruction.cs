@@ -22,4 +22,11 @@ public class Instruction : Il2CppSystem.Object
     protected static Task CompletedTask => Task.CompletedTask;
 
     protected void Executor2(Action action) => action();
+
+    protected Task Time(double seconds, TimeMode mode) => System.Threading.Tasks.Task.Delay(TimeSpan.FromSeconds(seconds));
+
+    protected async Task Until(Func<bool> condition)
+    {
+        while (!condition()) await System.Threading.Tasks.Task.Delay(1);
+    }
 }

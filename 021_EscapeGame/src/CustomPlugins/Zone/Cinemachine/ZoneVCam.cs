@@ -80,7 +80,7 @@ public class ZoneVCam : MonoBehaviour
     {
         // Camera setup in the room scene only happens for a Zone-state camera; every other scene
         // or state skips straight to tracking the player.
-        if (TransitionManager.Instance.CurrentSceneName == SceneName.RoomScene && VCamState == VirtualCameraState.Zone)
+        if (TransitionManager.Instance.CurrentSceneName == SceneName.RoomScene && VCamState == VirtualCameraState.ZoneVCam)
         {
             var res = from item
                     in SlateManager.Instance.virtualCameras

@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Linq;
 using UnityEngine;
+using Application = UnityEngine.Application;
 
 
 namespace EscapeGame.UI.Data

@@ -1,6 +1,7 @@
 using Game.Core;
 using Newtonsoft.Json;
 using UnityEngine;
+using Application = UnityEngine.Application;
 
 namespace EscapeGame.UI.Data
 {

@@ -9,7 +9,7 @@ namespace GameCreator.Runtime.VisualScripting
     /// runtime, so behaviour lives in the native class, not here.
     /// </summary>
     [Serializable]
-    public class ConditionCheckCanShowTempSaveTips : Condition
+    public unsafe class ConditionCheckCanShowTempSaveTips : Condition
     {
         private unsafe static readonly IntPtr NativeMethodInfoPtr_get_Summary_Protected_Virtual_get_String_0;
 

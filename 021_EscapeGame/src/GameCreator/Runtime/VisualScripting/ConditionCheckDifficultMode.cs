@@ -10,7 +10,7 @@ namespace GameCreator.Runtime.VisualScripting
     /// m_DifficultMode.
     /// </summary>
     [Serializable]
-    public class ConditionCheckDifficultMode : Condition
+    public unsafe class ConditionCheckDifficultMode : Condition
     {
         private static readonly IntPtr NativeFieldInfoPtr_m_DifficultMode;
 

@@ -8,7 +8,7 @@ namespace GameCreator.Runtime.VisualScripting
     /// Proxy for a native condition testing one shop item against the state chosen in m_State.
     /// </summary>
     [Serializable]
-    public class ConditionCheckShopGoodsState : Condition
+    public unsafe class ConditionCheckShopGoodsState : Condition
     {
         private static readonly IntPtr NativeFieldInfoPtr_m_State;
 

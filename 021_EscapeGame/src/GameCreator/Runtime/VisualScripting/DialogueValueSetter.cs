@@ -102,7 +102,7 @@ public class DialogueValueSetter : Instruction
 				// Reference fields are stored through the GC write barrier so the native collector
 				// sees the new reference. A plain pointer store could let it free the object that
 				// is still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), targetObject: IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value: IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -312,7 +312,7 @@ public class DialogueValueSetter : Instruction
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writing the field directly skips any logic in the native DialogTemplateData setter.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dialogTemplateData)), targetObject: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dialogTemplateData)), value: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -328,7 +328,7 @@ public class DialogueValueSetter : Instruction
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The string is converted to a native string before the barrier store. Null is stored
 			// as a null reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__npc)), targetObject: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__npc)), value: IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -342,7 +342,7 @@ public class DialogueValueSetter : Instruction
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__key)), targetObject: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__key)), value: IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

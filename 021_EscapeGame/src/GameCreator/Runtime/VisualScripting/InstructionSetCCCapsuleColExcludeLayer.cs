@@ -16,7 +16,7 @@ namespace GameCreator.Runtime.VisualScripting
     /// object at base.Pointer, so no game logic runs on this side.
     /// </summary>
     [Serializable]
-    public class InstructionSetCCCapsuleColExcludeLayer : Instruction
+    public unsafe class InstructionSetCCCapsuleColExcludeLayer : Instruction
     {
         static InstructionSetCCCapsuleColExcludeLayer()
         {

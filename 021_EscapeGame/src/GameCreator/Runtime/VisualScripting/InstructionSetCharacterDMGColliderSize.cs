@@ -15,7 +15,7 @@ namespace GameCreator.Runtime.VisualScripting
     /// natively.
     /// </summary>
     [Serializable]
-    public class InstructionSetCharacterDMGColliderSize : Instruction
+    public unsafe class InstructionSetCharacterDMGColliderSize : Instruction
     {
         static InstructionSetCharacterDMGColliderSize()
         {

@@ -19,7 +19,8 @@ namespace EscapeGame.Module.Audio.OneShot
         /// </summary>
         public EventInstance PlayOneShot(string audioID, EventInstance playing)
         {
-            if (playing.isPlaying) playing.stop(STOP_MODE.ALLOWFADEOUT);
+            playing.getPlaybackState(out var state);
+            if (state == PLAYBACK_STATE.PLAYING) playing.stop(STOP_MODE.ALLOWFADEOUT);
             var instance = RuntimeManager.CreateInstance(audioID);
             instance.start();
             return instance;

@@ -1,0 +1,8 @@
+namespace EscapeGame.Core.SceneConfig
+{
+    public enum SceneName
+    {
+        None,
+        RoomScene
+    }
+}

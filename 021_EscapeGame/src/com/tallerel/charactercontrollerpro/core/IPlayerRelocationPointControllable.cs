@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace com.tallerel.charactercontrollerpro.core
+{
+    /// <summary>
+    /// A place the player can be relocated to.
+    /// </summary>
+    public interface IPlayerRelocationPointControllable
+    {
+        Transform transform { get; }
+    }
+}

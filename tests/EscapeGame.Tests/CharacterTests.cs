@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using Game;
+using UnityEngine;
+using Xunit;
+using static EscapeGame.Utils.Enum;
+
+namespace EscapeGame.Tests;
+
+/// <summary>Part 021's characters: hits, attributes and death of a CharacterPro.</summary>
+[Collection("PlayerLoop")]
+public class CharacterTests
+{
+    /// <summary>A character on the core character object, with its actor and stats, started.</summary>
+    static CharacterPro Character()
+    {
+        var go = new GameObject("npc") { tag = "Player" };
+        go.SetActive(false);
+        var character = go.AddComponent<CharacterPro>();
+        character.characterActor = go.AddComponent<LuaCharacterActor>();
+        character.Targets = new List<GameObject>();
+        character.CharacterStatsData = go.AddComponent<StatListComponent>();
+        character.CharacterStatsData.Stats["Speed"] = new StatListComponent.Stat { value = 50 };
+        character.CharacterStatsData.Stats["HP"] = new StatListComponent.Stat { value = 10, max = 10 };
+        var node = new GameObject("扩展拔刀状态channel3-NodeModule").transform;
+        node.SetParent(new GameObject("8 虚拟输入").transform);
+        node.parent.SetParent(new GameObject("Character 3.0").transform);
+        go.SetActive(true);
+        PlayerLoopStandIn.Step();
+        return character;
+    }
+
+    static void Run(float seconds)
+    {
+        for (float t = 0; t < seconds; t += 0.01f) PlayerLoopStandIn.Step(0.01f);
+    }
+
+    // J48: a hit body part and its hitter are remembered for a tenth of a second.
+    [Fact]
+    public void SetBodyHitPart_RemembersTheHitterForATenthOfASecond()
+    {
+        var character = Character();
+        var hitter = new GameObject("blade");
+        try
+        {
+            Assert.Equal(7.5f, character.CharacterRunSpeed);
+            character.SetBodyHitPart("head", hitter);
+            Assert.True(character.GetObjectHitted(hitter));
+            Assert.Equal("head", character.BodyHitPart);
+
+            Run(0.15f);
+            Assert.False(character.GetObjectHitted(hitter));
+        }
+        finally
+        {
+            Object.DestroyImmediate(hitter);
+            Object.DestroyImmediate(character.gameObject);
+            Object.DestroyImmediate(GameObject.Find("Character 3.0"));
+        }
+    }
+
+    [Fact]
+    public void HPFallingToZeroKillsTheCharacterAfterItsListenersHearAndRisingRevivesIt()
+    {
+        var character = Character();
+        var heard = new List<double>();
+        character.RegisterEvent(AttributeType.HP, heard.Add);
+        try
+        {
+            character.AttributeSet(AttributeType.HP, 0);
+            Assert.False(character.CharacterDead);
+            Run(0.05f);
+            Assert.Equal(new[] { 0.0 }, heard);
+            Assert.True(character.CharacterDead);
+            Assert.Null(character.characterActor.DirectorPropVar.Get()["IsDead"].Value);
+
+            character.AttributeAdd(AttributeType.HP, 4);
+            Run(0.05f);
+            Assert.Equal(new[] { 0.0, 4.0 }, heard);
+            Assert.False(character.CharacterDead);
+            Assert.Equal(false, character.characterActor.DirectorPropVar.Get()["IsDead"].Value);
+        }
+        finally
+        {
+            Object.DestroyImmediate(character.gameObject);
+            Object.DestroyImmediate(GameObject.Find("Character 3.0"));
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using EscapeGame.Manager;
+using UnityEngine;
+using Xunit;
+
+namespace EscapeGame.Tests;
+
+/// <summary>Part 021's effects: pooled effect objects handed out, taken back and reused.</summary>
+[Collection("PlayerLoop")]
+public class EffectTests
+{
+    static EffectManager Effects()
+    {
+        var effects = new EffectManager();
+        effects.Reload();
+        return effects;
+    }
+
+    // J52: a returned effect is handed out again instead of a new one being made.
+    [Fact]
+    public void WrapSpawn_ReusesAReturnedEffectAndMakesANewOneOnlyWhenNoneIsIdle()
+    {
+        var effects = Effects();
+        var first = effects.WrapSpawn<GameObject>("Effects/Hit");
+        var second = effects.WrapSpawn<GameObject>("Effects/Hit");
+        Assert.NotSame(first, second);
+        Assert.True(first.activeSelf);
+
+        effects.WrapUnSpawn("Effects/Hit", first);
+        Assert.False(first.activeSelf);
+        Assert.Equal(EffectManager.POOL_ROOT_NAME, first.transform.parent.name);
+        Assert.Same(first, effects.WrapSpawn<GameObject>("Effects/Hit"));
+    }
+
+    [Fact]
+    public void WrapUnSpawn_OfAnUnknownLocationOrOfNothingKeepsTheObjectOutOfEveryPool()
+    {
+        var effects = Effects();
+        var stray = new GameObject("stray");
+
+        effects.WrapUnSpawn("Effects/Never", stray);
+        effects.WrapUnSpawn<GameObject>("Effects/Never", null);
+
+        Assert.True(stray.activeSelf);
+        Assert.NotSame(stray, effects.WrapSpawn<GameObject>("Effects/Never"));
+    }
+}

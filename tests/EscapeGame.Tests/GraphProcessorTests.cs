@@ -1,0 +1,107 @@
+using GraphProcessor;
+using NodeGraphProcessor.Examples;
+using UnityEngine;
+using Xunit;
+
+namespace EscapeGame.Tests;
+
+[Collection("PlayerLoop")]
+public class GraphProcessorTests
+{
+    static ExposedParameter Parameter(string name, Il2CppSystem.Object value)
+    {
+        var parameter = new ExposedParameter { type = typeof(ExposedParameter).FullName, serializedValue = new SerializableObject { rawString = "raw", value = value } };
+        parameter.Initialize(name, value);
+        return parameter;
+    }
+
+    // J39: example nodes processed in order pass values along their edges.
+    [Fact]
+    public void ExampleGraph_PassesValuesAlongEdges()
+    {
+        var graph = ScriptableObject.CreateInstance<BaseGraph>();
+        var text = graph.AddNode(new TextNode { output = "hello" });
+        var print = graph.AddNode(new PrintNode());
+        var counter = graph.AddNode(new PortConnectionTests());
+        graph.Connect(print.GetPort(nameof(PrintNode.obj)), text.GetPort(nameof(TextNode.output)));
+
+        foreach (var node in graph.nodes) node.OnProcess();
+        foreach (var node in graph.nodes) node.OnProcess();
+
+        Assert.Equal("hello", print.obj);
+        Assert.Equal(2, counter.NodeCount);
+        Assert.Equal("Print", print.name);
+        Assert.Null(graph.AddNode(new ConsoleNode()).GetExecutedNodes());
+        Object.DestroyImmediate(graph);
+    }
+
+    // J16: a parameter node reads its exposed parameter by guid and hands its value on.
+    [Fact]
+    public void ParameterNode_OutputsItsExposedParameter()
+    {
+        var graph = ScriptableObject.CreateInstance<BaseGraph>();
+        var value = new Il2CppSystem.Object();
+        var parameter = Parameter("speed", value);
+        graph.exposedParameters.Add(parameter);
+        int changes = 0;
+        var node = new ParameterNode { parameterGUID = parameter.guid };
+        node.onParameterChanged += () => changes++;
+        graph.AddNode(node);
+
+        node.OnProcess();
+        graph.NotifyExposedParameterChanged(parameter);
+        graph.NotifyExposedParameterChanged(Parameter("other", value));
+
+        Assert.Equal("speed", node.name);
+        Assert.Same(value, node.output);
+        Assert.Equal(1, changes);
+
+        var orphan = graph.AddNode(new ParameterNode { parameterGUID = "missing" });
+        Assert.DoesNotContain(orphan, graph.nodes);
+        Object.DestroyImmediate(graph);
+    }
+
+    [Fact]
+    public void ExposedParameter_MigratesAndComparesByGuid()
+    {
+        var value = new Il2CppSystem.Object();
+        var parameter = Parameter("speed", value);
+        parameter.settings.isHidden = true;
+        var migrated = parameter.Migrate();
+
+        Assert.NotSame(parameter, migrated);
+        Assert.True(parameter == migrated);
+        Assert.Equal("speed", migrated.name);
+        Assert.Same(value, migrated.value);
+        Assert.True(migrated.settings.isHidden);
+        Assert.NotSame(parameter.serializedValue, migrated.serializedValue);
+        Assert.Equal("ExposedParameter", parameter.shortType);
+        Assert.False(parameter == Parameter("speed", value));
+        Assert.False(parameter.Equals((Il2CppSystem.Object)null));
+    }
+
+    // J17: a processor proxy keeps the graph it runs; its native Run reaches nothing.
+    [Fact]
+    public void ProcessGraphProcessor_KeepsItsGraph()
+    {
+        var graph = ScriptableObject.CreateInstance<BaseGraph>();
+        var processor = new ProcessGraphProcessor(graph) { graph = graph };
+        processor.Run();
+        Assert.Same(graph, processor.graph);
+        Object.DestroyImmediate(graph);
+    }
+
+    // J41: the runtime graph component keeps its graph.
+    [Fact]
+    public void RuntimeGraph_KeepsItsGraph()
+    {
+        var go = new GameObject("runtime graph");
+        var runtime = go.AddComponent<RuntimeGraph>();
+        var graph = ScriptableObject.CreateInstance<BaseGraph>();
+        runtime.graph = graph;
+        PlayerLoopStandIn.Step();
+        Assert.Same(graph, runtime.graph);
+        Object.DestroyImmediate(go);
+        Object.DestroyImmediate(graph);
+    }
+}
