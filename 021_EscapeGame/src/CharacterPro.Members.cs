@@ -25,6 +25,8 @@ public partial class CharacterPro
 
     public NodeModule NodeModule { get; set; }
 
+    public CharacterBaseAction BaseAction { get; } = new CharacterBaseAction();
+
     public string DeadVariableName => characterActor.DeadVariableName;
 
     /// <summary>

@@ -14,5 +14,8 @@ namespace Animancer
         public float Speed { get; set; } = 1f;
 
         public float NormalizedTime { get; set; }
+
+        /// <summary>The mixer parameter the state blends by (Y unused by linear mixers).</summary>
+        public (float X, float Y) Parameter;
     }
 }

@@ -11,6 +11,8 @@ namespace Animancer
         {
             public LinearMixerTransitionAsset Asset;
 
+            public Tallerel.CharacterControllerPro.Implementation.AnimationMixerParameter Parameter;
+
             public object Key => Asset != null ? Asset : this;
         }
     }

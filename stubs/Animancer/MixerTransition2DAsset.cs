@@ -11,6 +11,8 @@ namespace Animancer
         {
             public MixerTransition2DAsset Asset;
 
+            public Tallerel.CharacterControllerPro.Implementation.AnimationMixerParameter XParameter, YParameter;
+
             public object Key => Asset != null ? Asset : this;
         }
     }

@@ -1,7 +1,7 @@
 // Stand-in for FairyGUI's EventContext: what a dispatched event carries to its listeners.
 namespace FairyGUI;
 
-public class EventContext
+public class EventContext : Il2CppSystem.Object
 {
     public EventDispatcher sender { get; internal set; }
     public object initiator => sender;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace FairyGUI;
 
-public class GTweener
+public class GTweener : Il2CppSystem.Object
 {
     internal int valueSize;
     internal bool killed;

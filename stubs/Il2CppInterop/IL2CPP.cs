@@ -75,6 +75,13 @@ public static unsafe class IL2CPP
     public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) =>
         obj?.Pointer ?? throw new NullReferenceException();
 
+    /// <summary>A managed delegate handed to native code goes as an Il2CppSystem delegate that calls it.</summary>
+    public static IntPtr Il2CppObjectBaseToPtr(Delegate managed) =>
+        DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(managed)?.Pointer ?? IntPtr.Zero;
+
+    public static IntPtr Il2CppObjectBaseToPtrNotNull(Delegate managed) =>
+        DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(managed)?.Pointer ?? throw new NullReferenceException();
+
     /// <summary>Reads what a pointer holds as T: a wrapper for an object, a string, or a value (boxed or in place).</summary>
     public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
     {

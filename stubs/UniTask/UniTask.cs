@@ -20,6 +20,8 @@ public readonly struct UniTask
 
     internal Task AsTask() => task ?? Task.CompletedTask;
 
+    public static UniTask CompletedTask => default;
+
     public Awaiter GetAwaiter() => new Awaiter(AsTask());
 
     public void Forget() => AsTask().ContinueWith(t => Console.Error.WriteLine(t.Exception), TaskContinuationOptions.OnlyOnFaulted);

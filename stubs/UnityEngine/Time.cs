@@ -20,6 +20,9 @@ public static class Time
 
     public static double timeAsDouble => time;
 
+    /// <summary>The game clock in milliseconds.</summary>
+    public static long GetTicks() => (long)(timeAsDouble * 1000);
+
     public static float unscaledDeltaTime { get; internal set; }
 
     public static float unscaledTime { get; internal set; }

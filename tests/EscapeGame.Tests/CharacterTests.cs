@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using EscapeGame.Character;
 using Game;
 using UnityEngine;
 using Xunit;
@@ -81,6 +82,33 @@ public class CharacterTests
         }
         finally
         {
+            Object.DestroyImmediate(character.gameObject);
+            Object.DestroyImmediate(GameObject.Find("Character 3.0"));
+        }
+    }
+    [Fact]
+    public void OnPlayerTeleport_MovesThePlayerAndHooksItsStunAgainOnceItsBodyArrives()
+    {
+        var character = Character();
+        character.gameObject.AddComponent<SDChracterPro>();
+        character.gameObject.AddComponent<CharacterController>().height = 2f;
+        var players = new GameObject("PlayerManager").AddComponent<PlayerManager>();
+        try
+        {
+            players.Init(character);
+            Assert.NotNull(character.BaseAction.BeforeEnterStunEventUE);
+
+            players.OnPlayerTeleport(new Vector3(3, 0, 0));
+            Assert.Null(character.BaseAction.BeforeEnterStunEventUE);
+            Assert.Equal(new Vector3(3, 1, 0), players.GetPlayerPosition());
+
+            PlayerLoopStandIn.Step();
+            Assert.NotNull(character.BaseAction.BeforeEnterStunEventUE);
+            Assert.Null(character.GetComponent<SDChracterPro>().InComingUE);
+        }
+        finally
+        {
+            Object.DestroyImmediate(players.gameObject);
             Object.DestroyImmediate(character.gameObject);
             Object.DestroyImmediate(GameObject.Find("Character 3.0"));
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Threading.Tasks;
-using GameCreator.Runtime.Characters;
 using GameCreator.Runtime.Common;
 using GameCreator.Runtime.Global;
 using GameCreator.Runtime.VisualScripting;
@@ -114,7 +113,7 @@ public class GameCreatorTests
     {
         var body = new GameObject("body");
         var rigidbody = body.AddComponent<Rigidbody>();
-        var character = new GameObject("character").AddComponent<Character>();
+        var character = new GameObject("character").AddComponent<GameCreator.Runtime.Characters.Character>();
         character._player = body;
         var spot = new GameObject("spot");
         spot.transform.position = new Vector3(5f, 6f, 7f);

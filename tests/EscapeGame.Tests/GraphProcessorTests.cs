@@ -1,3 +1,4 @@
+using System.Linq;
 using GraphProcessor;
 using NodeGraphProcessor.Examples;
 using UnityEngine;
@@ -23,7 +24,7 @@ public class GraphProcessorTests
         var text = graph.AddNode(new TextNode { output = "hello" });
         var print = graph.AddNode(new PrintNode());
         var counter = graph.AddNode(new PortConnectionTests());
-        graph.Connect(print.GetPort(nameof(PrintNode.obj)), text.GetPort(nameof(TextNode.output)));
+        graph.Connect(print.inputPorts.First(p => p.fieldName == nameof(PrintNode.obj)), text.outputPorts.First(p => p.fieldName == nameof(TextNode.output)));
 
         foreach (var node in graph.nodes) node.OnProcess();
         foreach (var node in graph.nodes) node.OnProcess();

@@ -10,9 +10,9 @@ namespace Tallerel.CharacterControllerPro.Implementation
         Blend1D,
         Blend2D,
         Manual,
-        none,
         enter,
         state,
         end,
+        none = None,
     }
 }

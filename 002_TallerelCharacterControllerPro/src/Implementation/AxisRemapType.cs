@@ -11,8 +11,6 @@ namespace Tallerel.CharacterControllerPro.Implementation
         InputSecondaryX,
         InputSecondaryY,
         Linear,
-        Curve,
-        MinimumRemap,
         GroundHorizontalVelocity,
         GroundVerticalVelocity,
         HorizontalVelocity,

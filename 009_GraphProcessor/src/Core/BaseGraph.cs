@@ -21,7 +21,6 @@ namespace GraphProcessor
 		public T AddNode<T>(T node) where T : BaseNode
 		{
 			nodes.Add(node);
-			node.computeOrder = nodes.Count - 1;
 			node.Initialize(this);
 			return node;
 		}
@@ -40,7 +39,9 @@ namespace GraphProcessor
 
 		public SerializableEdge Connect(NodePort inputPort, NodePort outputPort)
 		{
-			var edge = SerializableEdge.CreateNewEdge(inputPort, outputPort);
+			var edge = new SerializableEdge { inputPort = inputPort, outputPort = outputPort, inputNode = inputPort.owner, outputNode = outputPort.owner };
+			inputPort.Add(edge);
+			outputPort.Add(edge);
 			edges.Add(edge);
 			return edge;
 		}

@@ -9,10 +9,6 @@ namespace GraphProcessor
 	{
 		public BaseGraph graph;
 
-		public string GUID;
-
-		public int computeOrder;
-
 		public NodeInputPortContainer inputPorts;
 
 		public NodeOutputPortContainer outputPorts;
@@ -33,8 +29,6 @@ namespace GraphProcessor
 		public void Initialize(BaseGraph graph)
 		{
 			this.graph = graph;
-			if (string.IsNullOrEmpty(GUID))
-				GUID = Guid.NewGuid().ToString();
 			inputPorts = new NodeInputPortContainer(this);
 			outputPorts = new NodeOutputPortContainer(this);
 			foreach (var field in GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
@@ -59,15 +53,6 @@ namespace GraphProcessor
 			inputPorts.PullDatas();
 			Process();
 			outputPorts.PushDatas();
-		}
-
-		public NodePort GetPort(string fieldName)
-		{
-			foreach (var port in inputPorts)
-				if (port.fieldName == fieldName) return port;
-			foreach (var port in outputPorts)
-				if (port.fieldName == fieldName) return port;
-			return null;
 		}
 
 		public virtual Il2CppReferenceArray<Il2CppSystem.Reflection.FieldInfo> GetNodeFields() => null;

@@ -22,19 +22,5 @@ namespace GraphProcessor
 		public SerializableEdge(IntPtr pointer) : base(pointer) { }
 
 		public SerializableEdge() { }
-
-		public static SerializableEdge CreateNewEdge(NodePort inputPort, NodePort outputPort)
-		{
-			var edge = new SerializableEdge
-			{
-				inputPort = inputPort,
-				outputPort = outputPort,
-				inputNode = inputPort.owner,
-				outputNode = outputPort.owner,
-			};
-			inputPort.Add(edge);
-			outputPort.Add(edge);
-			return edge;
-		}
 	}
 }

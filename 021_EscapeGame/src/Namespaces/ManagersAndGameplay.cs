@@ -24,9 +24,7 @@ namespace Game.AI { }
 namespace Game.Audio { }
 namespace Game.BuffWrap { }
 namespace Game.CameraSelect { }
-namespace Game.Common { }
 namespace Game.ConfigTable { }
-namespace Game.Const.Config { }
 namespace Game.DAL { }
 namespace Game.DataStruct { }
 namespace Game.FPAndTPSwitch { }
@@ -46,7 +44,6 @@ namespace Game.Utils { }
 namespace Game.WeaponReImagined { }
 namespace GameReadyLib_CS { }
 namespace GlobalMod { }
-namespace Launch.BuffSystem { }
 namespace ManagerBranding { }
 namespace Module.LoaderModule { }
 namespace Module.MusicScriptableObject { }

@@ -3,7 +3,6 @@ namespace EscapeGame.AssetManageTools { }
 namespace EscapeGame.AudioPlay { }
 namespace EscapeGame.AutoNPBInfo { }
 namespace EscapeGame.Character { }
-namespace EscapeGame.Container { }
 namespace EscapeGame.Core.Event { }
 namespace EscapeGame.Core.GameFlow { }
 namespace EscapeGame.EventComponent { }
@@ -25,8 +24,6 @@ namespace EscapeGame.Utils.Media { }
 namespace Game.AO { }
 namespace Game.Cutscene.Director { }
 namespace Game.Map { }
-namespace IG.Main.Admin { }
-namespace IG.Main.Message { }
 namespace Launch.HotFixBase { }
 namespace PluginWrap.Config { }
 namespace PluginWrap.Log { }

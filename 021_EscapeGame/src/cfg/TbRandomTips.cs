@@ -2,7 +2,7 @@ using Luban;
 
 namespace cfg
 {
-public partial class TbRandomTips : ITable
+public partial class TbRandomTips : Il2CppSystem.Object, ITable
 {
     private readonly System.Collections.Generic.Dictionary<string, cfg.RandomTips> _dataMap;
     private readonly System.Collections.Generic.List<cfg.RandomTips> _dataList;

@@ -1,6 +1,7 @@
 // Stand-in for Il2CppInterop's object pool: one managed wrapper per object pointer.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.Runtime;
@@ -23,6 +24,9 @@ public static class Il2CppObjectPool
     {
         if (ptr == IntPtr.Zero) return null;
         if (type == typeof(string)) return IL2CPP.Il2CppStringToManaged(ptr);
+        if (typeof(Delegate).IsAssignableFrom(type))
+            return Delegate.Combine(((Il2CppSystem.Delegate)Get(typeof(Il2CppSystem.MulticastDelegate), ptr)).InvocationList
+                .Select(d => Delegate.CreateDelegate(type, d.Target, d.Method)).ToArray());
         lock (Wrappers)
             if (Wrappers.TryGetValue(ptr, out var known) && type.IsInstanceOfType(known))
                 return known;

@@ -44,6 +44,11 @@ public class VideoPlayer : Behaviour
 
     public void SetTargetAudioSource(ushort trackIndex, AudioSource source) => m_AudioSources[trackIndex] = source;
 
+    public void SetDirectAudioMute(ushort trackIndex, bool mute)
+    {
+        if (m_AudioSources.TryGetValue(trackIndex, out var source) && source) source.mute = mute;
+    }
+
     void Tick()
     {
         if (!this || !isPlaying)

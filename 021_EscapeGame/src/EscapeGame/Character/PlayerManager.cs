@@ -15,10 +15,14 @@ using MoreMountains.Feedbacks;
 using Tutorial;
 using UnityEngine;
 using static EscapeGame.Utils.Enum;
+using EscapeGame.Event;
+using MoreMountains.NiceVibrations;
 
 namespace EscapeGame.Character
 {
-	public partial class PlayerManager : Singleton<PlayerManager>
+	using Debug = UnityEngine.Debug;
+
+	public partial class PlayerManager : SingletonObject<PlayerManager>
 	{
 		private void RegisterBuffEvent()
 		{
@@ -112,7 +116,7 @@ namespace EscapeGame.Character
 			// All set-type chip buffs are deactivated first, so reapplying by mount slot starts
 			// from a clean state.
 			this.OnAllChipUnLoadSetBuff();
-			for (int i = 0; i < SingletonMono<PlayerWeapomManager>.Instance.ChipData.MountData.Length; i++)
+			for (int i = 0; i < SingletonObject<PlayerWeapomManager>.Instance.ChipData.MountData.Length; i++)
 			{
 				this.OnChipLoadSetBuff(i + 1);
 			}
@@ -150,9 +154,9 @@ namespace EscapeGame.Character
 			// empty slot.
 			for (int i = 0; i < 3; i++)
 			{
-				for (int j = 0; j < SingletonMono<PlayerWeapomManager>.Instance.ChipData.MountData[i].Length; j++)
+				for (int j = 0; j < SingletonObject<PlayerWeapomManager>.Instance.ChipData.MountData[i].Length; j++)
 				{
-					if (SingletonMono<PlayerWeapomManager>.Instance.ChipData.MountData[i][j] != -1)
+					if (SingletonObject<PlayerWeapomManager>.Instance.ChipData.MountData[i][j] != -1)
 					{
 						mountedCount++;
 					}
@@ -244,9 +248,9 @@ namespace EscapeGame.Character
 			int mountedCount = 0;
 			for (int i = 0; i < 3; i++)
 			{
-				for (int j = 0; j < SingletonMono<PlayerWeapomManager>.Instance.ChipData.MountData[i].Length; j++)
+				for (int j = 0; j < SingletonObject<PlayerWeapomManager>.Instance.ChipData.MountData[i].Length; j++)
 				{
-					if (SingletonMono<PlayerWeapomManager>.Instance.ChipData.MountData[i][j] != -1)
+					if (SingletonObject<PlayerWeapomManager>.Instance.ChipData.MountData[i][j] != -1)
 					{
 						mountedCount++;
 					}

@@ -24,7 +24,7 @@ using Sequence = DG.Tweening.Sequence;
 
 namespace EscapeGame.Manager
 {
-    public partial class DialogueSliceMsg
+    public partial class DialogueSliceMsg : Il2CppSystem.Object
     {
         public string SpeakerName { get; private set; }
         public string SpeakerContent { get; private set; }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using ShowType = cfg.TbCfg.ShowType;
 
 namespace EscapeGame.UI
 {

@@ -1,6 +1,6 @@
 namespace EscapeGame.UI
 {
-    public class RedDotData
+    public class RedDotData : Il2CppSystem.Object
     {
         public string RedDotId;
 

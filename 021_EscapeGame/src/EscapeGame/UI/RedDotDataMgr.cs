@@ -191,7 +191,7 @@ public class RedDotDataMgr : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		void** ptr = stackalloc void*[1];
-		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
+		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)node);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRedDotParentState_Private_RedDotObjState_IRedDotParent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime hands back the enum boxed; unboxing reads the value in place, which assumes
@@ -220,7 +220,7 @@ public class RedDotDataMgr : Il2CppSystem.Object
 		// Arguments are laid out in the native method's parameter order: the node first, then the
 		// data.
 		void** ptr = stackalloc void*[2];
-		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(redDotNode);
+		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)redDotNode);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
 		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JudgeSetRedDotData_Internal_Void_IRedDotNode_RedDotData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -251,7 +251,7 @@ public class RedDotDataMgr : Il2CppSystem.Object
 		// passed as a native delegate pointer and may be zero.
 		void** ptr = stackalloc void*[3];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(redDotInsId);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(redDotNode);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)redDotNode);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnItemSelected_Internal_RedDotObjState_String_IRedDotNode_Action_1_RedDotModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -32,8 +32,8 @@ namespace EscapeGame.UI
         /// </summary>
         public static Vector2 GetRedDotDisplayPos(GObject parent, cfg.TbCfg.Vector2 pivot, cfg.TbCfg.Vector2 offset)
         {
-            var dx = parent.width * pivot.x + offset.x;
-            var dy = parent.height * pivot.y + offset.y;
+            var dx = parent.width * pivot.X + offset.X;
+            var dy = parent.height * pivot.Y + offset.Y;
             // The Vector3 is returned as a Vector2, so z is dropped.
             Vector3 pos = new Vector3(dx, dy, 0);
             return pos;
@@ -47,12 +47,12 @@ namespace EscapeGame.UI
         {
             var redDot = RedDotPool.Ins.Get();
             // Scale is set before loading, so it applies even when the load fails.
-            redDot.SetScale(resize.x, resize.y);
+            redDot.SetScale(resize.X, resize.Y);
             UnityEngine.Texture2D texture = Resources.Load<UnityEngine.Texture2D>(sourcePath);
             // A missing path yields null from Resources.Load, so the image is only replaced on
             // success.
             if(texture != null )
-                redDot.RedDotImg.texture = new NTexture(texture);
+                redDot.Icon.texture = new NTexture(texture);
             return redDot;
         }
 
@@ -61,7 +61,7 @@ namespace EscapeGame.UI
             var redDot = RedDotPool.Ins.Get();
             UnityEngine.Texture2D texture = Resources.Load<UnityEngine.Texture2D>(sourcePath);
             if (texture != null)
-                redDot.RedDotImg.texture = new NTexture(texture);
+                redDot.Icon.texture = new NTexture(texture);
             return redDot;
         }
 

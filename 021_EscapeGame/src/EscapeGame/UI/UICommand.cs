@@ -266,7 +266,7 @@ namespace EscapeGame.UI
 		}
 
 		[CallerCount(0)]
-		unsafe public EscapeGame.UI.UICommand SetCallback(Il2CppSystem.Action<EscapeGame.UI.IUIPanel> callback)
+		unsafe public EscapeGame.UI.UICommand SetCallback(Il2CppSystem.Action<EscapeGame.IUIPanel> callback)
 		{
 			var ptrThis = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* A_1 = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);

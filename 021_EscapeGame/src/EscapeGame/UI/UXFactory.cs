@@ -12,7 +12,7 @@ namespace EscapeGame.UI
 	public abstract class UXFactory
 	{
 		/// <summary>
-		/// Idle handles keyed by effect type; a null target always maps to Null.
+		/// Idle handles keyed by effect type; a null target always maps to None.
 		/// </summary>
 		static Dictionary<UXEffectType, Queue<UXHandle>> s_Pool = new();
 
@@ -28,7 +28,7 @@ namespace EscapeGame.UI
 		/// <param name="target">UGUI图形</param>
 		public static UXHandle Create(MaskableGraphic target, UXConfig config, bool forward = true)
 		{
-			var effectType = target == null ? UXEffectType.Null : config.effect;
+			var effectType = target == null ? UXEffectType.None : config.EffectType;
 			var pool = s_Pool.GetValueSafe(effectType);
 			// Reuses an idle handle of the same effect type if one exists, otherwise builds a new
 			// one.
@@ -42,7 +42,7 @@ namespace EscapeGame.UI
 
 		public static UXHandle Create(GObject gObject, UXConfig config, bool forward = true)
 		{
-			var effectType = gObject == null ? UXEffectType.Null : config.effect;
+			var effectType = gObject == null ? UXEffectType.None : config.EffectType;
 			var pool = s_Pool.GetValueSafe(effectType);
 			UXHandle rel = pool != null && pool.Count > 0 ? pool.Dequeue() : CreateNew(gObject, config);
 			rel.SetForward(forward);
@@ -64,7 +64,7 @@ namespace EscapeGame.UI
 		
 		private static UXHandle CreateNew(GObject gObject, UXConfig config, bool active = true)
 		{
-			UXEffectType effectType = gObject == null ? UXEffectType.Null : config.effect;
+			UXEffectType effectType = gObject == null ? UXEffectType.None : config.EffectType;
 			switch (effectType)
 			{
 				//渐变
@@ -80,7 +80,7 @@ namespace EscapeGame.UI
 
 		private static UXHandle CreateNew(MaskableGraphic target, UXConfig config, bool active = true)
 		{
-			UXEffectType effectType = target == null ? UXEffectType.Null : config.effect;
+			UXEffectType effectType = target == null ? UXEffectType.None : config.EffectType;
 			switch (effectType)
 			{
 				//渐变
@@ -95,7 +95,7 @@ namespace EscapeGame.UI
 		}
 		
 		/// <summary>
-		/// Any handle that is neither UX_Fade nor UX_Move is pooled under Null.
+		/// Any handle that is neither UX_Fade nor UX_Move is pooled under None.
 		/// </summary>
 		private static UXEffectType HookEffectType(UXHandle rel)
 		{
@@ -103,7 +103,7 @@ namespace EscapeGame.UI
 			{
 				UX_Fade => UXEffectType.Fade,
 				UX_Move => UXEffectType.Move,
-				_ => UXEffectType.Null,
+				_ => UXEffectType.None,
 			};
 		}
 	}

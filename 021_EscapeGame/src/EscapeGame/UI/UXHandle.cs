@@ -9,7 +9,7 @@ namespace EscapeGame.UI
     /// <summary>
     /// Only subclasses can construct a handle because the constructor is protected.
     /// </summary>
-    public class UXHandle : Operate
+    public partial class UXHandle : Operate
     {
         protected UXHandle()
         {

@@ -10,7 +10,7 @@ namespace EscapeGame.UI
 	/// <summary>
 	/// 渐变效果
 	/// </summary>
-	public class UX_Fade : UX_GObject
+	public partial class UX_Fade : UX_GObject
 	{
 		float _startVal;
 		float _endVal;

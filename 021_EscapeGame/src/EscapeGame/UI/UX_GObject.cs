@@ -17,7 +17,7 @@ namespace EscapeGame.UI
     /// Handle applying a UXConfig effect to a FairyGUI object or Unity UI graphic, optionally
     /// reversed.
     /// </summary>
-    public class UX_GObject : UXHandle
+    public partial class UX_GObject : UXHandle
     {
         /// <summary>
         /// Selects whether the effect targets the FairyGUI object or the Unity graphic.

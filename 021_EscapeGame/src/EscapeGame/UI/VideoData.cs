@@ -16,7 +16,7 @@ namespace EscapeGame.UI;
 /// the object pointer.
 /// </summary>
 [Serializable]
-public class VideoData : Il2CppSystem.Object
+public partial class VideoData : Il2CppSystem.Object
 {
     public unsafe UnityEngine.Texture2D Tex
     {

@@ -8,7 +8,7 @@ namespace EscapeGame.UIGen;
 /// HUD panel bound to the "BossHealthBarHUD" resource in the "HUD" package; the fields hold its
 /// child objects.
 /// </summary>
-public class BossHealthBarHUD : UIPanel
+public partial class BossHealthBarHUD : UIPanel
 {
     public GImage Frame;
     public GImage Broken_Healthbar;

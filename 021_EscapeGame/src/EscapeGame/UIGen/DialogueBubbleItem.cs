@@ -575,7 +575,7 @@ public class DialogueBubbleItem : FairyGUI.GComponent
     {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(XrefRangeStart = 11, XrefRangeEnd = 355, RefRangeStart = 11, RefRangeEnd = 355, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [Il2CppInterop.Common.Attributes.CallerCount(344)]
-        public __c__DisplayClass27_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueBubbleItem.__c__DisplayClass27_0>.NativeClassPtr))
+        public unsafe __c__DisplayClass27_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueBubbleItem.__c__DisplayClass27_0>.NativeClassPtr))
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -651,7 +651,7 @@ public class DialogueBubbleItem : FairyGUI.GComponent
     {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(XrefRangeStart = 11, XrefRangeEnd = 355, RefRangeStart = 11, RefRangeEnd = 355, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [Il2CppInterop.Common.Attributes.CallerCount(344)]
-        public __c__DisplayClass39_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueBubbleItem.__c__DisplayClass39_0>.NativeClassPtr))
+        public unsafe __c__DisplayClass39_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueBubbleItem.__c__DisplayClass39_0>.NativeClassPtr))
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -723,7 +723,7 @@ public class DialogueBubbleItem : FairyGUI.GComponent
     {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(XrefRangeStart = 11, XrefRangeEnd = 355, RefRangeStart = 11, RefRangeEnd = 355, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [Il2CppInterop.Common.Attributes.CallerCount(344)]
-        public __c__DisplayClass49_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueBubbleItem.__c__DisplayClass49_0>.NativeClassPtr))
+        public unsafe __c__DisplayClass49_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueBubbleItem.__c__DisplayClass49_0>.NativeClassPtr))
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -127,7 +127,7 @@ namespace EscapeGame.UIGen {
       nint* num1 = stackalloc nint[2];
       *num1 = IL2CPP.ManagedStringToIl2Cpp(uxName);
       // A null callback is passed as a zero pointer. The native side decides how it handles that.
-      num1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) onComplete);
+      num1[1] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
       // This uses a direct call, not virtual lookup, because the method is not virtual on the
       // native class.
       nint num2 = IL2CPP.il2cpp_runtime_invoke(DialogueCGPopup.NativeMethodInfoPtr_ExecuteUX_Public_Void_String_PlayCompleteCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) num1, out exc);

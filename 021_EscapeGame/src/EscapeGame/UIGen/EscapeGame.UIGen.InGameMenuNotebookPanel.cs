@@ -1321,7 +1321,7 @@ public class InGameMenuNotebookPanel : EscapeGame.UI.UIPanel
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The parent is passed as its native object pointer, and null is sent as zero.
 		IntPtr* value = stackalloc IntPtr[1];
-		*value = IL2CPP.Il2CppObjectBaseToPtr(parent);
+		*value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parent);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMainRedDotId_Private_String_IRedDotParent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The id string is converted to managed form, and a null native result stays null.
@@ -1344,7 +1344,7 @@ public class InGameMenuNotebookPanel : EscapeGame.UI.UIPanel
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The single argument slot carries the parent's native pointer.
 		IntPtr* value = stackalloc IntPtr[1];
-		*value = IL2CPP.Il2CppObjectBaseToPtr(parent);
+		*value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parent);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MainTabRedDotShow_Private_Void_IRedDotParent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

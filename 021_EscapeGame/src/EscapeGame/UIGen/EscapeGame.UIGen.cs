@@ -8,7 +8,7 @@ using System;
 
 namespace EscapeGame.UIGen
 {
-	public class DialogueCommunicationChoicePopup : EscapeGame.UI.UIPanel
+	public partial class DialogueCommunicationChoicePopup : EscapeGame.UI.UIPanel
 	{
 		/// <summary>
 		/// Each handle below is set once in the static constructor and stays fixed for the lifetime
@@ -387,7 +387,7 @@ namespace EscapeGame.UIGen
 
 			public static FairyGUI.ListItemProvider ChoiceItemProvider
 			{
-				get { return ReadStaticReference<FairyGUI.ListItemProvider>(NativeFieldInfoPtr_ChoiceItemProvider); }
+				get { return ReadStaticDelegate<FairyGUI.ListItemProvider>(NativeFieldInfoPtr_ChoiceItemProvider); }
 				set { WriteStaticReference(NativeFieldInfoPtr_ChoiceItemProvider, value); }
 			}
 		}

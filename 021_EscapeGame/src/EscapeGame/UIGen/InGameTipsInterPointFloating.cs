@@ -29,7 +29,7 @@ namespace EscapeGame.UIGen
 		/// <summary>
 		/// Looks up a direct child of contentPane by name.
 		/// </summary>
-		public new GObject this[string aKey] { get => contentPane.GetChild(aKey); }
+		public new GObject this[string aKey] { get => ContentPane.GetChild(aKey); }
 
 		/// <summary>
 		/// Lists the Common package as a dependency of this panel.

@@ -30,9 +30,9 @@ namespace EscapeGame.UIGen
 
         public bool MultipleModule => true;
 
-        public cfg.TbCfg.RedDotModuleStyle RedDotStyle => cfg.TbCfg.RedDotModuleStyle.big;
+        public cfg.TbCfg.RedDotModuleStyle RedDotStyle => cfg.TbCfg.RedDotModuleStyle.NotebookSubTab;
         
-        public RedDotModule Module => RedDotModule.page;
+        public RedDotModule Module => RedDotModule.NoteBook_Enemies;
 
         /// <summary>
         /// The red dot attaches to this button's current parent, so it is null while the button is

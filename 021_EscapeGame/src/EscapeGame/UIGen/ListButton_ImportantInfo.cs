@@ -10,11 +10,11 @@ namespace EscapeGame.UIGen {
 		}
 		virtual public cfg.TbCfg.RedDotModuleStyle RedDotStyle
 		{
-			get { return cfg.TbCfg.RedDotModuleStyle.StyleA; }
+			get { return cfg.TbCfg.RedDotModuleStyle.NotebookSubTab; }
 		}
 		virtual public EscapeGame.UI.RedDotModule Module
 		{
-			get { return EscapeGame.UI.RedDotModule.MODULE_IMPORTANT_INFO_LEVEL_ONE; }
+			get { return EscapeGame.UI.RedDotModule.NoteBook_Information; }
 		}
 		/// <summary>
 		/// Returning null means no separate parent is given for the notification dot.

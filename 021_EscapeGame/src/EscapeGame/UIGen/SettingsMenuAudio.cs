@@ -1,7 +1,8 @@
 using Il2CppInterop.Runtime;
-using Runtime = Il2CppInterop.Runtime.Runtime;
 
 namespace EscapeGame.UIGen;
+
+using Runtime = Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// Managed wrapper over the native settings-menu audio panel. Every member forwards to the native

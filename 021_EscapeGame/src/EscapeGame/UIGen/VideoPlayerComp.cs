@@ -22,7 +22,7 @@ namespace EscapeGame.UIGen
 		public void Play(VideoData inputData)
 		{
 			_cache = inputData;
-			ToggleMuteAudio(inputData.mute, inputData.index);
+			ToggleMuteAudio(inputData.Mute, inputData.index);
 		}
 		public void Resume()
 		{

@@ -147,6 +147,7 @@ public class Enum
     /// </summary>
     public enum BlackboardGroupEnumType
     {
+        None = 0,
         StableStandingOnGround = 2,
         AllowToRingCross = 6,
         ReceiveLightAttack = 8,

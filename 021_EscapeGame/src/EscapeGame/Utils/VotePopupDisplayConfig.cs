@@ -4,7 +4,7 @@ namespace EscapeGame.Utils
     /// Renaming any field drops values Unity already saved under that name.
     /// </summary>
     [System.Serializable]
-    public class VotePopupDisplayConfig
+    public class VotePopupDisplayConfig : Il2CppSystem.Object
     {
         public float ConfirmIncreaseOrReduceTime;
         public float VoteNumberUXTime;

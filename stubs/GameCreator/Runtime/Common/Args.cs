@@ -16,8 +16,6 @@ public class Args : Il2CppSystem.Object
         Target = target;
     }
 
-    public Args(Component self) : this(self != null ? self.gameObject : null, null) { }
-
     public GameObject Self { get; }
 
     public GameObject Target { get; }

@@ -12,8 +12,6 @@ public class TPropertyTypeGet<T> : Il2CppSystem.Object
 
     public virtual T Get(Args args) => default;
 
-    public virtual T Get(GameObject target) => Get(new Args(target));
-
     public virtual string String => GetType().Name;
 
     public override string ToString() => String;

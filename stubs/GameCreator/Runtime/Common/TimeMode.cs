@@ -4,7 +4,6 @@ namespace GameCreator.Runtime.Common;
 public enum TimeMode
 {
     ScaledTime,
-    UnscaledTime,
     FrozenTime,
     Scaled = ScaledTime
 }

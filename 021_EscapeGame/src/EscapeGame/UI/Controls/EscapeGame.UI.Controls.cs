@@ -12,6 +12,8 @@ using Object = Il2CppSystem.Object;
 
 namespace EscapeGame.UI.Controls
 {
+    using UI = EscapeGame.UI;
+
     public class InGameTipsInterPointFloatingCtrl : PanelCtrlBase<UIGen.InGameTipsInterPointFloating>
     {
         private static readonly IntPtr NativeFieldInfoPtr__interTipsData;

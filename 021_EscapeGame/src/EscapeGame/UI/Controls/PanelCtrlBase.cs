@@ -17,7 +17,7 @@ using Object = Il2CppSystem.Object;
 
 namespace EscapeGame.UI.Controls;
 
-public class PanelCtrlBase<T> : Object where T : class
+public partial class PanelCtrlBase<T> : Object where T : class
 {
 	/// <summary>
 	/// Holds the GLoader captured by the lambda that CombineUIButtonType registers. One instance
@@ -634,7 +634,7 @@ public class PanelCtrlBase<T> : Object where T : class
 		NativeMethodInfoPtr_UnCombineButton_Private_Void_UIButtonType_ButtonTriggerType_Action_0 = IL2CPP.GetIl2CppMethodByToken(nativeClass, 100672287);
 	}
 
-	public virtual T View
+	public virtual unsafe T View
 	{
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 20130, RefRangeEnd = 20133, XrefRangeStart = 20130, XrefRangeEnd = 20133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -652,7 +652,7 @@ public class PanelCtrlBase<T> : Object where T : class
 		}
 	}
 
-	public virtual IUIPanel Panel
+	public virtual unsafe IUIPanel Panel
 	{
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 20130, RefRangeEnd = 20133, XrefRangeStart = 20130, XrefRangeEnd = 20133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -18,7 +18,7 @@ namespace EscapeGame.UI.Data
     /// <summary>
     /// 货币变更信息
     /// </summary>
-    public class CurrencyChangeMsg
+    public class CurrencyChangeMsg : Il2CppSystem.Object
     {
         /// <summary>
         /// 目标值变化，运算计数器

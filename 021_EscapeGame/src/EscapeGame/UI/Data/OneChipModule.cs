@@ -6,7 +6,7 @@ namespace EscapeGame.UI.Data
     /// One chip placed on the power-upgrade grid: its id, row, column, rotation count, saved form
     /// and current state.
     /// </summary>
-    public class OneChipModule
+    public class OneChipModule : Il2CppSystem.Object
     {
         public int id
         {

@@ -108,7 +108,7 @@ public class TipsDataBase<T> : Il2CppSystem.Object where T : System.Enum
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TipsType);
-			return IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: true, valueTypeWboxed: false);
+			return IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

@@ -23,6 +23,8 @@ namespace EscapeGame.UI.Data
 
         SizeY = 320, //0b 101 000 000
         #endregion
+
+        Move = 512,
     }
 }
 #pragma warning restore 1591

@@ -12,6 +12,11 @@ namespace com.tallerel.charactercontrollerpro.core
             return gameObject.GetComponent(typeof(T)) as T;
         }
 
+        public static T getComp2<T>(this GameObject gameObject) where T : class
+        {
+            return gameObject.GetComponent2<T>();
+        }
+
         /// <summary>
         /// The object's place in its hierarchy, as "root/child/object".
         /// </summary>

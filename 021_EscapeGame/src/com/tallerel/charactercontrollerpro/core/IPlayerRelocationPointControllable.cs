@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace com.tallerel.charactercontrollerpro.core
 {
     /// <summary>
@@ -7,6 +5,5 @@ namespace com.tallerel.charactercontrollerpro.core
     /// </summary>
     public interface IPlayerRelocationPointControllable
     {
-        Transform transform { get; }
     }
 }

@@ -1,0 +1,8 @@
+namespace EscapeGame.Character
+{
+    public enum PlayerState
+    {
+        PlayerAlive,
+        PlayerDied,
+    }
+}

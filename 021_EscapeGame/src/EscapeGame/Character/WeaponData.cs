@@ -1,0 +1,7 @@
+namespace EscapeGame.Character
+{
+    public class WeaponData
+    {
+        public bool IsNowWeapon;
+    }
+}

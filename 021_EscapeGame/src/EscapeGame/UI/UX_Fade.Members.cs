@@ -1,0 +1,21 @@
+using EscapeGame.UI.Data;
+using FairyGUI;
+using UnityEngine.UI;
+
+namespace EscapeGame.UI
+{
+    public partial class UX_Fade
+    {
+        public UX_Fade(GObject gObject, UXConfig config, bool active) : base(gObject, config, active)
+        {
+            _startVal = config.StartFloatVal;
+            _endVal = config.EndFloatVal;
+        }
+
+        public UX_Fade(MaskableGraphic target, UXConfig config, bool active) : base(target, config, active)
+        {
+            _startVal = config.StartFloatVal;
+            _endVal = config.EndFloatVal;
+        }
+    }
+}
