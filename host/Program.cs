@@ -31,6 +31,16 @@ public static class Program
         typeof(PropsManager),
         typeof(GSceneManager),
         typeof(APManager),
+        typeof(EscapeGame.Input.InputManager),
+        typeof(EscapeGame.Audio.AudioManager),
+        typeof(EscapeGame.Audio.AudioHandler),
+        typeof(EscapeGame.Manager.SoundManager),
+        typeof(EscapeGame.Manager.LoadSceneManager),
+        typeof(Game.Scene.TimelineCollectorManager),
+        typeof(MoreMountains.NiceVibrations.MMVibrationManager),
+        typeof(EscapeGame.Character.PlayerManager),
+        typeof(RoomManager),
+        typeof(GameManager),
     };
 
     public static int Main(string[] args)

@@ -103,7 +103,7 @@ public unsafe class ILOSResult : Il2CppObjectBase
 /// <summary>
 /// This is a managed view of one boxed native struct. Setters write into that box only.
 /// </summary>
-public sealed unsafe class LOSRayResult : Il2CppSystem.ValueType
+public sealed unsafe partial class LOSRayResult : Il2CppSystem.ValueType
 {
 	private static readonly nint NativeFieldInfoPtr_OriginPoint;
 

@@ -8,7 +8,7 @@ namespace GraphProcessor
 	{
 		public RectInt	val;
 
-		public override object	value
+		public override Il2CppSystem.Object	value
 		{
 			// Returns a boxed copy, so editing the result leaves val unchanged.
 			get => val;

@@ -8,7 +8,7 @@ namespace GraphProcessor
 	{
 		public Rect	val;
 
-		public override object	value
+		public override Il2CppSystem.Object	value
 		{
 			get => val;
 			// Unboxing throws on null or on any type other than Rect.

@@ -25,7 +25,7 @@ public class InstructionSetBoolDictValue : Instruction
         if (data == null)
             return CompletedTask;
 
-        data.Bool[name] = active;
+        data.BoolDict[name] = active;
         return CompletedTask;
     }
 }

@@ -24,7 +24,7 @@ public class InstructionSetIntDictValue : Instruction
         if (data == null)
             return CompletedTask;
 
-        data.Int[name] = value;
+        data.IntegerDict[name] = value;
         return CompletedTask;
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Bounds: an axis-aligned box with Unity's layout (center, extents).
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
 
@@ -62,4 +63,11 @@ public struct Bounds : IEquatable<Bounds>
     public override bool Equals(object other) => other is Bounds b && Equals(b);
     public override int GetHashCode() => HashCode.Combine(m_Center, m_Extents);
     public override string ToString() => $"Center: {m_Center}, Extents: {m_Extents}";
+
+    /// <summary>Boxed as Il2CppInterop boxes a value.</summary>
+    public static unsafe implicit operator Il2CppSystem.Object(Bounds value) => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Bounds>.NativeClassPtr, (IntPtr)(&value)));
+
+    /// <summary>Unboxed; throws on null and on a box of another type.</summary>
+    public static explicit operator Bounds(Il2CppSystem.Object boxed) =>
+        IL2CPP.il2cpp_object_get_class(boxed.Pointer) == Il2CppClassPointerStore<Bounds>.NativeClassPtr ? IL2CPP.PointerToValueGeneric<Bounds>(boxed.Pointer, false, true) : throw new InvalidCastException();
 }

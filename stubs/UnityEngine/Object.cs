@@ -13,7 +13,7 @@ namespace UnityEngine;
 public class Object : Il2CppSystem.Object
 {
     static readonly Dictionary<IntPtr, Object> Live = new();
-    static readonly HashSet<IntPtr> Destroyed = new();
+    static readonly HashSet<IntPtr> DestroyedPointers = new();
     static readonly FieldInfo PointerField = typeof(Il2CppObjectBase).GetField("<Pointer>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic);
     string objectName;
 
@@ -30,14 +30,14 @@ public class Object : Il2CppSystem.Object
 
     internal bool IsDestroyed
     {
-        get { lock (Live) return Destroyed.Contains(Pointer); }
+        get { lock (Live) return DestroyedPointers.Contains(Pointer); }
     }
 
     internal void MarkDestroyed()
     {
         lock (Live)
         {
-            Destroyed.Add(Pointer);
+            DestroyedPointers.Add(Pointer);
             Live.Remove(Pointer);
         }
     }

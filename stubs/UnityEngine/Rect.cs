@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Rect: a 2D rectangle with Unity's layout (x, y, width, height).
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
 
@@ -85,4 +86,11 @@ public struct Rect : IEquatable<Rect>
     public override bool Equals(object other) => other is Rect r && Equals(r);
     public override int GetHashCode() => HashCode.Combine(m_XMin, m_YMin, m_Width, m_Height);
     public override string ToString() => $"(x:{x:F2}, y:{y:F2}, width:{width:F2}, height:{height:F2})";
+
+    /// <summary>Boxed as Il2CppInterop boxes a value.</summary>
+    public static unsafe implicit operator Il2CppSystem.Object(Rect value) => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rect>.NativeClassPtr, (IntPtr)(&value)));
+
+    /// <summary>Unboxed; throws on null and on a box of another type.</summary>
+    public static explicit operator Rect(Il2CppSystem.Object boxed) =>
+        IL2CPP.il2cpp_object_get_class(boxed.Pointer) == Il2CppClassPointerStore<Rect>.NativeClassPtr ? IL2CPP.PointerToValueGeneric<Rect>(boxed.Pointer, false, true) : throw new InvalidCastException();
 }

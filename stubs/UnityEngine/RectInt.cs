@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.RectInt: an integer rectangle (x, y, width, height).
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
 
@@ -33,4 +34,11 @@ public struct RectInt : IEquatable<RectInt>
     public override bool Equals(object other) => other is RectInt r && Equals(r);
     public override int GetHashCode() => HashCode.Combine(m_XMin, m_YMin, m_Width, m_Height);
     public override string ToString() => $"(x:{x}, y:{y}, width:{width}, height:{height})";
+
+    /// <summary>Boxed as Il2CppInterop boxes a value.</summary>
+    public static unsafe implicit operator Il2CppSystem.Object(RectInt value) => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<RectInt>.NativeClassPtr, (IntPtr)(&value)));
+
+    /// <summary>Unboxed; throws on null and on a box of another type.</summary>
+    public static explicit operator RectInt(Il2CppSystem.Object boxed) =>
+        IL2CPP.il2cpp_object_get_class(boxed.Pointer) == Il2CppClassPointerStore<RectInt>.NativeClassPtr ? IL2CPP.PointerToValueGeneric<RectInt>(boxed.Pointer, false, true) : throw new InvalidCastException();
 }

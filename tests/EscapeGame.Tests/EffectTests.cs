@@ -15,20 +15,34 @@ public class EffectTests
         return effects;
     }
 
+    static void DestroyRoots()
+    {
+        foreach (var name in new[] { EffectManager.ROOT_NAME, EffectManager.POOL_ROOT_NAME })
+            for (var root = GameObject.Find(name); root != null; root = GameObject.Find(name))
+                Object.DestroyImmediate(root);
+    }
+
     // J52: a returned effect is handed out again instead of a new one being made.
     [Fact]
     public void WrapSpawn_ReusesAReturnedEffectAndMakesANewOneOnlyWhenNoneIsIdle()
     {
         var effects = Effects();
-        var first = effects.WrapSpawn<GameObject>("Effects/Hit");
-        var second = effects.WrapSpawn<GameObject>("Effects/Hit");
-        Assert.NotSame(first, second);
-        Assert.True(first.activeSelf);
+        try
+        {
+            var first = effects.WrapSpawn<GameObject>("Effects/Hit");
+            var second = effects.WrapSpawn<GameObject>("Effects/Hit");
+            Assert.NotSame(first, second);
+            Assert.True(first.activeSelf);
 
-        effects.WrapUnSpawn("Effects/Hit", first);
-        Assert.False(first.activeSelf);
-        Assert.Equal(EffectManager.POOL_ROOT_NAME, first.transform.parent.name);
-        Assert.Same(first, effects.WrapSpawn<GameObject>("Effects/Hit"));
+            effects.WrapUnSpawn("Effects/Hit", first);
+            Assert.False(first.activeSelf);
+            Assert.Equal(EffectManager.POOL_ROOT_NAME, first.transform.parent.name);
+            Assert.Same(first, effects.WrapSpawn<GameObject>("Effects/Hit"));
+        }
+        finally
+        {
+            DestroyRoots();
+        }
     }
 
     [Fact]
@@ -36,11 +50,17 @@ public class EffectTests
     {
         var effects = Effects();
         var stray = new GameObject("stray");
+        try
+        {
+            effects.WrapUnSpawn("Effects/Never", stray);
+            effects.WrapUnSpawn<GameObject>("Effects/Never", null);
 
-        effects.WrapUnSpawn("Effects/Never", stray);
-        effects.WrapUnSpawn<GameObject>("Effects/Never", null);
-
-        Assert.True(stray.activeSelf);
-        Assert.NotSame(stray, effects.WrapSpawn<GameObject>("Effects/Never"));
+            Assert.True(stray.activeSelf);
+            Assert.NotSame(stray, effects.WrapSpawn<GameObject>("Effects/Never"));
+        }
+        finally
+        {
+            DestroyRoots();
+        }
     }
 }

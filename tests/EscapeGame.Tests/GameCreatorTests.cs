@@ -148,6 +148,35 @@ public class GameCreatorTests
         Assert.Equal(4, new BBParameter<int> { name = "hits", bb = blackboard }.value);
     }
 
+    // The dictionary instructions write into the data set named by their guid; an unknown data set is left alone.
+    [Fact]
+    public void SetDictValue_WritesTheNamedDataSet()
+    {
+        var data = ScriptableObject.CreateInstance<DataAsset>();
+        data.name = "gctest" + Guid.NewGuid().ToString("N");
+        (data.BoolDict, data.IntegerDict, data.StringDict) = (new(), new(), new());
+        var (set, none) = (new PropertyGetString(data.name), new Args(null));
+
+        new InstructionSetBoolDictValue { m_DataSet = set, m_Name = new PropertyGetString("b"), m_Active = new PropertyGetBool(true) }.Run(none);
+        new InstructionSetIntDictValue { m_DataSet = set, m_Name = new PropertyGetString("i"), m_Value = new PropertyGetInteger(7) }.Run(none);
+        new InstructionSetStringDictValue { m_DataSet = set, m_Name = new PropertyGetString("s"), m_Value = new PropertyGetString("v") }.Run(none);
+        new InstructionSetIntDictValue { m_DataSet = new PropertyGetString("missing"), m_Name = new PropertyGetString("j"), m_Value = new PropertyGetInteger(1) }.Run(none);
+
+        Assert.Equal((true, 7, "v"), (data.BoolDict["b"], data.IntegerDict["i"], data.StringDict["s"]));
+        Assert.False(data.IntegerDict.ContainsKey("j"));
+        UnityEngine.Object.DestroyImmediate(data);
+    }
+
+    [Fact]
+    public void GOIsDestroyCondition_HoldsForALiveObjectOnlyWhenAskingForNotDestroyed()
+    {
+        var condition = new ConditionCheckGOIsDestory { m_GameObject = GetGameObjectTarget.Create() };
+        var args = new Args(null, new GameObject("live"));
+        Assert.False(condition.Check(args));
+        condition.m_bool = false;
+        Assert.True(condition.Check(args));
+    }
+
     static PointControllable Point(string name, IBuffPointStates state)
     {
         var point = new GameObject(name).AddComponent<PointControllable>();

@@ -36,6 +36,24 @@ public class GraphProcessorTests
         Object.DestroyImmediate(graph);
     }
 
+    // J16: the managed parameters keep the values set through ExposedParameter's Il2Cpp-typed value, and refuse another type.
+    [Fact]
+    public void ManagedParameters_KeepTheirValuesAcrossTheIl2CppForm()
+    {
+        var text = new StringParameter();
+        text.Initialize("title", "hello");
+        var area = new RectParameter();
+        area.Initialize("area", new Rect(1f, 2f, 3f, 4f));
+
+        Assert.Equal("hello", text.val);
+        Assert.Equal("hello", (string)text.value);
+        Assert.Equal(new Rect(1f, 2f, 3f, 4f), (Rect)area.value);
+        Assert.Throws<System.InvalidCastException>(() => area.value = "text");
+        Assert.Throws<System.InvalidCastException>(() => text.value = area.value);
+        text.value = null;
+        Assert.Null(text.val);
+    }
+
     // J16: a parameter node reads its exposed parameter by guid and hands its value on.
     [Fact]
     public void ParameterNode_OutputsItsExposedParameter()

@@ -3,6 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using System.Threading.Tasks;
+using EscapeGame.UI;
+using EscapeGame.UI.Controls;
 using EscapeGame.UI.Data;
 using EscapeGame.UIGen;
 using FairyGUI;
@@ -11,6 +14,7 @@ using Game.Core;
 using UnityEngine;
 using Application = UnityEngine.Application;
 using Xunit;
+using Direction = cfg.TbCfg.Direction;
 
 namespace EscapeGame.Tests;
 
@@ -70,5 +74,61 @@ public class UITests
             foreach (var d in new DirectoryInfo(parent).GetDirectories(ArchiveBackUpMgr.BackupFolderPrefix + "*")) d.Delete(true);
             Directory.Delete(source, true);
         }
+    }
+    // J53: a button clicked from code shows its pressed page, calls its click listeners, then comes back up.
+    [Fact]
+    public async Task FireClickNormal_PressesClicksAndReleasesTheButton()
+    {
+        var button = new GButton();
+        var state = new Controller { name = Constant.Controller.State };
+        state.AddPage(Constant.State.Up);
+        state.AddPage(Constant.State.Pressed);
+        button.AddController(state);
+        int clicks = 0;
+        button.onClick.Add(() => clicks++);
+        var released = new TaskCompletionSource<string>();
+        button.FireClickNormal(() => released.SetResult(state.selectedPage));
+        Assert.Equal((1, Constant.State.Pressed), (clicks, state.selectedPage));
+        Assert.Equal(Constant.State.Up, await released.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+    }
+
+    [Fact]
+    public void UXFactory_ReusesAReturnedHandleOnce()
+    {
+        var config = new EscapeGame.UI.Data.UXConfig { EffectType = EscapeGame.UI.Data.UXEffectType.Fade };
+        var target = new GComponent();
+        var first = UXFactory.Create(target, config);
+        Assert.IsType<UX_Fade>(first);
+        Assert.NotSame(first, UXFactory.Create(target, config));
+        UXFactory.Return(first);
+        UXFactory.Return(first);
+        Assert.Same(first, UXFactory.Create(target, config));
+        Assert.NotSame(first, UXFactory.Create(target, config));
+    }
+
+    [Fact]
+    public void RedDotPosition_IsThePivotShareOfTheParentPlusTheOffset()
+    {
+        static cfg.TbCfg.Vector2 Point(float x, float y) =>
+            new(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<cfg.TbCfg.Vector2>.NativeClassPtr)) { X = x, Y = y };
+        var parent = new GComponent();
+        parent.SetSize(200, 100);
+        Assert.Equal(new Vector2(190, 5), RedDotUtils.GetRedDotDisplayPos(parent, Point(1, 0), Point(-10, 5)));
+    }
+
+    // J54: a panel controller turns a stick past its threshold into one direction, until the stick comes back.
+    [Fact]
+    public void PanelController_SendsOneDirectionPerStickPush()
+    {
+        var ctrl = new InGameMenuItemCtrl();
+        var got = new System.Collections.Generic.List<Direction>();
+        ctrl.m_Vector2AxisTriggerAction = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Action<Direction>>();
+        ctrl.m_Vector2AxisTriggerAction["UIMove"] = (System.Action<Direction>)got.Add;
+        ctrl.m_ActionNamesInVector2AxisDownState = new Il2CppSystem.Collections.Generic.HashSet<string>();
+        ctrl.OnVector2AxisChange("UIMove", new Vector2(1, 0.2f));
+        ctrl.OnVector2AxisChange("UIMove", new Vector2(0.9f, 0));
+        ctrl.OnVector2AxisChange("UIMove", Vector2.zero);
+        ctrl.OnVector2AxisChange("UIMove", new Vector2(0, -1));
+        Assert.Equal(new[] { Direction.RIGHT, Direction.DOWN }, got);
     }
 }

@@ -34,6 +34,11 @@ namespace Tallerel.CharacterControllerPro.Core
 
         public float Radius => GetComponent<CharacterBody>().BodySize.x * 0.5f;
 
+        /// <summary>
+        /// Each physics step the character moves by its velocity.
+        /// </summary>
+        void FixedUpdate() => transform.position += velocity * Time.deltaTime;
+
         public void AddPlatformVelocityToInheritance(Vector3 platformVelocity) => InheritedPlatformVelocity = platformVelocity;
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
 	/// </summary>
 	[System.Serializable]
 	[StructLayout(LayoutKind.Explicit)]
-	public struct MovementProperties
+	public partial struct MovementProperties
 	{
 		/// <summary>
 		/// Offsets step by 4 because each field is a 4-byte float, giving a 12-byte struct.

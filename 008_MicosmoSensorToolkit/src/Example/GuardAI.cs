@@ -45,6 +45,7 @@ namespace Micosmo.SensorToolkit.Example
             // The FSM evaluates transitions every 0.25 s, not every frame, so there can be up to a
             // quarter-second delay before reacting to a signal.
             UpdateInterval = 0.25f;
+            CheckHostileTransitions();
         }
 
 

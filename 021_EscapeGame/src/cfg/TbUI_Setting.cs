@@ -14,7 +14,7 @@ namespace cfg
 /// Managed proxy for the native cfg.TbUI_Setting table of setting entries keyed by OptionBarType;
 /// all state lives in the native object.
 /// </summary>
-public class TbUI_Setting : Il2CppSystem.Object, ITable
+public partial class TbUI_Setting : Il2CppSystem.Object, ITable
 {
     /// <summary>
     /// Resolves the class, initialises it, then caches field and method handles; later handles

@@ -4,7 +4,7 @@ namespace cfg
 /// One settings option read from a binary config table; fields are read in declaration order, so
 /// reordering the reads breaks every later field.
 /// </summary>
-public sealed class UI_Setting :  Luban.BeanBase 
+public sealed partial class UI_Setting :  Luban.BeanBase 
 {
     public UI_Setting(Luban.ByteBuf _buf) 
     {

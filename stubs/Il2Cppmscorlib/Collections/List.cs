@@ -41,6 +41,8 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     public void ForEach(System.Action<T> action) => items.ForEach(action);
     public void Sort() => items.Sort();
     public void Sort(Comparison<T> comparison) => items.Sort((a, b) => comparison.Invoke(a, b));
+    public int BinarySearch(T item, Il2CppSystem.Collections.Generic.IComparer<T> comparer) =>
+        items.BinarySearch(item, System.Collections.Generic.Comparer<T>.Create(comparer.Compare));
     public void Reverse() => items.Reverse();
     public T[] ToArray() => items.ToArray();
 

@@ -19,7 +19,7 @@ public class ConfigurationManager : Singleton<ConfigurationManager>
 
         public T GetConfig<T> ()where T : new()
         {
-            return new T();
+            return _tables.GetTable<T>();
         }
 
         private void ExecuteByLoadType()

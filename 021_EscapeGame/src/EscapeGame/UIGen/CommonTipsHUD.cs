@@ -22,7 +22,7 @@ namespace EscapeGame.UIGen
 	/// Managed view of a native tips panel: each child property reads or writes the native field
 	/// directly, and each method forwards to the native implementation.
 	/// </summary>
-	public class CommonTipsHUD : GComponent
+	public partial class CommonTipsHUD : GComponent
 	{
 		
 		[CallerCount(344)]

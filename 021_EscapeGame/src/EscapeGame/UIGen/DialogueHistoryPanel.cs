@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using Newtonsoft.Json;
 using FairyGUI;
 using PluginRuntime;
-using GameData;
+using static GameData;
 using EscapeGame.AssetLoad;
 using EscapeGame.Audio;
 using EscapeGame.BlackBoard;

@@ -125,7 +125,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_OneChipModule_PDM_0;
 
-	public override string UIPackName
+	public override unsafe string UIPackName
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134902, XrefRangeEnd = 134904, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -147,7 +147,7 @@ public class InGameMenuChipPanel : UIPanel
 		}
 	}
 
-	public override string UIResName
+	public override unsafe string UIResName
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134904, XrefRangeEnd = 134906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -766,7 +766,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134906, XrefRangeEnd = 134908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnInit()
+	public override unsafe void OnInit()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -778,7 +778,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	[CallerCount(344)]
 	[CachedScanResults(RefRangeStart = 11, RefRangeEnd = 355, XrefRangeStart = 11, XrefRangeEnd = 355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnShow()
+	public override unsafe void OnShow()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -788,7 +788,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134908, XrefRangeEnd = 134910, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnShowed()
+	public override unsafe void OnShowed()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -798,7 +798,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134910, XrefRangeEnd = 134911, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnHide()
+	public override unsafe void OnHide()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -809,7 +809,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	[CallerCount(344)]
 	[CachedScanResults(RefRangeStart = 11, RefRangeEnd = 355, XrefRangeStart = 11, XrefRangeEnd = 355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnDestroy()
+	public override unsafe void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -819,7 +819,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 134920, RefRangeEnd = 134922, XrefRangeStart = 134911, XrefRangeEnd = 134920, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public void ClearChipsRedDot()
+	public unsafe void ClearChipsRedDot()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -887,7 +887,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 135004, XrefRangeEnd = 135010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override Il2CppStringArray GetDependPackages()
+	public override unsafe Il2CppStringArray GetDependPackages()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -899,7 +899,7 @@ public class InGameMenuChipPanel : UIPanel
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 135010, XrefRangeEnd = 135020, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public InGameMenuChipPanel()
+	public unsafe InGameMenuChipPanel()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InGameMenuChipPanel>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);

@@ -215,7 +215,11 @@ namespace cfg.TbCfg
         FrameRate1 = 39,
         FrameRate2 = 40,
         FrameRate3 = 41,
-        FrameRate4 = 42
+        FrameRate4 = 42,
+        //language
+        Russian = 43,
+        Ukrainian = 44,
+        French = 45
     }
 
     /// <summary>

@@ -9,4 +9,9 @@ public class PropertySetBool : Il2CppSystem.Object
     public PropertySetBool(IntPtr pointer) : base(pointer) { }
 
     public PropertySetBool() { }
+
+    /// <summary>The value last stored.</summary>
+    public bool Value { get; private set; }
+
+    public void Set(bool value, Args args) => Value = value;
 }

@@ -9,4 +9,9 @@ public class PropertySetNumber : Il2CppSystem.Object
     public PropertySetNumber(IntPtr pointer) : base(pointer) { }
 
     public PropertySetNumber() { }
+
+    /// <summary>The value last stored.</summary>
+    public double Value { get; private set; }
+
+    public void Set(double value, Args args) => Value = value;
 }

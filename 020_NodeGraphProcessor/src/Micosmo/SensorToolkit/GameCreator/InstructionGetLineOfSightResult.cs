@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using System.Threading.Tasks;
+using Task = Il2CppSystem.Threading.Tasks.Task;
 using GameCreator.Runtime.Common;
 using GameCreator.Runtime.VisualScripting;
 using GameCreator.Runtime.Variables;
@@ -51,7 +51,7 @@ public class InstructionGetLineOfSightResult : Instruction
     /// <param name="args">The Args to run.</param>
     /// <returns>A Task if the thread must wait until the Instruction
     /// finishes.</returns>
-    protected override Task Run(Args args)
+    public override Task Run(Args args)
     {
         GameObject sensorObject = m_LineOfSightSensor.Get(args);
         // With no sensor object nothing is written, and the stored variables keep whatever they

@@ -19,7 +19,7 @@ using Launch;
 
 namespace EscapeGame.UI.Data
 {
-    public class SettingVideoModule : Il2CppSystem.Object
+    public partial class SettingVideoModule : Il2CppSystem.Object
     {
         public unsafe SettingPanelState state
         {

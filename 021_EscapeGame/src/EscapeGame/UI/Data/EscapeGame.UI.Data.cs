@@ -9,7 +9,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace EscapeGame.UI.Data
 {
-    public class VolumeModule : Il2CppSystem.Object
+    public partial class VolumeModule : Il2CppSystem.Object
     {
         static VolumeModule()
         {
@@ -144,7 +144,7 @@ namespace EscapeGame.UI.Data
         private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_UI_Setting_Int32_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
-    public class OptionModule : Il2CppSystem.Object
+    public partial class OptionModule : Il2CppSystem.Object
     {
         static OptionModule()
         {

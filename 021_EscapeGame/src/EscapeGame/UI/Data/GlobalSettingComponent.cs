@@ -14,7 +14,7 @@ namespace EscapeGame.UI.Data
     /// Managed view over a native settings object; every property reads or writes the native field
     /// in place, so nothing is cached on the managed side.
     /// </summary>
-    public class GlobalSettingComponent : Il2CppSystem.Object
+    public partial class GlobalSettingComponent : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_audios;
         private static readonly IntPtr NativeFieldInfoPtr_options;

@@ -43,67 +43,67 @@ namespace EscapeGame.UI.Data
             {
                 foreach (var module in kv.Value)
                 {
-                    TbCfg.OptionBarType optionType = (TbCfg.OptionBarType)module.OptionType;
+                    TbCfg.OptionBarType optionType = (TbCfg.OptionBarType)module.Key;
                     switch (optionType)
                     {
-                        case TbCfg.OptionBarType.GAMELANGUAGE:
+                        case TbCfg.OptionBarType.Lanuage:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelectLanguage);
                             }
                             break;
-                        case TbCfg.OptionBarType.RESOLUTION:
+                        case TbCfg.OptionBarType.Resolution:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelectResolution);
                             }
                             break;
 
-                        case TbCfg.OptionBarType.VSYNC:
+                        case TbCfg.OptionBarType.Vsync:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelecVsync);
                             }
                             break;
 
-                        case TbCfg.OptionBarType.FRAMELIMIT:
+                        case TbCfg.OptionBarType.FrameRate:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelecFrameRate);
                             }
                             break;
 
-                        case TbCfg.OptionBarType.GRAPHICS:
+                        case TbCfg.OptionBarType.GraphicsQuality:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelecGraphicsQuality);
                             }
                             break;
 
-                        case TbCfg.OptionBarType.TEXTURE:
+                        case TbCfg.OptionBarType.TextureQuality:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelectTextureQuality);
                             }
                             break;
 
-                        case TbCfg.OptionBarType.DISPLAYMODE:
+                        case TbCfg.OptionBarType.DisplayMode:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelectDisplayMode);
                             }
                             break;
-                        case TbCfg.OptionBarType.GLASSES:
+                        case TbCfg.OptionBarType.GlassesDisplay:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoGlassesDisplay);
                             }
                             break;
 
-                        case TbCfg.OptionBarType.HUDEFFECT:
+                        case TbCfg.OptionBarType.HUDEffect:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelecHUDEffect);
                             }
                             break;
-                        case TbCfg.OptionBarType.SHOWDAMAGE:
+                        case TbCfg.OptionBarType.DamageDisplay:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelecDamageDisplay);
                             }
                             break;
 
-                        case TbCfg.OptionBarType.JOYSTICKVIBRATION:
+                        case TbCfg.OptionBarType.JoyStickVibration:
                             {
                                 SetDropDownEvent(optionType, (System.Action<TbCfg.OptionBarType>)DoSelectJoyStickVibration);
                             }
@@ -217,7 +217,7 @@ namespace EscapeGame.UI.Data
                 return;
             }
             // Returns without saving when the GAME page or its module for this type is missing.
-            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.OptionType == optionType));
+            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.Key == optionType));
 
             if (cfg == null)
             {
@@ -245,7 +245,7 @@ namespace EscapeGame.UI.Data
             {
                 return;
             }
-            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.OptionType == optionType));
+            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.Key == optionType));
             if (cfg == null)
             {
                 return;
@@ -296,7 +296,7 @@ namespace EscapeGame.UI.Data
             {
                 return;
             }
-            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.OptionType == optionType));
+            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.Key == optionType));
             if (cfg == null)
             {
                 return;
@@ -315,7 +315,7 @@ namespace EscapeGame.UI.Data
             {
                 return;
             }
-            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.OptionType == optionType));
+            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.Key == optionType));
             if (cfg == null)
             {
                 return;
@@ -336,7 +336,7 @@ namespace EscapeGame.UI.Data
         {
             fullScreenModeResult = new FullScreenMode();
             var canGetFullScreenMode = false;
-            if (!allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.VIDEO, out var optionModules))
+            if (!allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.Display, out var optionModules))
             {
                 return canGetFullScreenMode;
             }
@@ -346,7 +346,7 @@ namespace EscapeGame.UI.Data
                 return canGetFullScreenMode;
             }
             var cfg = gameOptions.Find(
-                (System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.OptionType == OptionBarType.DISPLAYMODE));
+                (System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.Key == OptionBarType.DisplayMode));
 
             if (cfg == null)
             {
@@ -386,7 +386,7 @@ namespace EscapeGame.UI.Data
                 // After the error log, execution still falls through to return true with the
                 // default FullScreenMode value, so the caller applies it.
                 default:
-                    UnityEngine.Debug.LogError(string.Format("{0}:{1}:{2} Resolition UI Setting Has No Index {3} You Can Call ContractDesigner To Add It", nameof(SettingMgr), nameof(optionModules), nameof(DoSelectResolution), OptionBarType.DISPLAYMODE));
+                    UnityEngine.Debug.LogError(string.Format("{0}:{1}:{2} Resolition UI Setting Has No Index {3} You Can Call ContractDesigner To Add It", nameof(SettingMgr), nameof(optionModules), nameof(DoSelectResolution), OptionBarType.DisplayMode));
                     break;
             }
             // Reached for every index other than -1, including the ones that only hit the error
@@ -411,14 +411,14 @@ namespace EscapeGame.UI.Data
 
         private async void SetTextureQuality(int level)
         {
-            var bResult = SettingMgr.Instance.allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.VIDEO, out var _configs);
+            var bResult = SettingMgr.Instance.allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.Display, out var _configs);
 
             if (!bResult)
             {
                 return;
             }
 
-            var _config = _configs.Find((System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.OptionType == OptionBarType.GRAPHICS));
+            var _config = _configs.Find((System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.Key == OptionBarType.GraphicsQuality));
 
             if (_config == null)
             {
@@ -479,7 +479,7 @@ namespace EscapeGame.UI.Data
             _resolution = default;
             var IsOk = false;
 
-            var bResult = allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.VIDEO, out var optionModules);
+            var bResult = allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.Display, out var optionModules);
 
             if (!bResult)
             {
@@ -491,7 +491,7 @@ namespace EscapeGame.UI.Data
                 return IsOk;
             }
 
-            var cfg = optionModules.Find((System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.OptionType == OptionBarType.RESOLUTION));
+            var cfg = optionModules.Find((System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.Key == OptionBarType.Resolution));
 
             if (cfg == null)
             {
@@ -619,7 +619,7 @@ namespace EscapeGame.UI.Data
             this.InitSettingAudioPanelDatas();
             // Looks up the MUSICVOLUME row by casting the option type to a config id, so the
             // config table must use the enum value as the row id.
-            this.AddVolume(ConfigMgr.GetConfig<cfg.TbUI_Setting>().GetDataById((int)TbCfg.OptionBarType.MUSICVOLUME));
+            this.AddVolume(ConfigMgr.GetConfig<cfg.TbUI_Setting>().GetDataById((int)TbCfg.OptionBarType.BGM));
         }
 
         public GlobalSettingComponent GetGlobalSettingCompenent()
@@ -628,9 +628,9 @@ namespace EscapeGame.UI.Data
         }
 
         #region 存储
-        public bool GetPlatformJumpTipsOpenState() => GetGlobalSettingCompenent().PlatformJumpTipsOpenState;
+        public bool GetPlatformJumpTipsOpenState() => GetGlobalSettingCompenent().PlatformJumpTipsIsOpen;
 
-        public void SetPlatformJumpTipsOpenState(bool value) => GetGlobalSettingCompenent().PlatformJumpTipsOpenState = value;
+        public void SetPlatformJumpTipsOpenState(bool value) => GetGlobalSettingCompenent().PlatformJumpTipsIsOpen = value;
 
 
         /// <summary>
@@ -727,8 +727,8 @@ namespace EscapeGame.UI.Data
         private void Excute()
         {
             // The stored volumes are rounded down to whole numbers before they are applied.
-            this.DoChangeAudio(TbCfg.OptionBarType.MUSICVOLUME, Mathf.FloorToInt(m_SettingComponent.musicVolume));
-            this.DoChangeAudio(TbCfg.OptionBarType.SFXVOLUME, Mathf.FloorToInt(m_SettingComponent.sfxVolume));
+            this.DoChangeAudio(TbCfg.OptionBarType.BGM, Mathf.FloorToInt(m_SettingComponent.musicVolume));
+            this.DoChangeAudio(TbCfg.OptionBarType.SoundEffects, Mathf.FloorToInt(m_SettingComponent.sfxVolume));
         }
         #endregion
 
@@ -776,38 +776,38 @@ namespace EscapeGame.UI.Data
         {
             if (Application.systemLanguage ==UnityEngine.SystemLanguage.Russian)
             {
-                return DropDownBarType.Language_RUSSIAN;
+                return DropDownBarType.Russian;
             }
             if (Application.systemLanguage == UnityEngine.SystemLanguage.Ukrainian)
             {
-                return DropDownBarType.Language_UKRAINIAN;
+                return DropDownBarType.Ukrainian;
             }
             if (Application.systemLanguage == UnityEngine.SystemLanguage.Japanese)
             {
-                return DropDownBarType.Language_JAPANESE;
+                return DropDownBarType.Japanese;
             }
             if (Application.systemLanguage == UnityEngine.SystemLanguage.Korean)
             {
-                return DropDownBarType.Language_KOREAN;
+                return DropDownBarType.Korean;
             }
             if (Application.systemLanguage == UnityEngine.SystemLanguage.ChineseSimplified || Application.systemLanguage == UnityEngine.SystemLanguage.Chinese)
             {
-                return DropDownBarType.Language_SIMPLIFIED_CHINESE;
+                return DropDownBarType.ChineseSimplified;
             }
             if (Application.systemLanguage == UnityEngine.SystemLanguage.ChineseTraditional)
             {
-                return DropDownBarType.Language_TRADITIONAL_CHINESE;
+                return DropDownBarType.ChineseTraditional;
             }
             if (Application.systemLanguage == UnityEngine.SystemLanguage.English)
             {
-                return DropDownBarType.Language_ENGLISH;
+                return DropDownBarType.English;
             }
             if (Application.systemLanguage == UnityEngine.SystemLanguage.French)
             {
-                return DropDownBarType.Language_FRENCH;
+                return DropDownBarType.French;
             }
             //无
-            return DropDownBarType.Language_ENGLISH;
+            return DropDownBarType.English;
         }
 
 
@@ -817,7 +817,7 @@ namespace EscapeGame.UI.Data
             get
             {
                 // Null when no GAME page exists; every caller checks for null before using it.
-                if (!allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.GAME, out var _newOptions))
+                if (!allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.GameOperation, out var _newOptions))
                 {
                     return null;
                 }
@@ -835,7 +835,7 @@ namespace EscapeGame.UI.Data
             // Compares the stored language code with the option type's enum name, so this returns
             // true for every option whose name differs from the language code, and false only when
             // the language is null or the two are equal.
-            if (m_SettingComponent.language != ((TbCfg.OptionBarType)_optionModule.OptionType).ToString())
+            if (m_SettingComponent.language != ((TbCfg.OptionBarType)_optionModule.Key).ToString())
             {
                 return true;
             }
@@ -854,14 +854,14 @@ namespace EscapeGame.UI.Data
 
             // Finds the module by OptionType alone, so a different OptionModule instance with the
             // same type resolves to the stored entry. A null result makes this method return -1.
-            var _option = gameOptions.Find((System.Predicate<OptionModule>)((_module) => _module.OptionType == _optionModule.OptionType));
+            var _option = gameOptions.Find((System.Predicate<OptionModule>)((_module) => _module.Key == _optionModule.Key));
 
             if (_option == null)
             {
                 return -1;
             }
 
-            var _configs = allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.GAME, out var dropdowns);
+            var _configs = allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.GameOperation, out var dropdowns);
 
             if (!_configs)
             {
@@ -909,7 +909,7 @@ namespace EscapeGame.UI.Data
             // each page.
             foreach (var _cfg in ConfigMgr.GetConfig<cfg.TbUI_Setting>().DataList)
             {
-                var initSetting = new OptionModule(_cfg.Type, this.GetInitLanuage, _cfg.DefaultShow);
+                var initSetting = new OptionModule(_cfg.Key, this.GetInitLanuage, _cfg.DefaultShow);
 
                 var isHaved = false;
 
@@ -917,7 +917,7 @@ namespace EscapeGame.UI.Data
                 if (!string.IsNullOrEmpty(m_SettingComponent.language))
 
                 if (!m_SettingComponent.language.Contains("Language_"))
-                {cfg.UI_Setting_Language language = ConfigMgr.GetConfig<cfg.TbUI_Setting_Language>().GetDataById((int)OptionBarType.GAMELANGUAGE);
+                {cfg.UI_Setting_Language language = ConfigMgr.GetConfig<cfg.TbUI_Setting_Language>().GetDataById((int)OptionBarType.Lanuage);
                     m_SettingComponent.language = language.Code;
                 }
 
@@ -931,7 +931,7 @@ namespace EscapeGame.UI.Data
 
                     for (global::System.Int32 i = 0; i < value.Count; i++)
                     {
-                        if (value[i].OptionType == _cfg.Type)
+                        if (value[i].Key == _cfg.Key)
                         {
                             isHaved = true;
                             break;
@@ -944,7 +944,7 @@ namespace EscapeGame.UI.Data
                 Il2CppSystem.Collections.Generic.List<OptionModule> lists;
                 var isContain = false;
 
-                if (allOptionDropDowns.TryGetValue(_cfg.Page, out lists))
+                if (allOptionDropDowns.TryGetValue(_cfg.PageType, out lists))
                 {
                     isContain = true;
                 }
@@ -959,9 +959,9 @@ namespace EscapeGame.UI.Data
                 if (!isHaved)
                 {
                     lists.Add(initSetting);
-                    if (_cfg.Page == TbCfg.OptionPageType.GAME)
+                    if (_cfg.PageType == TbCfg.OptionPageType.GameOperation)
                     {
-                        if ((TbCfg.OptionBarType)initSetting.OptionType == TbCfg.OptionBarType.GAMELANGUAGE)
+                        if ((TbCfg.OptionBarType)initSetting.Key == TbCfg.OptionBarType.Lanuage)
                         {
                             var dropDownBarType = (TbCfg.DropDownBarType)initSetting.OptionDownBarType;
                             this.m_SettingComponent.language = (ConfigMgr.GetConfig<cfg.TbUI_Setting_Language>()).GetDataById((int)dropDownBarType).Code;
@@ -970,9 +970,9 @@ namespace EscapeGame.UI.Data
                 }
                 else
                 {
-                    if (_cfg.Page == TbCfg.OptionPageType.GAME)
+                    if (_cfg.PageType == TbCfg.OptionPageType.GameOperation)
                     {
-                        if ((TbCfg.OptionBarType)initSetting.OptionType == TbCfg.OptionBarType.GAMELANGUAGE)
+                        if ((TbCfg.OptionBarType)initSetting.Key == TbCfg.OptionBarType.Lanuage)
                         {
                             //当前语言设置
                             var dropDownBarType = this.GetInitLanuage(initSetting);
@@ -987,7 +987,7 @@ namespace EscapeGame.UI.Data
                 // config row for a page creates that page's entry.
                 if (!isContain)
                 {
-                    allOptionDropDowns.Add(_cfg.Page, lists);
+                    allOptionDropDowns.Add(_cfg.PageType, lists);
                 }
             }
         }
@@ -1003,13 +1003,13 @@ namespace EscapeGame.UI.Data
             // type, and the only difference between them is the value they are given. Their
             // position in volumns tells them apart: music, then effects, then cinematic
             // transparency.
-            var musicvolume = new VolumeModule(_cfg.Type, this.GetInitLanuage, Mathf.FloorToInt(_current));
+            var musicvolume = new VolumeModule(_cfg.Key, this.GetInitLanuage, Mathf.FloorToInt(_current));
 
             volumns.Add(musicvolume);
 
             var _currentSfx = (m_SettingComponent.sfxVolume - MIN_VOLUME) / (MAX_VOLUME - MIN_VOLUME);
 
-            var soundeffects = new VolumeModule(_cfg.Type, this.GetInitLanuage, Mathf.FloorToInt(_currentSfx));
+            var soundeffects = new VolumeModule(_cfg.Key, this.GetInitLanuage, Mathf.FloorToInt(_currentSfx));
 
             volumns.Add(soundeffects);
 
@@ -1017,7 +1017,7 @@ namespace EscapeGame.UI.Data
             // transparency of 75 gives 7 and 9 gives 0.
             var _currentVideoOpacity = (int)(m_SettingComponent.cinematicTransparency) / 10;
 
-            var cinematictransparency = new VolumeModule(_cfg.Type, this.GetInitLanuage, Mathf.FloorToInt(_currentVideoOpacity));
+            var cinematictransparency = new VolumeModule(_cfg.Key, this.GetInitLanuage, Mathf.FloorToInt(_currentVideoOpacity));
 
             volumns.Add(cinematictransparency);
         }
@@ -1031,7 +1031,7 @@ namespace EscapeGame.UI.Data
             {
                 foreach (var cfg in kv.Value)
                 {
-                    var optionType = (TbCfg.OptionBarType)cfg.OptionType;
+                    var optionType = (TbCfg.OptionBarType)cfg.Key;
 
                     if (!this.m_AudioActions.ContainsKey(optionType))
                     {
@@ -1110,7 +1110,7 @@ namespace EscapeGame.UI.Data
 
         private bool TryGetHighestResolution(OptionModule j, out cfg.TbCfg.DropDownBarType rsult)
         {
-            rsult = TbCfg.DropDownBarType.DEFAULT;
+            rsult = TbCfg.DropDownBarType.None;
             var canGetReslution = false;
 
             return canGetReslution;

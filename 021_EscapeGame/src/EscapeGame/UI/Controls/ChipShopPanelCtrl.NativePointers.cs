@@ -1,0 +1,39 @@
+using System;
+
+namespace EscapeGame.UI.Controls;
+
+public partial class ChipShopPanelCtrl
+{
+	private static readonly IntPtr NativeFieldInfoPtr__curShowType;
+	private static readonly IntPtr NativeFieldInfoPtr__rotateTimer;
+	private static readonly IntPtr NativeFieldInfoPtr__yPressLoader;
+	private static readonly IntPtr NativeFieldInfoPtr_m_ChipOfOperate;
+	private static readonly IntPtr NativeFieldInfoPtr_m_Chips;
+	private static readonly IntPtr NativeFieldInfoPtr_m_HasSpeEventCall;
+	private static readonly IntPtr NativeFieldInfoPtr_m_InLongPress;
+	private static readonly IntPtr NativeFieldInfoPtr_m_Index;
+	private static readonly IntPtr NativeFieldInfoPtr_m_PanelState;
+	private static readonly IntPtr NativeFieldInfoPtr_m_spineInstanceId;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckCanExpandChipSlot_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChipRotaionLeft_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChipRotaionRight_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChipSlotAllChipDisplay_Private_Void_List_1_OneChipModule_OneChipModule_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChipSlotUnlockDisplay_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ExpandChipSlot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LoadOrReplaceChip_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnClickConfirm_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OperateChipDisplay_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowNeedMaterial_InDetail_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowNeedMaterial_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowRes_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ChipRotaionLeft_b__72_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ChipRotaionRight_b__71_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_m_ChipSlotLevel_Private_get_Int32_0;
+
+	public sealed partial class _OnSkipPressCallback_d__31
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+	}
+}
