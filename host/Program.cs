@@ -1,7 +1,9 @@
 // The start: does the Unity player's part for EscapeGame and no more.
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using EscapeGame.Core.Manager;
 using EscapeGame.Core.Manager.Launch;
 using EscapeGame.GamePipline;
@@ -41,6 +43,7 @@ public static class Program
         typeof(EscapeGame.Character.PlayerManager),
         typeof(RoomManager),
         typeof(GameManager),
+        typeof(EscapeGame.Framwork.AudioMgr),
     };
 
     public static int Main(string[] args)
@@ -55,11 +58,29 @@ public static class Program
         CallBoot("InitJsonPath", jsonPath);
         CallBoot(nameof(ProcedureBoot.BootGame));
         Console.WriteLine("EscapeGame host: booted, JsonPath " + ProcedureBoot.JsonPath);
+        InitAllUIPackage();
         foreach (var manager in BootSceneManagers)
             new GameObject(manager.Name).AddComponent(manager);
         PlayerLoopStandIn.Run(frames);
         Console.WriteLine($"EscapeGame host: {Time.frameCount} frames, {Time.time:0.00} s");
         return 0;
+    }
+
+    /// <summary>ProcedureWrap.InitAllUIPackage's native body binds the generated UI classes and adds the UI packages; the start does it after the boot.</summary>
+    static void InitAllUIPackage([CallerFilePath] string here = "")
+    {
+        var binders = typeof(EscapeGame.UIGen.CommonBinder).Assembly.GetTypes().Where(t => t.Namespace == "EscapeGame.UIGen" && t.Name.EndsWith("Binder")).ToList();
+        int bound = 0;
+        foreach (var binder in binders)
+        {
+            try { binder.GetMethod("BindAll", BindingFlags.Public | BindingFlags.Static)?.Invoke(null, null); bound++; }
+            catch (TargetInvocationException e) when (e.InnerException is ArgumentNullException) { }
+        }
+        FairyGUI.UIPackage.descriptionFolder = Environment.GetEnvironmentVariable("ESCAPEGAME_UI_PATH") ?? Path.Combine(Path.GetDirectoryName(here)!, "..", "021_EscapeGame", "res", "UI");
+        foreach (var file in Directory.GetFiles(FairyGUI.UIPackage.descriptionFolder, "*.xml"))
+            FairyGUI.UIPackage.AddPackage(file);
+        Console.WriteLine($"EscapeGame host: {bound} of {binders.Count} UI binders ran (the rest name URLs held in native statics), packages: "
+            + string.Join(", ", FairyGUI.UIPackage.GetPackages().Select(p => p.name)));
     }
 
     static void CallBoot(string method, params object[] args) =>

@@ -18,7 +18,6 @@ namespace EscapeGame.UI.Controls
     using UnityEngine;
     using UnityEngine.UI;
     using UnityEngine.Video;
-    using Direction = cfg.TbCfg.Direction;
 
     /// <summary>
     /// 全屏视频面板控制器类，用于处理游戏中全屏视频的播放、显示和交互
