@@ -47,8 +47,10 @@ public class GLoader : GObject
     public Material material { get; set; }
     public string shader { get; set; }
 
-    protected virtual void LoadExternal() { }
-    protected virtual void FreeExternal(NTexture texture) { }
+    public virtual void LoadExternal() { }
+    public virtual void FreeExternal(NTexture texture) { }
+
+    public virtual void HandleSizeChanged() { }
 
     protected void onExternalLoadSuccess(NTexture texture) => this.texture = texture;
     protected void onExternalLoadFailed() { }

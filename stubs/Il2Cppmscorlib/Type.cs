@@ -43,6 +43,9 @@ public class Type : Object
 
     public override string ToString() => FullName;
 
+    /// <summary>The managed type that owns this class, where one does.</summary>
+    internal System.Type ManagedType => Il2CppRuntime.Find(IL2CPP.il2cpp_class_from_type(handle))?.ManagedType;
+
     public Il2CppReferenceArray<Reflection.MethodInfo> GetMethods() => new Il2CppReferenceArray<Reflection.MethodInfo>(0L);
 
     /// <summary>Attributes are native metadata, which the runtime stand-in does not hold: none are found.</summary>

@@ -6,16 +6,10 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using EscapeGame;
 using EscapeGame.Config;
-using EscapeGame.IL2CPP.UI;
-using EscapeGame.Inventory;
 using EscapeGame.Level;
-using EscapeGame.Quest.Config;
-using EscapeGame.Skin;
 using EscapeGame.Utility;
-using Config;
 using GameCreator.Runtime.VisualScripting;
 using Luban;
-using Quest.Config;
 
 namespace EscapeGame
 {
