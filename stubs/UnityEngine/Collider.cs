@@ -15,6 +15,8 @@ public class Collider : Component
 
     public float contactOffset { get; set; } = 0.01f;
 
+    public LayerMask excludeLayers { get; set; }
+
     public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
 
     public virtual Bounds bounds => new(transform.position, Vector3.zero);

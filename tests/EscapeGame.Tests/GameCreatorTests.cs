@@ -239,6 +239,63 @@ public class GameCreatorTests
         Assert.True(point.projectilePointCdAreaControllable.gameObject.activeSelf);
     }
 
+    // A collision push sends the player's body away from the origin, its own velocity dropped first.
+    [Fact]
+    public void CollisionForce_PushesThePlayersBodyAwayFromTheOrigin()
+    {
+        var body = new GameObject("player body");
+        body.transform.position = new Vector3(3f, 0f, 4f);
+        body.AddComponent<Rigidbody>().velocity = new Vector3(0f, -9f, 0f);
+        body.AddComponent<CharacterLifePhysics>();
+        var push = new InstructionPhysicsCollisionForce { m_GameObject = GetGameObjectInstance.Create(body) };
+
+        Assert.True(push.Run(new Args(new GameObject("origin"))).IsCompleted);
+        Assert.True((new Vector3(15f, 0f, 20f) - body.GetComponent<Rigidbody>().velocity).magnitude < 1e-4f);
+        UnityEngine.Object.DestroyImmediate(body);
+        Assert.Null(CharacterLifePhysics.Instance);
+    }
+
+    [Fact]
+    public void ColliderLayerExclude_ExcludesTheMaskOnTheObjectsCollidersOnlyWhenActive()
+    {
+        GameObject WithChildCollider(string name)
+        {
+            var parent = new GameObject(name);
+            new GameObject("child").transform.SetParent(parent.transform);
+            parent.transform.GetChild(0).gameObject.AddComponent<BoxCollider>();
+            return parent;
+        }
+        int Excluded(GameObject parent, bool active)
+        {
+            new InstructionColliderLayerExclude
+            {
+                m_Collider = GetGameObjectInstance.Create(parent), m_OverrideMask = 1 << 9, m_Active = new PropertyGetBool(active)
+            }.Run(new Args(null));
+            return parent.GetComponentInChildren<Collider>().excludeLayers;
+        }
+
+        Assert.Equal(1 << 9, Excluded(WithChildCollider("active"), true));
+        Assert.Equal(0, Excluded(WithChildCollider("inactive"), false));
+    }
+
+    // J61: the blackboard instructions set a character's named flag and flip it; a flag never set flips to true.
+    [Fact]
+    public void BlackBoardBoolInstructions_SetAndRevertTheCharactersFlag()
+    {
+        var character = new GameObject("character");
+        var blackBoard = character.AddComponent<BlackBoardPlayerRewardOrMiniGame>();
+        var args = new Args(null, character);
+        Instruction Revert() => new InstructionBlackBoardRevertBool { m_Character = GetGameObjectTarget.Create(), m_BoolValueName = new PropertyGetString("won") };
+
+        Assert.True(new InstructionList(Revert()).Run(args).IsCompleted);
+        Assert.True(blackBoard.TryGetBlackBoardVariable("won", false, out bool won) && won);
+
+        var setFalse = new InstructionBlackBoardSetBool { m_Character = GetGameObjectTarget.Create(), m_Value = false, m_BoolValueName = new PropertyGetString("won") };
+        Assert.True(new InstructionList(setFalse, Revert(), Revert()).Run(args).IsCompleted);
+        blackBoard.TryGetBlackBoardVariable("won", false, out won);
+        Assert.False(won);
+    }
+
     static void Set(object target, string field, object value) =>
         target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 }

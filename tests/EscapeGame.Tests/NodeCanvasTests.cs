@@ -1,7 +1,9 @@
 using System.Diagnostics;
 using System.Threading.Tasks;
+using EscapeGame.Gameplay.Data;
 using NodeCanvas.Framework;
 using NodeCanvas.Tasks.Actions;
+using NodeCanvas.Tasks.Conditions;
 using ParadoxNotion;
 using UnityEngine;
 using Xunit;
@@ -52,5 +54,35 @@ public class NodeCanvasTests
         var own = new BBParameter<float> { value = 1f, bb = blackboard };
         Assert.Equal(1f, own.value);
         Assert.Single(blackboard.variables);
+    }
+
+    // J62: the instantiate action clones its prefab under the blackboard's GameRoot, or else under its agent.
+    [Fact]
+    public void InstantiateMonoBehaviorGameObject_ParentsTheCloneToGameRootOrTheAgent()
+    {
+        var agent = new GameObject("agent").AddComponent<Blackboard>();
+        var root = new GameObject("root");
+        agent.variables["GameRoot"] = new Variable<GameObject> { name = "GameRoot", value = root };
+        var prefab = new GameObject("prefab");
+
+        Assert.Equal(Status.Success, new InstantiateMonoBehaviorGameObject { mono = prefab, GameRootParent = true }.ExecuteAction(agent, agent));
+        Assert.Equal(Status.Success, new InstantiateMonoBehaviorGameObject { mono = prefab }.ExecuteAction(agent, agent));
+        Assert.Equal(1, root.transform.childCount);
+        Assert.Equal(1, agent.transform.childCount);
+    }
+
+    // J62: the dialogue flag condition compares the value a dialogue stored for the NPC with the one expected.
+    [Fact]
+    public void CheckDialogueSOBoolean_ComparesTheStoredFlagAndReadsUnsetAsFalse()
+    {
+        var dialog = ScriptableObject.CreateInstance<DialogueSO>();
+        NPCGraphDataStorage.Instance.AddOrUpdateProperty(new NPCGraphDataSaverPair("guard", dialog), "met", 1);
+        bool Check(string npc, string key, bool expected) =>
+            new CheckDialogueSOBoolean { dialog = dialog, m_Npc = npc, m_key = key, m_value = expected }.CheckCondition(null, null);
+
+        Assert.True(Check("guard", "met", true));
+        Assert.False(Check("guard", "met", false));
+        Assert.True(Check("guard", "never", false));
+        Assert.False(Check("cook", "met", true));
     }
 }

@@ -35,6 +35,16 @@ namespace NodeCanvas.Framework
             return result;
         }
 
+        protected Component currentAgent => agent;
+
+        /// <summary>
+        /// The blackboard variable of that name as a transform: a component's or game object's own,
+        /// or null when the variable is missing or holds neither.
+        /// </summary>
+        protected Transform GetTransformVar(string name) => blackboard?.variables.TryGetValue(name, out Variable variable) == true
+            ? variable.objectValue switch { Component component => component.transform, GameObject gameObject => gameObject.transform, _ => null }
+            : null;
+
         public virtual void OnExecute() { }
 
         public virtual void OnUpdate() { }

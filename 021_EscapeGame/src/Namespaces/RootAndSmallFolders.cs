@@ -19,6 +19,7 @@ namespace EscapeGame.Framework.Command { }
 namespace EscapeGame.Gameplay.EnemyAI { }
 namespace EscapeGame.OpenWorld.World.Simple { }
 namespace EscapeGame.OpenWorld.World.Space { }
+namespace EscapeGame.RecordGame { }
 namespace Escape_Data.Config { }
 namespace GuideLine { }
 namespace IxvaTor.Ultils { }

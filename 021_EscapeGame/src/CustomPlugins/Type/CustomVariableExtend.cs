@@ -2,7 +2,7 @@ using System;
 using EscapeGame.RecordGame;
 using UnityEngine;
 using UnityEngine.Events;
-using EscapeGame.Type;
+using CustomPlugins.Type;
 
 namespace CustomPlugins.Type
 {
@@ -15,15 +15,15 @@ namespace CustomPlugins.Type
         {
             switch (compareType)
             {
-                case CompareType.小于:
+                case CompareType.Less:
                     return "<";
-                case CompareType.小于等于:
+                case CompareType.LessEqual:
                     return "<=";
-                case CompareType.等于: 
+                case CompareType.Equal: 
                     return "==";
-                case CompareType.大于等于:
+                case CompareType.GreaterEqual:
                     return ">=";
-                case CompareType.大于:
+                case CompareType.Greater:
                     return ">";
             }
 

@@ -6,8 +6,6 @@ namespace GameCreator.Runtime.Common;
 
 public class PropertyGetDecimal : TPropertyGet<PropertyTypeGetDecimal, double>
 {
-    public PropertyGetDecimal(IntPtr pointer) : base(pointer) { }
-
     public PropertyGetDecimal() : base((PropertyTypeGetDecimal)null) { }
 
     public PropertyGetDecimal(PropertyTypeGetDecimal property) : base(property) { }

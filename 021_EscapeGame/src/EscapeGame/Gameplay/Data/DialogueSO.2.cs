@@ -12,4 +12,11 @@ public partial class DialogueSO
     public int Data;
 
     public void Update(int data) => Data = data;
+
+    /// <summary>
+    /// The NPC's value that dialogues set for this asset (NPCGraphDataStorage); non-zero reads true,
+    /// and a value never set reads false.
+    /// </summary>
+    public bool GetBool(string npc, string key) =>
+        NPCGraphDataStorage.Instance.TryGetProperty(new NPCGraphDataSaverPair(npc, this), key, out int value) && value != 0;
 }

@@ -15,6 +15,7 @@ using EscapeGame.PluginWrap;
 using UnityEngine.InputSystem.Users;
 using EscapeGame.Utilities;
 using EscapeGame.UI;
+using static EscapeGame.Utils.Enum;
 
 namespace EscapeGame.UI.Controls
 {

@@ -302,7 +302,7 @@ namespace EscapeGame.UI.Data
         private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Static_Void_GlobalAchieveComponent_0;
     }
 
-    public class GlobalCloundComponent : Il2CppSystem.Object
+    public partial class GlobalCloundComponent : Il2CppSystem.Object
     {
         public unsafe ERealModeOpenTipsState RealModeTipsState
         {

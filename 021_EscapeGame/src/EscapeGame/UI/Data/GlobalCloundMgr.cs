@@ -39,7 +39,7 @@ namespace EscapeGame.UI.Data
 		{
 			// Unlike InitGlobalCloundJsonPath, this leaves globalCloundSetting unchanged.
 			globalCloundPath = Application.persistentDataPath + GlobalCloundSetting.SAVE_PATH_DEFAULT;
-			Debug.Log("存储路径~~~"+ globalCloundPath);
+			UnityEngine.Debug.Log("存储路径~~~"+ globalCloundPath);
 			var _gcloundComp = GetGlobaCloundCompenent();
 			if (_gcloundComp)
 			{

@@ -1,16 +1,14 @@
 using System;
 using UnityEngine;
 using Game.Core;
-using ConfigModule;
 using FMOD.Studio;
-using EscapeGame.Item;
 using Random = UnityEngine.Random;
 using FairyGUI;
 using Il2CppInterop.Runtime;
 
 namespace EscapeGame.UI.Data;
  
-public class SettlementPanelMsg
+public class SettlementPanelMsg : Il2CppSystem.Object
 {
     public Il2CppSystem.Action OnComplete { get; set; }
     public float DelayTime;       

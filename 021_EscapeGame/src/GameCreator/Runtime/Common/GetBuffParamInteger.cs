@@ -14,8 +14,8 @@ namespace GameCreator.Runtime.Common
         public override double Get(Args args)
         {
             // Reads from the acting object (Self), not from any target.
-            var n = args.Self.Get<Player>();
-            return n.GetBuffParamInteger(m_Id, m_Index);
+            var n = args.Self.Get<CharacterPro>();
+            return n.GetBuffInitParam(m_Id, m_Index);
         }
 
         /// <summary>

@@ -42,8 +42,8 @@ namespace GameCreator.Runtime.VisualScripting
             }
             
             
-            // Switches the assigned bullet into its explode state.
-            this.BulletBase.SetBoom();
+            // Ends the assigned bullet: it is flagged for recycling.
+            this.BulletBase.SetRecycle();
 
         }
     }

@@ -41,7 +41,7 @@ namespace NodeCanvas.Tasks.Actions
             }
             catch(Exception e)
             {
-                DebugEx.Error("IListenNotification : " + e.Message + "\n" + e.StackTrace);
+                Log.Error("IListenNotification : " + e.Message + "\n" + e.StackTrace);
             }
             // Ends even after a failure, so the graph carries on regardless.
             base.EndAction();

@@ -1,0 +1,7 @@
+/// <summary>
+/// A component that reports its character's current act.
+/// </summary>
+public interface ITestingSelfAct
+{
+    ETestingCharacterStatus GetAct { get; }
+}
