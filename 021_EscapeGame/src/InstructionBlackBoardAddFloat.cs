@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Arithmancer.Ext;
 using ChartAndGraph;
 using GameCreator.Runtime.Common;
+using GameCreator.Runtime.Characters;
 using GameCreator.Runtime.Stats;
 using GameCreator.Runtime.VisualScripting;
 using Pathfinding;

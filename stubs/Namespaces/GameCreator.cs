@@ -2,6 +2,7 @@
 namespace GameCreator.Runtime.Camera { }
 namespace GameCreator.Runtime.Characters.ThirdPerson { }
 namespace GameCreator.Runtime.Cinematic { }
+namespace GameCreator.Runtime.Common.Audio { }
 namespace GameCreator.Runtime.Cutscenes { }
 namespace GameCreator.Runtime.Dialogue { }
 namespace GameCreator.Runtime.Editor.SceneManagement { }

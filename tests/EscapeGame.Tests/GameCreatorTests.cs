@@ -177,6 +177,21 @@ public class GameCreatorTests
         Assert.True(condition.Check(args));
     }
 
+    // J61: a room condition holds for an open scene only; asking for the first boss's base links the boss to the player.
+    [Fact]
+    public void RoomOpenedCondition_HoldsForAnOpenSceneAndLinksTheBossToThePlayer()
+    {
+        var player = new GameObject("player") { tag = "Player" };
+        var args = new Args(player);
+        string open = UnityEngine.SceneManagement.SceneManager.GetActiveScene().name;
+        Assert.True(new ConditionRoomOpened { _sceneName = new PropertyGetString(open) }.Check(args));
+        Assert.Null(PuzzleManager.boss1Handler.player);
+        Assert.False(new ConditionRoomOpened { _sceneName = new PropertyGetString("PlyOne_Base") }.Check(args));
+        Assert.Equal("Player", PuzzleManager.boss1Handler.player.gameObject.tag);
+        PuzzleManager.boss1Handler.player = null;
+        UnityEngine.Object.DestroyImmediate(player);
+    }
+
     static PointControllable Point(string name, IBuffPointStates state)
     {
         var point = new GameObject(name).AddComponent<PointControllable>();
@@ -294,6 +309,45 @@ public class GameCreatorTests
         Assert.True(new InstructionList(setFalse, Revert(), Revert()).Run(args).IsCompleted);
         blackBoard.TryGetBlackBoardVariable("won", false, out won);
         Assert.False(won);
+    }
+
+    // J61: a bullet instruction spawns the named shared prefab at its location, bound to the firing character; an unknown name spawns nothing.
+    [Fact]
+    public void SummonBullet_SpawnsTheNamedPrefabBoundToItsCharacter()
+    {
+        var prefab = new GameObject("gctest-bullet");
+        var shooter = new GameObject("shooter");
+        shooter.SetActive(false);
+        var character = shooter.AddComponent<CharacterPro>();
+        var spot = new GameObject("spot");
+        spot.transform.position = new Vector3(1f, 2f, 3f);
+        ActorScriptInit[] Bullets() => Array.FindAll(UnityEngine.Object.FindObjectsOfType<ActorScriptInit>(), init => init.Character == character);
+        var summon = new InstructionActorSummonBullet { prefabName = "gctest-missing", m_CharactorPro = character };
+        GlobalAssets.I.assets.Add(prefab);
+        try
+        {
+            summon.Run(new Args(spot));
+            Assert.Empty(Bullets());
+            summon.prefabName = prefab.name;
+            summon.Run(new Args(spot));
+            Assert.Equal(spot.transform.position, Assert.Single(Bullets()).transform.position);
+        }
+        finally { GlobalAssets.I.assets.Remove(prefab); }
+    }
+
+    // J61: the blackboard add instructions add to the character's named numbers, which start from zero.
+    [Fact]
+    public void BlackBoardAddInstructions_AddToTheCharactersNamedNumbers()
+    {
+        var character = new GameObject("character");
+        character.AddComponent<GameCreator.Runtime.Characters.Character>();
+        Instruction AddInt(int value) => new InstructionBlackBoardAddInt { m_Character = GetGameObjectTarget.Create(), m_Value = new PropertyGetInteger(value), m_IntValueName = new PropertyGetString("keys") };
+        var addFloat = new InstructionBlackBoardAddFloat { m_Character = GetGameObjectTarget.Create(), m_Value = GetDecimalDecimal.Create(0.5), m_FloatValueName = new PropertyGetString("time") };
+
+        Assert.True(new InstructionList(AddInt(2), AddInt(3), addFloat, addFloat).Run(new Args(null, character)).IsCompleted);
+        var variables = character.GetComponent<Blackboard>().variables;
+        Assert.Equal(5, ((Variable<int>)variables["keys"]).value);
+        Assert.Equal(1f, ((Variable<float>)variables["time"]).value);
     }
 
     static void Set(object target, string field, object value) =>

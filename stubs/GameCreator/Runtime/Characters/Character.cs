@@ -12,6 +12,8 @@ public class Character : MonoBehaviour
 
     public GameObject _player;
 
+    public NodeCanvas.Framework.Blackboard blackBoard => GetComponent<NodeCanvas.Framework.Blackboard>() ?? gameObject.AddComponent<NodeCanvas.Framework.Blackboard>();
+
     public void SetGravityEnabled(bool enabled)
     {
         if (_player != null && _player.TryGetComponent(out Rigidbody body)) body.useGravity = enabled;
