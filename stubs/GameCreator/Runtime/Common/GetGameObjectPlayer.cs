@@ -1,4 +1,4 @@
-// Stand-in for GameCreator's GetGameObjectPlayer: the scene's object tagged Player.
+// Stand-in for GameCreator's GetGameObjectPlayer: the player, as ShortcutPlayer finds it.
 using System;
 using UnityEngine;
 
@@ -10,7 +10,7 @@ public class GetGameObjectPlayer : PropertyTypeGetGameObject
 
     public GetGameObjectPlayer() { }
 
-    public override GameObject Get(Args args) => GameObject.FindWithTag("Player");
+    public override GameObject Get(Args args) => ShortcutPlayer.Instance;
 
     public override string String => "Player";
 
