@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -20,8 +21,8 @@ namespace EscapeGame.Tests;
 
 public class UITests
 {
-    static string Description([CallerFilePath] string here = "") =>
-        Path.Combine(Path.GetDirectoryName(here)!, "..", "..", "021_EscapeGame", "res", "UI", "Common.xml");
+    static string Description(string package = "Common", [CallerFilePath] string here = "") =>
+        Path.Combine(Path.GetDirectoryName(here)!, "..", "..", "021_EscapeGame", "res", "UI", package + ".xml");
 
     // J55: the binder registers the generated class; the package creates it and its binding finds its children.
     [Fact]
@@ -34,6 +35,43 @@ public class UITests
         Assert.Same(tips.GetChild("tipsTitle"), tips.tipsTitle);
         tips.tipsTitle.text = "Press A";
         Assert.Equal("Press A", tips.GetChild("tipsTitle").text);
+    }
+
+    // J55: a binding registered by its URL is built from its shipped description; its index-bound children are the right ones.
+    [Fact]
+    public void ShippedDescription_BindsItemResourceCompChildrenInOrder()
+    {
+        UIObjectFactory.SetPackageItemExtension(ItemResourceComp.URL, typeof(ItemResourceComp));
+        UIPackage.AddPackage(Description("n961osie"));
+        var badge = Assert.IsType<ItemResourceComp>(UIPackage.CreateObject("n961osie", "ItemResourceComp"));
+        badge.ShowStone(3);
+        Assert.Equal("＋3", badge.GetChild("Text_Num").text);
+        Assert.Equal((false, false, true), (badge.GetChild("Icon_SkilPoint").visible, badge.GetChild("Icon_ChipExpand").visible, badge.GetChild("Icon_Stone").visible));
+        Assert.Same(badge.GetChild("Bg_ChipExpand"), badge.Bg_ChipExpand);
+    }
+
+    // J55: every managed binding that a shipped description holds gets every child, controller and transition it binds.
+    [Fact]
+    public void ShippedDescriptions_GiveEveryManagedBindingAllItsChildren()
+    {
+        static bool Bound(Type t) => typeof(GObject).IsAssignableFrom(t) || t == typeof(Controller) || t == typeof(Transition);
+        var items = Directory.GetFiles(Path.GetDirectoryName(Description())!, "*.xml").Select(UIPackage.AddPackage)
+            .SelectMany(pkg => pkg.GetItems().Select(item => (pkg, item, type: typeof(gamepad_tips).Assembly.GetType("EscapeGame.UIGen." + item.name))))
+            .Where(i => i.type != null && typeof(GComponent).IsAssignableFrom(i.type)).ToList();
+        var proxies = items.Where(i => i.type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Any(f => f.Name.StartsWith("Native"))).ToList();
+        // A proxy's class is registered by its native binder; the test does that part.
+        foreach (var (pkg, item, type) in proxies) UIObjectFactory.SetPackageItemExtension(UIPackage.URL_PREFIX + pkg.name + "/" + item.name, type);
+        var bindings = items.Except(proxies).ToList();
+        foreach (var (pkg, item, type) in bindings)
+        {
+            var made = UIPackage.CreateObject(pkg.name, item.name, type);
+            foreach (var f in type.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(f => Bound(f.FieldType)))
+                Assert.True(f.GetValue(made) != null, $"{item.name}.{f.Name} is not bound");
+            foreach (var p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(p => Bound(p.PropertyType)))
+                Assert.True(p.GetValue(made) != null, $"{item.name}.{p.Name} is not bound");
+        }
+        Assert.Equal(new[] { "CommonChoicePanel", "DialogueBottomAsideItem", "ItemResourceComp", "ListButton_ImportantInfo", "LongPressBtn", "MainWeapon", "MoneyResourceComp", "OneChipItem", "ReseliencePointFixed", "gamepad_tips" },
+            bindings.Select(i => i.item.name).OrderBy(n => n, StringComparer.Ordinal));
     }
 
     [Fact]
