@@ -59,6 +59,7 @@ public static class Program
         CallBoot(nameof(ProcedureBoot.BootGame));
         Console.WriteLine("EscapeGame host: booted, JsonPath " + ProcedureBoot.JsonPath);
         InitAllUIPackage();
+        LoadConfig();
         foreach (var manager in BootSceneManagers)
             new GameObject(manager.Name).AddComponent(manager);
         PlayerLoopStandIn.Run(frames);
@@ -81,6 +82,14 @@ public static class Program
             FairyGUI.UIPackage.AddPackage(file);
         Console.WriteLine($"EscapeGame host: {bound} of {binders.Count} UI binders ran (the rest name URLs held in native statics), packages: "
             + string.Join(", ", FairyGUI.UIPackage.GetPackages().Select(p => p.name)));
+    }
+
+    /// <summary>The native boot loads the config tables; the start points StreamingAssets at the shipped tables and loads them through ConfigMgr.</summary>
+    static void LoadConfig([CallerFilePath] string here = "")
+    {
+        Application.streamingAssetsPath = Environment.GetEnvironmentVariable("ESCAPEGAME_STREAMING_ASSETS") ?? Path.Combine(Path.GetDirectoryName(here)!, "..", "021_EscapeGame", "res");
+        var languages = EscapeGame.UI.Data.ConfigMgr.GetConfig<cfg.TbUI_Setting_Language>();
+        Console.WriteLine($"EscapeGame host: config: {Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config"), "*.bytes").Length} tables loaded, TbUI_Setting_Language {languages.DataList.Count} rows");
     }
 
     static void CallBoot(string method, params object[] args) =>

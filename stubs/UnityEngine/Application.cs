@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Application: the player's paths live under the folder named by ESCAPEGAME_DATA
-// (default: EscapeGame in the system temp folder), created on first use; logs are raised through logMessageReceived.
+// (default: EscapeGame in the system temp folder), created on first use, except streamingAssetsPath where the start points
+// it at the files that ship; logs are raised through logMessageReceived.
 using System;
 using System.Globalization;
 using System.IO;
@@ -30,7 +31,9 @@ public static class Application
 
     public static string dataPath => Folder("Data");
 
-    public static string streamingAssetsPath => Folder("Data", "StreamingAssets");
+    static string streamingAssets;
+
+    public static string streamingAssetsPath { get => streamingAssets ?? Folder("Data", "StreamingAssets"); set => streamingAssets = value; }
 
     public static string temporaryCachePath => Folder("cache");
 

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
 using cfg;
-using EscapeGame.Manager;
+using EscapeGame.UI.Data;
 using Luban;
 using Xunit;
 
@@ -35,22 +35,23 @@ public class ConfigTests
 
     static Tables Load(string file, byte[] bytes) => new Tables(path => new ByteBuf(path == file ? bytes : new byte[4]));
 
-    // J57: the manager loads every registered table from its file and a row is found by id.
+    static string ShippedData([CallerFilePath] string here = "") =>
+        Path.Combine(Path.GetDirectoryName(here)!, "..", "..", "021_EscapeGame", "res");
+
+    // J57: ConfigMgr loads every registered table from the files that ship and finds a row by id.
     [Fact]
-    public void ConfigurationManager_LoadsTablesFromTheirFiles()
+    public void ConfigMgr_AnswersFromTheShippedTableFiles()
     {
-        string folder = Path.Combine(UnityEngine.Application.streamingAssetsPath, "Config");
-        Directory.CreateDirectory(folder);
-        foreach (var table in typeof(Tables).Assembly.GetTypes().Where(t => t.Namespace == "cfg" && t.IsClass && typeof(ITable).IsAssignableFrom(t)))
-            File.WriteAllBytes(Path.Combine(folder, table.Name.ToLowerInvariant() + ".bytes"), new byte[4]);
-        File.WriteAllBytes(Path.Combine(folder, "tbitem.bytes"), Bytes(w => { w.Write(2); ItemRow(w, 1, "Key", 1); ItemRow(w, 7, "Chip", 4); }));
+        UnityEngine.Application.streamingAssetsPath = ShippedData();
         try
         {
-            Assert.Equal("Chip", new ConfigurationManager()._tables.GetTable<TbItem>().Get(7).Name);
+            var languages = ConfigMgr.GetConfig<TbUI_Setting_Language>();
+            Assert.Equal(8, languages.DataList.Count);
+            Assert.Equal("Language_en", languages.GetDataById((int)cfg.TbCfg.DropDownBarType.English).Code);
         }
         finally
         {
-            Directory.Delete(folder, true);
+            UnityEngine.Application.streamingAssetsPath = null;
         }
     }
 
