@@ -6,11 +6,11 @@ using UnityEngine;
 public class TimeManager : ManagerBase<TimeManager>
 {
     
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
     }
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
         updateTimeScale();
@@ -19,6 +19,7 @@ public class TimeManager : ManagerBase<TimeManager>
     public float lastScale = 0f;
     public float lastTimeScale = 1f;
     public float GlobalTimeScale = 1f;
+    public float gameTimeScale = 0f;
     
     /// <summary>
     /// Zero gameTimeScale means no override, and zero lastScale means no speed is saved yet. For

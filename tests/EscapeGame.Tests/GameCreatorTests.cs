@@ -350,6 +350,55 @@ public class GameCreatorTests
         Assert.Equal(1f, ((Variable<float>)variables["time"]).value);
     }
 
+    // J61: the AP condition compares the player's AP, its fraction dropped, with the value by the chosen comparison.
+    [Fact]
+    public void CheckAPNumber_ComparesThePlayersWholeAP()
+    {
+        foreach (var other in GameObject.FindGameObjectsWithTag("Player")) other.tag = "Untagged";
+        var player = new GameObject("player") { tag = "Player" };
+        var character = player.AddComponent<CharacterPro>();
+        character.CharacterStatsData = player.AddComponent<global::Game.StatListComponent>();
+        character.CharacterStatsData.Stats["AP"] = new global::Game.StatListComponent.Stat { value = 2.9, max = 5 };
+        bool Check(CustomPlugins.Type.CompareType math, int value) =>
+            new CheckAPNumberWithCompare { Math = math, Value = new PropertyGetInteger(value) }.Check(new Args(player));
+
+        Assert.True(Check(CustomPlugins.Type.CompareType.LessEqual, 2));
+        Assert.True(Check(CustomPlugins.Type.CompareType.Equal, 2));
+        Assert.False(Check(CustomPlugins.Type.CompareType.GreaterEqual, 3));
+        UnityEngine.Object.DestroyImmediate(player);
+    }
+
+    // J61: the dialogue-tree check passes only the controller that started the last dialogue and runs now; else it warns and stops.
+    [Fact]
+    public void IsDialogueNodeCanvasrControllable_PassesOnlyTheRunningLastController()
+    {
+        var logs = new System.Collections.Generic.List<string>();
+        Application.LogCallback listen = (text, stack, type) => logs.Add(type + " " + text);
+        var instruction = new InstructionIsDialogueNodeCanvasrControllable();
+        Set(instruction, "对话树资源", GetGameObjectTarget.Create());
+        Set(instruction, "等待播放结束", new PropertyGetBool(true));
+        var args = new Args(null, new GameObject("tree"));
+        var last = new GameObject("last").AddComponent<NodeCanvas.DialogueTrees.DialogueTreeController>();
+        last.IsDialogueNodeCanvasr = true;
+        Application.logMessageReceived += listen;
+        try
+        {
+            NodeCanvas.DialogueTrees.DialogueTreeController.LastOne = null;
+            Assert.True(new InstructionList(instruction).Run(args).IsCompleted);
+            NodeCanvas.DialogueTrees.DialogueTreeController.LastOne = last;
+            NodeCanvas.DialogueTrees.DialogueTreeController.Current = new GameObject("other").AddComponent<NodeCanvas.DialogueTrees.DialogueTreeController>();
+            Assert.True(new InstructionList(instruction).Run(args).IsCompleted);
+            NodeCanvas.DialogueTrees.DialogueTreeController.Current = last;
+            Assert.True(new InstructionList(instruction).Run(args).IsCompleted);
+        }
+        finally
+        {
+            Application.logMessageReceived -= listen;
+            NodeCanvas.DialogueTrees.DialogueTreeController.LastOne = NodeCanvas.DialogueTrees.DialogueTreeController.Current = null;
+        }
+        Assert.Equal(new[] { "Warning 没有触发过对话，不能判断是否是对话树控制的", "Warning 不是当前正在控制的对话树 ,丢弃该指令", "Log 验证成功是正在控制的对话树" }, logs);
+    }
+
     static void Set(object target, string field, object value) =>
         target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 }

@@ -85,4 +85,21 @@ public class NodeCanvasTests
         Assert.True(Check("guard", "never", false));
         Assert.False(Check("cook", "met", true));
     }
+
+    // J62: the dialogue number condition compares the number a dialogue stored for the NPC as its switch says; an unset one fails.
+    [Fact]
+    public void CheckDialogueSONumber_ComparesTheStoredNumberAndFailsWhenUnset()
+    {
+        var dialog = ScriptableObject.CreateInstance<DialogueSO>();
+        NPCGraphDataStorage.Instance.AddOrUpdateProperty(new NPCGraphDataSaverPair("guard", dialog), "visits", 4);
+        bool Check(string key, CustomPlugins.Type.CompareType math, int value) =>
+            new CheckDialogueSONumber { dialog = dialog, m_Npc = "guard", m_key = key, m_Math = math, m_value = value }.CheckCondition(null, null);
+
+        Assert.True(Check("visits", CustomPlugins.Type.CompareType.Greater, 3));
+        Assert.False(Check("visits", CustomPlugins.Type.CompareType.Less, 4));
+        Assert.True(Check("visits", CustomPlugins.Type.CompareType.LessEqual, 4));
+        Assert.True(Check("visits", CustomPlugins.Type.CompareType.NotEqual, 3));
+        Assert.False(Check("visits", CustomPlugins.Type.CompareType.NotEqual, 4));
+        Assert.False(Check("never", CustomPlugins.Type.CompareType.NotEqual, 4));
+    }
 }

@@ -19,7 +19,8 @@ namespace CustomPlugins.Type
         GreaterEqual = 1,
         Greater = 2,
         LessEqual = 3,
-        Less = 4
+        Less = 4,
+        NotEqual = 5
     }
 
     /// <summary>

@@ -14,4 +14,6 @@ public class PropertySetBool : Il2CppSystem.Object
     public bool Value { get; private set; }
 
     public void Set(bool value, Args args) => Value = value;
+
+    public bool Get(Args args) => Value;
 }

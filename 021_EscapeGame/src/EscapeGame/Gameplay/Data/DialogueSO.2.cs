@@ -19,4 +19,10 @@ public partial class DialogueSO
     /// </summary>
     public bool GetBool(string npc, string key) =>
         NPCGraphDataStorage.Instance.TryGetProperty(new NPCGraphDataSaverPair(npc, this), key, out int value) && value != 0;
+
+    /// <summary>
+    /// The NPC's value for key, boxed; null when never set.
+    /// </summary>
+    public (string key, object value) GetVariableInfo(string npc, string key) =>
+        (key, NPCGraphDataStorage.Instance.TryGetProperty(new NPCGraphDataSaverPair(npc, this), key, out int value) ? (object)value : null);
 }

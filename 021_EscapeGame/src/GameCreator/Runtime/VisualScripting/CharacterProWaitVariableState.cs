@@ -48,7 +48,7 @@ namespace GameCreator.Runtime.VisualScripting
         /// </summary>
         public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
-            var tree = args.Self as BehaviourTreeOwner;
+            var tree = args.Self.GetComponent<BehaviourTreeOwner>();
             Component component = tree.GetComponent<BehaviourTreeRunner>();
             var node = component as BehaviourTreeRunner;
             var gameObject = node._graph.agent as GameObject;

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using GameCreator.Runtime.Common;
+using NodeCanvas.DialogueTrees;
 using UnityEngine;
 
 namespace GameCreator.Runtime.VisualScripting;
@@ -21,7 +22,7 @@ public class InstructionIsDialogueNodeCanvasrControllable : Instruction
 	private PropertyGetGameObject 对话树资源 = new PropertyGetGameObject();
 
 	[SerializeField]
-	private PropertyGetBool 播放后是否删除触发器 = new PropertyGetBool();
+	private PropertySetBool 播放后是否删除触发器 = new PropertySetBool();
 
 	[SerializeField]
 	private PropertyGetGameObject 触发器对象 = new PropertyGetGameObject();

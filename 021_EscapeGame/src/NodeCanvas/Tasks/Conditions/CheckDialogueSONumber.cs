@@ -35,7 +35,7 @@ namespace NodeCanvas.Tasks.Conditions
 
         /// <summary>
         /// Text shown on the node in the graph editor, for example "DialogueSO Number : Guard
-        /// visits Larger 3".
+        /// visits Greater 3".
         /// </summary>
         public override string info => "DialogueSO Number :" + $" {m_Npc} {m_key} {m_Math} {m_value}";
         public override bool OnCheck()
@@ -45,14 +45,14 @@ namespace NodeCanvas.Tasks.Conditions
             // (float, long, string), makes the condition false rather than converting it.
             if (varinfo.value is int number)
             {
-                // The stored number is on the left, so Larger with m_value 3 passes when the
+                // The stored number is on the left, so Greater with m_value 3 passes when the
                 // variable holds 4. A CompareType not listed here yields false.
                 var result = m_Math switch
                 {
-                    CompareType.Larger => number > m_value,
-                    CompareType.LargerOrEqual => number >= m_value,
-                    CompareType.Smaller => number < m_value,
-                    CompareType.SmallerOrEqual => number <= m_value,
+                    CompareType.Greater => number > m_value,
+                    CompareType.GreaterEqual => number >= m_value,
+                    CompareType.Less => number < m_value,
+                    CompareType.LessEqual => number <= m_value,
                     CompareType.Equal => number == m_value,
                     CompareType.NotEqual => number != m_value,
                     _ => false,
