@@ -191,13 +191,18 @@ internal static unsafe class Il2CppRuntime
         return new string(chars);
     }
 
-    /// <summary>A field's size, read off the proxy's own property (or field) of the same name.</summary>
+    /// <summary>A field's size, read off the proxy's own property (or field) of the same name, or of the name
+    /// its NativeFieldInfoPtr_ static gives it (native "<>9" read through Instance).</summary>
     static int SizeOfField(FieldInfo field)
     {
         if (field.Size >= 0) return field.Size;
         Type type = null;
         const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
         string id = Identifier(field.Name);
+        for (var t = field.Owner.ManagedType; t != null && !t.ContainsGenericParameters; t = t.BaseType)
+            foreach (var f in t.GetFields(all))
+                if (f.IsStatic && f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeFieldInfoPtr_") && (IntPtr)f.GetValue(null) == field.Handle)
+                    id = f.Name.Substring("NativeFieldInfoPtr_".Length);
         for (var t = field.Owner.ManagedType; t != null && type == null; t = t.BaseType)
         {
             foreach (var p in t.GetProperties(all))

@@ -80,6 +80,25 @@ public class GraphProcessorTests
         Object.DestroyImmediate(graph);
     }
 
+    // Issue 18: a parameter node's custom output port hands the exposed value to the node linked to it.
+    [Fact]
+    public void ParameterNode_PassesItsValueAlongItsCustomPort()
+    {
+        var graph = ScriptableObject.CreateInstance<BaseGraph>();
+        var code = new StringParameter();
+        code.Initialize("door code", "4-1-7");
+        graph.exposedParameters.Add(code);
+        var node = graph.AddNode(new ParameterNode { parameterGUID = code.guid });
+        var print = graph.AddNode(new PrintNode());
+        graph.Connect(print.inputPorts.First(p => p.fieldName == nameof(PrintNode.obj)), node.outputPorts.First(p => p.fieldName == nameof(ParameterNode.output)));
+
+        foreach (var n in graph.nodes) n.OnProcess();
+
+        Assert.Equal("4-1-7", (string)(Il2CppSystem.Object)print.obj);
+        Assert.Single(node.inputPorts);
+        Object.DestroyImmediate(graph);
+    }
+
     [Fact]
     public void ExposedParameter_MigratesAndComparesByGuid()
     {
@@ -108,6 +127,21 @@ public class GraphProcessorTests
         processor.Run();
         Assert.Same(graph, processor.graph);
         Object.DestroyImmediate(graph);
+    }
+
+    // Issue 18: a static whose accessor has another name than its native field ("<>9" read through Instance) keeps the object set.
+    [Fact]
+    public void ProcessorLambdaCaches_KeepWhatIsSet()
+    {
+        var process = new ProcessGraphProcessor.LambdaCache();
+        var job = new JobGraphProcessor.LambdaCache();
+        Il2CppSystem.Func<BaseNode, int> order = (System.Func<BaseNode, int>)(n => 1);
+        ProcessGraphProcessor.LambdaCache.Instance = process;
+        JobGraphProcessor.LambdaCache.Instance = job;
+        JobGraphProcessor.LambdaCache.ComputeOrderSelector = order;
+        Assert.Same(process, ProcessGraphProcessor.LambdaCache.Instance);
+        Assert.Same(job, JobGraphProcessor.LambdaCache.Instance);
+        Assert.Same(order, JobGraphProcessor.LambdaCache.ComputeOrderSelector);
     }
 
     // J41: the runtime graph component keeps its graph.

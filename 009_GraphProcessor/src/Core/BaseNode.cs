@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -24,19 +25,23 @@ namespace GraphProcessor
 		public virtual bool isRenamable => false;
 
 		/// <summary>
-		/// Joins the node to its graph: one port per [Input]/[Output] field, then Enable.
+		/// Joins the node to its graph: one port per [Input]/[Output] field and per field a
+		/// [CustomPortInput]/[CustomPortOutput] method names (that method moves the port's data), then Enable.
 		/// </summary>
 		public void Initialize(BaseGraph graph)
 		{
 			this.graph = graph;
 			inputPorts = new NodeInputPortContainer(this);
 			outputPorts = new NodeOutputPortContainer(this);
+			var methods = GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 			foreach (var field in GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 			{
-				if (field.IsDefined(typeof(InputAttribute), true))
-					inputPorts.Add(new NodePort(this, field));
-				else if (field.IsDefined(typeof(OutputAttribute), true))
-					outputPorts.Add(new NodePort(this, field));
+				var customInput = methods.FirstOrDefault(m => m.GetCustomAttributes<CustomPortInputAttribute>(true).Any(a => a.fieldName == field.Name));
+				var customOutput = methods.FirstOrDefault(m => m.GetCustomAttributes<CustomPortOutputAttribute>(true).Any(a => a.fieldName == field.Name));
+				if (field.IsDefined(typeof(InputAttribute), true) || customInput != null)
+					inputPorts.Add(new NodePort(this, field) { customPortMethod = customInput });
+				else if (field.IsDefined(typeof(OutputAttribute), true) || customOutput != null)
+					outputPorts.Add(new NodePort(this, field) { customPortMethod = customOutput });
 			}
 			Enable();
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -11,6 +12,11 @@ namespace GraphProcessor
 		public BaseNode owner;
 
 		public FieldInfo fieldInfo;
+
+		/// <summary>
+		/// The owner's custom-port method for this field, if any: it moves the data over the edges in place of the field.
+		/// </summary>
+		public MethodInfo customPortMethod;
 
 		readonly List<SerializableEdge> edges = new List<SerializableEdge>();
 
@@ -38,6 +44,8 @@ namespace GraphProcessor
 		/// </summary>
 		public void PushData()
 		{
+			if (RunCustomPortMethod())
+				return;
 			var value = fieldInfo.GetValue(owner);
 			foreach (var edge in edges)
 				edge.passThroughBuffer = value;
@@ -48,13 +56,22 @@ namespace GraphProcessor
 		/// </summary>
 		public void PullDatas()
 		{
-			if (edges.Count == 0)
+			if (RunCustomPortMethod() || edges.Count == 0)
 				return;
 			var value = edges[edges.Count - 1].passThroughBuffer;
 			if (value == null || fieldInfo.FieldType.IsInstanceOfType(value))
 				fieldInfo.SetValue(owner, value);
 			else
 				fieldInfo.SetValue(owner, Convert.ChangeType(value, fieldInfo.FieldType));
+		}
+
+		bool RunCustomPortMethod()
+		{
+			if (customPortMethod == null)
+				return false;
+			if (customPortMethod.Invoke(owner, new object[] { edges }) is IEnumerable datas)
+				foreach (var _ in datas) { }
+			return true;
 		}
 	}
 }
