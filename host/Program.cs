@@ -58,6 +58,8 @@ public static class Program
         CallBoot("InitJsonPath", jsonPath);
         CallBoot(nameof(ProcedureBoot.BootGame));
         Console.WriteLine("EscapeGame host: booted, JsonPath " + ProcedureBoot.JsonPath);
+        CallBoot("InitGlobalClound");
+        Console.WriteLine("EscapeGame host: cloud file registered, " + Game.Core.ModGame.PlaySystemToolMgr.GetComponent<EscapeGame.UI.Data.GlobalCloundComponent>().globalCloundPath);
         InitAllUIPackage();
         foreach (var manager in BootSceneManagers)
             new GameObject(manager.Name).AddComponent(manager);

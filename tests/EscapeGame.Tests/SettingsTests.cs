@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using EscapeGame.Core.Manager;
 using EscapeGame.UI.Data;
 using Newtonsoft.Json;
 using Xunit;
@@ -31,6 +33,43 @@ public class SettingsTests
             var second = Settings(path);
             second.SaveToJson();
             Assert.True(second.GetPlatformJumpTipsOpenState());
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
+    // Issue 18.3: key bindings (an Il2CppSystem dictionary) saved with the boot's JSON settings come back, and so does
+    // every other setting; the file holds no native pointer. Volumes come back rounded down, as Excute applies them.
+    [Fact]
+    public void SavedKeyBindingsLanguageAndVolumes_AreReadBackByANewManager()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "setting-" + Guid.NewGuid().ToString("N") + ".json");
+        var json = (JsonSerializerSettings)typeof(ProcedureBoot).GetMethod("NewJsonSerializerSettings", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+        try
+        {
+            var first = new SettingMgr();
+            first.InitSettingJsonPath(path, json);
+            first.SaveToJson();
+            var saved = first.GetGlobalSettingCompenent();
+            saved.musicVolume = 7.6f;
+            saved.sfxVolume = 3.2f;
+            saved.language = "fr";
+            saved.KeyboardRebinding = new Il2CppSystem.Collections.Generic.Dictionary<int, string>();
+            saved.KeyboardRebinding.Add(3, "<Keyboard>/q");
+            saved.KeyboardRebinding.Add(5, "<Keyboard>/e");
+            first.SaveToJson();
+            Assert.DoesNotContain("Pointer", File.ReadAllText(path));
+
+            var second = new SettingMgr();
+            second.InitSettingJsonPath(path, json);
+            second.SaveToJson();
+            var loaded = second.GetGlobalSettingCompenent();
+            Assert.Equal("fr", loaded.language);
+            Assert.Equal((7f, 3f), (loaded.musicVolume, loaded.sfxVolume));
+            Assert.Equal("<Keyboard>/q", loaded.KeyboardRebinding[3]);
+            Assert.Equal("<Keyboard>/e", loaded.KeyboardRebinding[5]);
         }
         finally
         {

@@ -131,6 +131,25 @@ public class StartTests
         Directory.Delete(folder, true);
     }
 
+    // Issue 19.1: the boot registers the global cloud file's component and reads the file; its user id comes from the
+    // platform, and a manager then sets and reads back the user id, tips state and storage version on that component.
+    [Fact]
+    public void TheBootRegistersTheGlobalCloudFileWhoseValuesAreSetAndReadBack()
+    {
+        var platform = Game.Core.FreedomYh.Saver.PlatformLogic.Instance;
+        (platform.Id, platform.SaveVersion) = ("player-7", 2);
+        CallBoot("InitGlobalClound");
+        var cloud = new EscapeGame.UI.Data.GlobalCloundMgr();
+
+        Assert.True(File.Exists(Game.Core.ModGame.PlaySystemToolMgr.GetComponent<EscapeGame.UI.Data.GlobalCloundComponent>().globalCloundPath));
+        Assert.Equal("player-7", cloud.GetJsonUserID());
+        cloud.SetJsonUserID("player-8");
+        cloud.SetRealModeOpenTipsState(EscapeGame.UI.Data.ERealModeOpenTipsState.Appeared);
+        cloud.SetStorageVesion(3);
+        Assert.Equal(("player-8", EscapeGame.UI.Data.ERealModeOpenTipsState.Appeared, 3), (cloud.GetJsonUserID(), cloud.GetRealModeOpenTipsState(), cloud.GetStorageVesion()));
+        (platform.Id, platform.SaveVersion) = (null, 0);
+    }
+
     [Fact]
     public void ASecondManagerOfAKindTakesOverAndTheFirstIsDestroyed()
     {

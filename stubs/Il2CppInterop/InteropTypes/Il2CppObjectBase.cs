@@ -6,6 +6,8 @@ namespace Il2CppInterop.Runtime.InteropTypes;
 
 public class Il2CppObjectBase
 {
+    /// <summary>The object block's address: the process's own, so it is never saved with the object's fields.</summary>
+    [Newtonsoft.Json.JsonIgnore]
     public IntPtr Pointer { get; private set; }
 
     public Il2CppObjectBase(IntPtr pointer)

@@ -51,9 +51,7 @@ namespace EscapeGame.UI.Data
         /// </summary>
 		public string GetJsonUserID()
 		{
-			// The getters and setters read m_GlobalCloundComponent, which nothing here assigns,
-			// unlike the init methods and DeleteJson, which look the component up each call.
-			return m_GlobalCloundComponent.globalCloundData.userID;
+			return GetGlobaCloundCompenent().globalCloundData.userID;
 		}
 		
 		/// <summary>
@@ -61,7 +59,7 @@ namespace EscapeGame.UI.Data
 		/// </summary>
 		public void SetJsonUserID(string _userID)
 		{
-			m_GlobalCloundComponent.globalCloundData.userID = _userID;
+			GetGlobaCloundCompenent().globalCloundData.userID = _userID;
 		}
 		
 		/// <summary>
@@ -69,7 +67,7 @@ namespace EscapeGame.UI.Data
 		/// </summary>
 		public ERealModeOpenTipsState GetRealModeOpenTipsState()
 		{
-			return m_GlobalCloundComponent.globalCloundData.realModeOpenTipsState;
+			return GetGlobaCloundCompenent().globalCloundData.realModeOpenTipsState;
 		}
 		
 		/// <summary>
@@ -77,7 +75,7 @@ namespace EscapeGame.UI.Data
 		/// </summary>
 		public void SetRealModeOpenTipsState(ERealModeOpenTipsState _realModeOpenTipsState)
 		{
-			m_GlobalCloundComponent.globalCloundData.realModeOpenTipsState = _realModeOpenTipsState;
+			GetGlobaCloundCompenent().globalCloundData.realModeOpenTipsState = _realModeOpenTipsState;
 		}
 
 		/// <summary>
@@ -85,7 +83,7 @@ namespace EscapeGame.UI.Data
 		/// </summary>
 		public int GetStorageVesion()
 		{
-			return m_GlobalCloundComponent.globalCloundData.m_StorageVesion;
+			return GetGlobaCloundCompenent().globalCloundData.m_StorageVesion;
 		}
 		
 		/// <summary>
@@ -93,7 +91,7 @@ namespace EscapeGame.UI.Data
 		/// </summary>
 		public void SetStorageVesion(int _vesion)
 		{
-			m_GlobalCloundComponent.globalCloundData.m_StorageVesion = _vesion;
+			GetGlobaCloundCompenent().globalCloundData.m_StorageVesion = _vesion;
 		}
 
 		/// <summary>
