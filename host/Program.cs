@@ -82,7 +82,7 @@ public static class Program
         FairyGUI.UIPackage.descriptionFolder = Environment.GetEnvironmentVariable("ESCAPEGAME_UI_PATH") ?? Path.Combine(Path.GetDirectoryName(here)!, "..", "021_EscapeGame", "res", "UI");
         foreach (var file in Directory.GetFiles(FairyGUI.UIPackage.descriptionFolder, "*.xml"))
             FairyGUI.UIPackage.AddPackage(file);
-        Console.WriteLine($"EscapeGame host: {bound} of {binders.Count} UI binders ran (the rest name URLs held in native statics), packages: "
+        Console.WriteLine($"EscapeGame host: {bound} of {binders.Count} UI binders ran (the rest pass URLs that are null here: held in native statics, or never set), packages: "
             + string.Join(", ", FairyGUI.UIPackage.GetPackages().Select(p => p.name)));
     }
 
