@@ -1,10 +1,12 @@
-// Stand-in for UniTask's UniTask: an awaitable on a System.Threading.Tasks.Task; frames are task yields.
+// Stand-in for UniTask's UniTask: an awaitable on a System.Threading.Tasks.Task; its waits finish on the engine stand-in's player
+// loop, and what awaits one goes on where it finishes, as UniTask takes no synchronization context.
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
+using UnityEngine;
 
 namespace Cysharp.Threading.Tasks;
 
@@ -26,40 +28,39 @@ public readonly struct UniTask
 
     public void Forget() => AsTask().ContinueWith(t => Console.Error.WriteLine(t.Exception), TaskContinuationOptions.OnlyOnFaulted);
 
-    public static UniTask NextFrame() => new UniTask(Frame());
+    public static UniTask NextFrame()
+    {
+        int frame = Time.frameCount;
+        return OnLoop(PlayerLoopTiming.Update, () => Time.frameCount != frame);
+    }
 
-    public static UniTask Yield() => new UniTask(Frame());
+    public static UniTask Yield() => Yield(PlayerLoopTiming.Update);
 
-    public static UniTask Yield(PlayerLoopTiming timing) => new UniTask(Frame());
+    public static UniTask Yield(PlayerLoopTiming timing) => OnLoop(timing, () => true);
 
-    public static UniTask Delay(int millisecondsDelay) => new UniTask(Task.Delay(millisecondsDelay));
+    public static UniTask Delay(int millisecondsDelay) => Delay(TimeSpan.FromMilliseconds(millisecondsDelay));
 
-    public static UniTask Delay(TimeSpan delayTimeSpan) => new UniTask(Task.Delay(delayTimeSpan));
+    public static UniTask Delay(TimeSpan delayTimeSpan) => WaitForSeconds((float)delayTimeSpan.TotalSeconds);
 
     public static UniTask WaitForSeconds(float duration, bool ignoreTimeScale = false, PlayerLoopTiming delayTiming = PlayerLoopTiming.Update,
-        CancellationToken cancellationToken = default, bool cancelImmediately = false) =>
-        new UniTask(Task.Delay(TimeSpan.FromSeconds(duration), cancellationToken));
+        CancellationToken cancellationToken = default, bool cancelImmediately = false)
+    {
+        float end = (ignoreTimeScale ? Time.unscaledTime : Time.time) + duration;
+        return OnLoop(delayTiming, () => (ignoreTimeScale ? Time.unscaledTime : Time.time) >= end, cancellationToken);
+    }
 
     public static UniTask WaitUntil(Func<bool> predicate, PlayerLoopTiming timing = PlayerLoopTiming.Update, CancellationToken cancellationToken = default) =>
-        new UniTask(Poll(predicate, true, cancellationToken));
+        OnLoop(timing, predicate, cancellationToken);
 
     public static UniTask WaitWhile(Func<bool> predicate, PlayerLoopTiming timing = PlayerLoopTiming.Update, CancellationToken cancellationToken = default) =>
-        new UniTask(Poll(predicate, false, cancellationToken));
+        OnLoop(timing, () => !predicate(), cancellationToken);
 
     public static UniTask WhenAll(params UniTask[] tasks) => new UniTask(Task.WhenAll(tasks.Select(t => t.AsTask())));
 
     public static void Void(Func<UniTaskVoid> asyncAction) => asyncAction();
 
-    static async Task Frame() => await Task.Yield();
-
-    static async Task Poll(Func<bool> predicate, bool until, CancellationToken cancellationToken)
-    {
-        while (predicate() != until)
-        {
-            cancellationToken.ThrowIfCancellationRequested();
-            await Task.Delay(1, cancellationToken);
-        }
-    }
+    static UniTask OnLoop(PlayerLoopTiming timing, Func<bool> ready, CancellationToken cancellationToken = default) =>
+        new UniTask(PlayerLoopStandIn.WaitFor((int)timing, ready, cancellationToken));
 
     public readonly struct Awaiter : ICriticalNotifyCompletion
     {
@@ -73,8 +74,8 @@ public readonly struct UniTask
 
         public void GetResult() => task?.GetAwaiter().GetResult();
 
-        public void OnCompleted(Action continuation) => task.GetAwaiter().OnCompleted(continuation);
+        public void OnCompleted(Action continuation) => task.ConfigureAwait(false).GetAwaiter().OnCompleted(continuation);
 
-        public void UnsafeOnCompleted(Action continuation) => task.GetAwaiter().UnsafeOnCompleted(continuation);
+        public void UnsafeOnCompleted(Action continuation) => task.ConfigureAwait(false).GetAwaiter().UnsafeOnCompleted(continuation);
     }
 }

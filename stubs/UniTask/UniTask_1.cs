@@ -36,8 +36,8 @@ public readonly struct UniTask<T>
 
         public T GetResult() => task.GetAwaiter().GetResult();
 
-        public void OnCompleted(Action continuation) => task.GetAwaiter().OnCompleted(continuation);
+        public void OnCompleted(Action continuation) => task.ConfigureAwait(false).GetAwaiter().OnCompleted(continuation);
 
-        public void UnsafeOnCompleted(Action continuation) => task.GetAwaiter().UnsafeOnCompleted(continuation);
+        public void UnsafeOnCompleted(Action continuation) => task.ConfigureAwait(false).GetAwaiter().UnsafeOnCompleted(continuation);
     }
 }

@@ -1,9 +1,12 @@
 // Stand-in for the Unity player's loop, called by the host: sends the scripts' messages by name (Awake, OnEnable, Start,
-// FixedUpdate, Update, LateUpdate, OnDisable, OnDestroy) as the engine does, steps coroutines and advances Time.
+// FixedUpdate, Update, LateUpdate, OnDisable, OnDestroy) as the engine does, steps coroutines and advances Time, and resumes the
+// awaits of UniTask and GameCreator in their phase of the frame.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace UnityEngine;
 
@@ -13,6 +16,7 @@ public static class PlayerLoopStandIn
     static readonly List<Coroutine> Running = new();
     static readonly List<(Object target, float at)> PendingDestroys = new();
     static readonly Dictionary<(Type, string), MethodInfo> Methods = new();
+    static readonly List<(int phase, Func<bool> step)> Waits = new();
 
     /// <summary>Engine components that play on the player loop (directors, video players) step here, after the scripts' Update.</summary>
     internal static event Action EngineUpdate;
@@ -27,6 +31,8 @@ public static class PlayerLoopStandIn
         Time.unscaledTime += deltaTime;
         Time.realtimeSinceStartup += deltaTime;
         Time.frameCount++;
+        Resume(14, 15);
+        Resume(0, 3);
         foreach (var behaviour in Behaviours.ToArray())
             if (!behaviour.started && behaviour.isActiveAndEnabled) StartBehaviour(behaviour);
         while (Time.fixedTime + Time.fixedDeltaTime <= Time.time && Time.fixedDeltaTime > 0f)
@@ -35,16 +41,22 @@ public static class PlayerLoopStandIn
             Time.inFixed = true;
             try
             {
+                Resume(4, 4);
                 SendToStarted("FixedUpdate");
                 StepCoroutines(c => c.Waiting is WaitForFixedUpdate);
+                Resume(5, 5);
             }
             finally { Time.inFixed = false; }
         }
+        Resume(6, 8);
         SendToStarted("Update");
         EngineUpdate?.Invoke();
         StepCoroutines(Ready);
+        Resume(9, 10);
         SendToStarted("LateUpdate");
+        Resume(11, 12);
         StepCoroutines(c => c.Waiting is WaitForEndOfFrame);
+        Resume(13, 13);
         DestroyDue();
         if (Application.QuitRequested) Quit();
     }
@@ -66,6 +78,38 @@ public static class PlayerLoopStandIn
     public static void Run(int frames, float deltaTime = 1f / 60f)
     {
         for (int i = 0; i < frames; i++) Step(deltaTime);
+    }
+
+    /// <summary>A task that finishes on the loop's thread in the given phase of the first frame where ready holds, checked once a frame
+    /// from that phase's next run on. Phases go by UniTask's PlayerLoopTiming: 0 Initialization, 2 EarlyUpdate, 4 FixedUpdate (each
+    /// fixed step), 6 PreUpdate, 8 Update, 10 PreLateUpdate, 12 PostLateUpdate, 14 TimeUpdate (the frame's start); one more is that
+    /// phase's end. A throw of ready faults the task, a cancellation cancels it.</summary>
+    public static Task WaitFor(int phase, Func<bool> ready, CancellationToken cancellationToken = default)
+    {
+        var done = new TaskCompletionSource();
+        bool Check()
+        {
+            try { return cancellationToken.IsCancellationRequested ? done.TrySetCanceled(cancellationToken) : ready() && done.TrySetResult(); }
+            catch (Exception e) { return done.TrySetException(e); }
+        }
+        lock (Waits) Waits.Add((phase, Check));
+        return done.Task;
+    }
+
+    /// <summary>Checks the waits of these phases; what awaited them goes on here, on the loop's thread, whatever context the caller set.</summary>
+    static void Resume(int first, int last)
+    {
+        (int phase, Func<bool> step)[] due;
+        lock (Waits) due = Waits.FindAll(w => w.phase >= first && w.phase <= last).ToArray();
+        if (due.Length == 0) return;
+        var context = SynchronizationContext.Current;
+        SynchronizationContext.SetSynchronizationContext(null);
+        try
+        {
+            foreach (var wait in due)
+                if (wait.step()) lock (Waits) Waits.Remove(wait);
+        }
+        finally { SynchronizationContext.SetSynchronizationContext(context); }
     }
 
     static void StartBehaviour(MonoBehaviour behaviour)

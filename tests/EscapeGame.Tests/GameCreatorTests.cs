@@ -352,4 +352,43 @@ public class GameCreatorTests
 
     static void Set(object target, string field, object value) =>
         target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+
+    // Issue 18: game code awaiting UniTask.Delay goes on inside the player loop once that much game time has passed.
+    [Fact]
+    public void Teleport_GivesGravityBackOnTheLoopATenthOfASecondOfGameTimeLater()
+    {
+        var body = new GameObject("body").AddComponent<Rigidbody>();
+        var character = new GameObject("character").AddComponent<GameCreator.Runtime.Characters.Character>();
+        character._player = body.gameObject;
+        new InstructionCharacterTeleport
+        {
+            m_Character = GetGameObjectInstance.Create(character.gameObject), m_Position = GetPositionSelf.Create(), m_BAutoUnFree = new PropertyGetBool(true)
+        }.Run(new Args(character.gameObject));
+        PlayerLoopStandIn.Step(0.06f);
+        Assert.False(body.useGravity);
+        PlayerLoopStandIn.Step(0.06f);
+        Assert.True(body.useGravity);
+    }
+
+    // Issue 18: an instruction's Time wait goes on inside the player loop after its seconds of game time, scaled or not by its mode.
+    [Fact]
+    public void SendMMFPlayAndWait_GoesOnOnTheLoopAfterItsScaledOrUnscaledSeconds()
+    {
+        var feedback = new GameObject("feedback");
+        feedback.AddComponent<MoreMountains.Feedbacks.MMF_Player>();
+        Il2CppSystem.Threading.Tasks.Task Wait(TimeMode mode) => new InstructionSendGameObjectMMFPlayAndWait
+        {
+            m_Seconds = GetDecimalDecimal.Create(0.1), m_Mode = mode, m_FeedbackGameObject = GetGameObjectInstance.Create(feedback)
+        }.Run(new Args(feedback));
+        Time.timeScale = 0.5f;
+        try
+        {
+            var (scaled, unscaled) = (Wait(TimeMode.ScaledTime), Wait(TimeMode.FrozenTime));
+            PlayerLoopStandIn.Run(2, 0.06f);
+            Assert.Equal((false, true), (scaled.IsCompleted, unscaled.IsCompleted));
+            PlayerLoopStandIn.Run(2, 0.06f);
+            Assert.True(scaled.IsCompleted);
+        }
+        finally { Time.timeScale = 1f; }
+    }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
+using Cysharp.Threading.Tasks;
 using EscapeGame.Core.Manager;
 using EscapeGame.Core.Manager.Launch;
 using EscapeGame.FiniteState;
@@ -164,6 +165,16 @@ public class StartTests
         CoreManager._instance = null;
     }
 
+    /// <summary>A message's answer, the frame window and a second message's answer, taken on the loop in the frame the message ends.</summary>
+    static async UniTask<(bool, int, bool)> InTheFrameOf(UniTask<bool> message) =>
+        (await message, MessageFrameIndex.Value, await CoreManager.GraphMessage("Skipped"));
+
+    static UniTask<bool> Stepped(UniTask<bool> message, int frames)
+    {
+        PlayerLoopStandIn.Run(frames);
+        return message;
+    }
+
     [Fact]
     public async Task GraphMessageWaitsForTheStateToRestAndOpensTheFrameWindow()
     {
@@ -177,22 +188,22 @@ public class StartTests
         core.fSMOwner = owner;
 
         var message = CoreManager.GraphMessage("Go");
+        PlayerLoopStandIn.Step();
         owner.currentFSMState = next;
         playing.status = Status.Resting;
-
-        Assert.True(await message);
-        Assert.Equal(FSMGraph.s_MessageFrameCrossProfit, MessageFrameIndex.Value);
-        Assert.True(await CoreManager.GraphMessage("Skipped"));
+        var window = InTheFrameOf(message);
         PlayerLoopStandIn.Step();
+
+        Assert.Equal((true, FSMGraph.s_MessageFrameCrossProfit, true), await window);
         Assert.Equal(0, MessageFrameIndex.Value);
 
         next.disablePreviousMessageIfreceiveNew = true;
         owner.currentFSMState = next;
-        Assert.True(await CoreManager.GraphMessage("Again"));
+        Assert.True(await Stepped(CoreManager.GraphMessage("Again"), 2));
         Assert.Equal(0, MessageFrameIndex.Value);
 
         owner.currentFSMState = null;
-        Assert.False(await CoreManager.GraphMessage("Nowhere"));
+        Assert.False(await Stepped(CoreManager.GraphMessage("Nowhere"), 1));
         foreach (var go in new[] { core.gameObject, owner.gameObject, playing.gameObject, next.gameObject }) Object.DestroyImmediate(go);
         CoreManager._instance = null;
     }

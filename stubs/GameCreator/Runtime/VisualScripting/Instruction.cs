@@ -2,6 +2,7 @@
 using System;
 using GameCreator.Runtime.Common;
 using Il2CppSystem.Threading.Tasks;
+using UnityEngine;
 
 namespace GameCreator.Runtime.VisualScripting;
 
@@ -23,10 +24,16 @@ public class Instruction : Il2CppSystem.Object
 
     protected void Executor2(Action action) => action();
 
-    protected Task Time(double seconds, TimeMode mode) => System.Threading.Tasks.Task.Delay(TimeSpan.FromSeconds(seconds));
-
-    protected async Task Until(Func<bool> condition)
+    /// <summary>Waits the seconds of game time, scaled or not as the mode says, on the engine's player loop.</summary>
+    protected Task Time(double seconds, TimeMode mode)
     {
-        while (!condition()) await System.Threading.Tasks.Task.Delay(1);
+        double end = Clock(mode) + seconds;
+        return Until(() => Clock(mode) >= end);
     }
+
+    /// <summary>Goes on at once if the condition holds, else on the engine's player loop once it does, checked once a frame after
+    /// the scripts' Update, where the engine runs what its synchronization context holds.</summary>
+    protected Task Until(Func<bool> condition) => condition() ? CompletedTask : PlayerLoopStandIn.WaitFor(9, condition);
+
+    static float Clock(TimeMode mode) => mode == TimeMode.ScaledTime ? UnityEngine.Time.time : UnityEngine.Time.unscaledTime;
 }

@@ -17,7 +17,9 @@ public class Task : Object
 
     public bool IsCompleted => work == null || work.IsCompleted;
 
-    public System.Runtime.CompilerServices.TaskAwaiter GetAwaiter() => (work ?? System.Threading.Tasks.Task.CompletedTask).GetAwaiter();
+    /// <summary>What awaits the task goes on where it finishes (the engine's waits finish on its player loop), not in the awaiting thread's context.</summary>
+    public System.Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter GetAwaiter() =>
+        (work ?? System.Threading.Tasks.Task.CompletedTask).ConfigureAwait(false).GetAwaiter();
 
     public static implicit operator Task(System.Threading.Tasks.Task work) => work == null ? null : new Task(work);
 }
