@@ -389,7 +389,9 @@ public class GameCreatorTests
             NodeCanvas.DialogueTrees.DialogueTreeController.Current = new GameObject("other").AddComponent<NodeCanvas.DialogueTrees.DialogueTreeController>();
             Assert.True(new InstructionList(instruction).Run(args).IsCompleted);
             NodeCanvas.DialogueTrees.DialogueTreeController.Current = last;
-            Assert.True(new InstructionList(instruction).Run(args).IsCompleted);
+            var waiting = new InstructionList(instruction).Run(args);
+            PlayerLoopStandIn.Step();
+            Assert.True(waiting.IsCompleted);
         }
         finally
         {
