@@ -1,22 +1,8 @@
-// Stand-in for UniTask's PlayerLoopTiming: the player-loop phase a wait resumes in, in the engine's order (TimeUpdate opens the frame).
+// Stand-in for UniTask's PlayerLoopTiming: the player-loop phase a wait resumes in, numbered in the engine's order (PlayerLoopStandIn.WaitFor).
 namespace Cysharp.Threading.Tasks;
 
 public enum PlayerLoopTiming
 {
-    Initialization = 0,
-    LastInitialization = 1,
-    EarlyUpdate = 2,
     LastEarlyUpdate = 3,
-    FixedUpdate = 4,
-    LastFixedUpdate = 5,
-    PreUpdate = 6,
-    LastPreUpdate = 7,
-    Update = 8,
-    LastUpdate = 9,
-    PreLateUpdate = 10,
-    LastPreLateUpdate = 11,
-    PostLateUpdate = 12,
-    LastPostLateUpdate = 13,
-    TimeUpdate = 14,
-    LastTimeUpdate = 15
+    Update = 8
 }
