@@ -70,7 +70,7 @@ public static class Program
     }
 
     /// <summary>ProcedureWrap.InitAllUIPackage's native body binds the generated UI classes and adds the UI packages; the start does it after the boot.</summary>
-    static void InitAllUIPackage([CallerFilePath] string here = "")
+    static void InitAllUIPackage()
     {
         var binders = typeof(EscapeGame.UIGen.CommonBinder).Assembly.GetTypes().Where(t => t.Namespace == "EscapeGame.UIGen" && t.Name.EndsWith("Binder")).ToList();
         int bound = 0;
@@ -79,7 +79,7 @@ public static class Program
             try { binder.GetMethod("BindAll", BindingFlags.Public | BindingFlags.Static)?.Invoke(null, null); bound++; }
             catch (TargetInvocationException e) when (e.InnerException is ArgumentNullException) { }
         }
-        FairyGUI.UIPackage.descriptionFolder = Environment.GetEnvironmentVariable("ESCAPEGAME_UI_PATH") ?? Path.Combine(Path.GetDirectoryName(here)!, "..", "021_EscapeGame", "res", "UI");
+        FairyGUI.UIPackage.descriptionFolder = Shipped("ESCAPEGAME_UI_PATH", "UI");
         foreach (var file in Directory.GetFiles(FairyGUI.UIPackage.descriptionFolder, "*.xml"))
             FairyGUI.UIPackage.AddPackage(file);
         Console.WriteLine($"EscapeGame host: {bound} of {binders.Count} UI binders ran (the rest pass URLs that are null here: held in native statics, or never set), packages: "
@@ -87,12 +87,16 @@ public static class Program
     }
 
     /// <summary>The native boot loads the config tables; the start points StreamingAssets at the shipped tables and loads them through ConfigMgr.</summary>
-    static void LoadConfig([CallerFilePath] string here = "")
+    static void LoadConfig()
     {
-        Application.streamingAssetsPath = Environment.GetEnvironmentVariable("ESCAPEGAME_STREAMING_ASSETS") ?? Path.Combine(Path.GetDirectoryName(here)!, "..", "021_EscapeGame", "res");
+        Application.streamingAssetsPath = Shipped("ESCAPEGAME_STREAMING_ASSETS", "");
         var languages = EscapeGame.UI.Data.ConfigMgr.GetConfig<cfg.TbUI_Setting_Language>();
         Console.WriteLine($"EscapeGame host: config: {Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "Config"), "*.bytes").Length} tables loaded, TbUI_Setting_Language {languages.DataList.Count} rows");
     }
+
+    /// <summary>The folder a setting names, else the one that ships in 021_EscapeGame/res.</summary>
+    static string Shipped(string variable, string folder, [CallerFilePath] string here = "") =>
+        Environment.GetEnvironmentVariable(variable) ?? Path.Combine(Path.GetDirectoryName(here)!, "..", "021_EscapeGame", "res", folder);
 
     static void CallBoot(string method, params object[] args) =>
         typeof(ProcedureBoot).GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, args);
