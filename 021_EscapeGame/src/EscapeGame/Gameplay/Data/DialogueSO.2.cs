@@ -17,8 +17,7 @@ public partial class DialogueSO
     /// The NPC's value that dialogues set for this asset (NPCGraphDataStorage); non-zero reads true,
     /// and a value never set reads false.
     /// </summary>
-    public bool GetBool(string npc, string key) =>
-        NPCGraphDataStorage.Instance.TryGetProperty(new NPCGraphDataSaverPair(npc, this), key, out int value) && value != 0;
+    public bool GetBool(string npc, string key) => GetVariableInfo(npc, key).value is int value && value != 0;
 
     /// <summary>
     /// The NPC's value for key, boxed; null when never set.
