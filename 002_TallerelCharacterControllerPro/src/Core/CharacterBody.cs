@@ -42,6 +42,9 @@ public class CharacterBody : MonoBehaviour
 	void OnValidate()
 	{
 
+		if (characterActor == null)
+			return;
+
 		is2D = characterActor.is2D;
 
 		ColliderComponent = characterActor.MainCollider;
