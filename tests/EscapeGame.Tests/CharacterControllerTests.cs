@@ -31,6 +31,7 @@ public class CharacterControllerTests
     public class OneWayPlatform : DynamicOneWayPlatform
     {
         public void Hold(CharacterActor actor) => characters[actor.transform] = actor;
+        public LayerMask CharacterLayers { set => characterLayerMask = value; }
     }
 
     static CharacterStateController Character(out Idle idle, out Run run)
@@ -147,6 +148,7 @@ public class CharacterControllerTests
         platformObject.AddComponent<BoxCollider>();
         platformObject.AddComponent<ColliderComponent>();
         var platform = platformObject.AddComponent<OneWayPlatform>();
+        platform.CharacterLayers = LayerMask.GetMask("Default");
 
         CharacterActor Actor(float y, float vy)
         {

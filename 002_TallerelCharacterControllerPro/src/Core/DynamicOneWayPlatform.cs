@@ -113,9 +113,8 @@ namespace Tallerel.CharacterControllerPro.Core
                 if (!characterActor.isActiveAndEnabled)
                     continue;
 
-                // Every character is skipped while this object's own layer is included in
-                // characterLayerMask.
-                if ((characterLayerMask.value & (1 << gameObject.layer)) != 0)
+                // Characters whose layer is not included in characterLayerMask are skipped.
+                if ((characterLayerMask.value & (1 << characterTransform.gameObject.layer)) == 0)
                     continue;
 
                 // Keep the original layers so they can be restored right after the move, leaving
