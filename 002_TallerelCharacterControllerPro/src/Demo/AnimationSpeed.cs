@@ -6,14 +6,13 @@ namespace Tallerel.CharacterControllerPro.Demo
     public class AnimationSpeed : MonoBehaviour
     {
 
-        public float speed;
+        public float speed = 1f;
         public Animator animator;
 
         void Awake()
         {
 
-            // Overwrites any Inspector value before Start reads it.
-            speed = 1f;
+            // The default speed comes from the field initializer, so Inspector values are kept.
 
         }
 
