@@ -172,6 +172,22 @@ namespace Tallerel.CharacterControllerPro.Implementation
         float CurrentRunSpeed = 0.01f;
 
         /// <summary>
+        /// run speed ramp started for the current enter, if any
+        /// </summary>
+        Coroutine runSpeedRoutine;
+
+        /// <summary>
+        /// size decay loop started by HandleSize, if any
+        /// </summary>
+        Coroutine sizeDecayRoutine;
+
+        /// <summary>
+        /// relative transform objects created by the last enter
+        /// </summary>
+        GameObject enterRelativeTemplate;
+        GameObject enterRelativeClone;
+
+        /// <summary>
         /// cached taggers
         /// </summary>
         List<Tagger> _taggerCache = new List<Tagger>();
@@ -304,6 +320,8 @@ namespace Tallerel.CharacterControllerPro.Implementation
             // multipliers are reset after it. CheckRunspeedChange does not read them.
             currentVerticalSpeedMultiplier = 1.0f;
 
+            if (runSpeedRoutine != null) StopCoroutine(runSpeedRoutine);
+            runSpeedRoutine = null;
             CheckRunspeedChange();
 
             currentPlanarSpeedMultiplier = 1.0f;
@@ -312,6 +330,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
 
         public void CheckRunspeedChange()
         {
+            if (runSpeedRoutine != null) return;
             //before this must set StateData
             if (StateData.MaxPlanarRunSpeed != 0 && StateData.MinPlanarRunSpeed < StateData.MaxPlanarRunSpeed)
             {
@@ -321,15 +340,14 @@ namespace Tallerel.CharacterControllerPro.Implementation
                     // Starts a per-frame loop of 20 * 60 = 1200 steps (60 steps per second for 20
                     // seconds at 60 fps). Each step adds one 1200th of the gap between the two
                     // speeds. Example: with Min 2 and Max 8, each step adds 0.005, so the full
-                    // ramp takes 1200 steps. This method runs on every enter and on every
-                    // CheckExitTransition, so each call resets the speed to Min. With AutoRunSpeed
-                    // set, each call also starts another loop, and loops already running keep
-                    // adding to the same field.
-                    StartCoroutine(ManyFrameLoop(1, 20 * 60, dt =>
+                    // ramp takes 1200 steps. Enter stops any earlier loop before calling this,
+                    // and later calls return early once this loop is started, so one ramp runs
+                    // per enter.
+                    runSpeedRoutine = StartCoroutine(ManyFrameLoop(1, 20 * 60, dt =>
                       {
                           CurrentRunSpeed += (StateData.MaxPlanarRunSpeed - StateData.MinPlanarRunSpeed) / 20 / 60;
-                          // Caps the ramp so float rounding over many steps, or several loops
-                          // stacking up, can never push the speed above MaxPlanarRunSpeed.
+                          // Caps the ramp so float rounding over many steps can never push the
+                          // speed above MaxPlanarRunSpeed.
                           if (CurrentRunSpeed > StateData.MaxPlanarRunSpeed) CurrentRunSpeed = StateData.MaxPlanarRunSpeed;
                       }));
                 }
@@ -482,31 +500,35 @@ namespace Tallerel.CharacterControllerPro.Implementation
         /// </summary>
         public void WaitPreAnimationEndAndPlay()
         {
-            // Takes the second dot-separated part of the previous state's full type name, so the
-            // type must sit in a namespace. For this namespace the index 1 gives
-            // "CharacterControllerPro", not the class name. With no previous state the empty
+            // Takes the class name of the previous state's type. With no previous state the empty
             // string is passed.
-            string preStateName = stateMachine.PreviousState == null ? "" : stateMachine.PreviousState.GetType().ToString().Split('.')[1];
+            string preStateName = stateMachine.PreviousState == null ? "" : stateMachine.PreviousState.GetType().Name;
             var preTransitionStateType = GetTranstionType(preStateName);
 
             if (preTransitionStateType != AnimationTranstionType.none)
             {
                 // The previous animation counts as finished when it is stopped, has reached the
-                // end playing forwards, or sits at or before the end playing backwards. If none of
-                // these holds, a per-frame loop keeps checking and calls StateAnimations on every
-                // frame the condition is true. The loop has no break of its own.
-                if (animancer.State != null && (!animancer.State.IsPlaying || (animancer.State.NormalizedTime >= 1 && animancer.State.Speed > 0) || (animancer.State.NormalizedTime <= 1 && animancer.State.Speed < 0)))
+                // end playing forwards, or has reached the start playing backwards. If none of
+                // these holds, a per-frame loop keeps checking and calls StateAnimations once, on
+                // the first frame the condition is true, and then stops.
+                if (animancer.State != null && (!animancer.State.IsPlaying || (animancer.State.NormalizedTime >= 1 && animancer.State.Speed > 0) || (animancer.State.NormalizedTime <= 0 && animancer.State.Speed < 0)))
                     StateAnimations();
                 else
-                    StartCoroutine(ManyFrameLoop(1, int.MaxValue,
+                {
+                    Coroutine waitRoutine = null;
+                    waitRoutine = StartCoroutine(ManyFrameLoop(1, int.MaxValue,
                         _ =>
                             {
                                 // This test uses Speed >= 0 where the immediate test above uses
                                 // Speed > 0. A paused state at the end therefore passes here but
                                 // not above.
-                                if (animancer.State != null && (!animancer.State.IsPlaying || (animancer.State.NormalizedTime >= 1 && animancer.State.Speed >= 0) || (animancer.State.NormalizedTime <= 1 && animancer.State.Speed < 0)))
+                                if (animancer.State != null && (!animancer.State.IsPlaying || (animancer.State.NormalizedTime >= 1 && animancer.State.Speed >= 0) || (animancer.State.NormalizedTime <= 0 && animancer.State.Speed < 0)))
+                                {
                                     StateAnimations();
+                                    StopCoroutine(waitRoutine);
+                                }
                             }));
+                }
             }
             else
                 StateAnimations();
@@ -869,11 +891,6 @@ namespace Tallerel.CharacterControllerPro.Implementation
                 {
                     UpdateRotation(Time.deltaTime, 1,
                     externalReference: RotationExternalReference);
-
-                    // The cursor wraps with the modulo, so the look points cycle. It advances here
-                    // after each rotation, and SetTargetLookingDirection can advance it again in
-                    // the same call once the angle is within JudgeExternalReferenceDir.
-                    StateData.InitLookingCursor = (StateData.InitLookingCursor + 1) % StateData.SetInitLookingPositions.Length;
                 }
             }
         }
@@ -1015,10 +1032,9 @@ namespace Tallerel.CharacterControllerPro.Implementation
                                 {
                                     Debug.Log(1111111);
                                     EdgeNaviRoot.localPosition += new Vector3(targetSizeEventGO.transform.localPosition.x, targetSizeEventGO.transform.localPosition.y, targetSizeEventGO.transform.localPosition.z - EdgeNaviRoot.localPosition.z).normalized * dt * targetSizeEventGO.GetComponent<TransitionStateParameter>().GetCurrentRunSpeed() * 100;
-                                    // The denominator here is -(distance) - 2, so for any distance
-                                    // the result is negative. Example: distance 4 gives 12 / -6 =
-                                    // -2.
-                                    if (materialController) materialController.sizeFactor = (10 + 2) / (-EdgeNaviRoot.localPosition.magnitude - 2);
+                                    // The denominator here is distance - 2, as in the branch
+                                    // above. Example: distance 8 gives 12 / 6 = 2.
+                                    if (materialController) materialController.sizeFactor = (10 + 2) / (EdgeNaviRoot.localPosition.magnitude - 2);
                                 }
                             }
                         }
@@ -1055,16 +1071,15 @@ namespace Tallerel.CharacterControllerPro.Implementation
                             var dirLeftDown = (leftDown - testRectTransform.localPosition).normalized;
                             var dirRightDown = (rightDown - testRectTransform.localPosition).normalized;
 
-                            // Any x greater than 0 matches this first branch, so the second branch
-                            // only runs when x is at most 0 and y is below 0. The later branches
-                            // are reached only when neither condition before them holds.
-                            if (testRectTransform.localPosition.x > 0 || testRectTransform.localPosition.y > 0)
+                            // Each branch matches one quadrant of the target's position; the last
+                            // branch takes what remains.
+                            if (testRectTransform.localPosition.x > 0 && testRectTransform.localPosition.y > 0)
                                 EdgeNaviRoot.localPosition += new Vector3(-dirRightDown.x, -dirRightDown.y, 0) * dt * param.EventGO.GetComponent<TransitionStateParameter>().GetCurrentRunSpeed() * 1.2f;
-                            else if (testRectTransform.localPosition.x > 0 || testRectTransform.localPosition.y < 0)
+                            else if (testRectTransform.localPosition.x > 0 && testRectTransform.localPosition.y < 0)
                             {
                                 EdgeNaviRoot.localPosition += new Vector3(-dirRightTop.x, -dirRightTop.y, 0) * dt * param.EventGO.GetComponent<TransitionStateParameter>().GetCurrentRunSpeed() * 1.2f;
                             }
-                            else if (testRectTransform.localPosition.x < 0 || testRectTransform.localPosition.y > 0)
+                            else if (testRectTransform.localPosition.x < 0 && testRectTransform.localPosition.y > 0)
                             {
                                 EdgeNaviRoot.localPosition += new Vector3(-dirLeftDown.x, -dirLeftDown.y, 0) * dt * param.EventGO.GetComponent<TransitionStateParameter>().GetCurrentRunSpeed() * 1.2f;
                             }
@@ -1102,9 +1117,10 @@ namespace Tallerel.CharacterControllerPro.Implementation
                     if (materialController && !boolEnd)
                     {
 
-                        // Each call starts a new 60-frame decay. Repeated frames stack, so the
-                        // shrink rate grows with how long this keeps running.
-                        StartCoroutine(ManyFrameLoop(1, 60, _ =>
+                        // Each call restarts a single 60-frame decay, so only one decay runs at a
+                        // time.
+                        if (sizeDecayRoutine != null) StopCoroutine(sizeDecayRoutine);
+                        sizeDecayRoutine = StartCoroutine(ManyFrameLoop(1, 60, _ =>
                         {
                             materialController.sizeFactor *= (1 - 0.003f);
                             currentPlanarSpeedMultiplier *= (1 - 0.003f);
@@ -1654,7 +1670,10 @@ namespace Tallerel.CharacterControllerPro.Implementation
         {
             if (referenceTransform)
             {
+                if (enterRelativeTemplate != null) Destroy(enterRelativeTemplate);
+                if (enterRelativeClone != null) Destroy(enterRelativeClone);
                 relativeTransform = new GameObject().AddComponent<RigidbodyTransform>();
+                enterRelativeTemplate = relativeTransform.gameObject;
 
                 // An empty name falls back to "Root" before the object is named.
                 if (string.IsNullOrEmpty(relativeTransformName)) relativeTransformName = "Root";
@@ -1662,6 +1681,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
                 // Only the clone goes into MovementReference. relativeTransform still points to
                 // the uncloned original.
                 MovementReference.relativeTransform = Instantiate(relativeTransform.gameObject).GetComponent<RigidbodyTransform>();
+                enterRelativeClone = MovementReference.relativeTransform.gameObject;
                 perFrameCache.impulsePlayableMergeRigidbody = referenceTransform.GetComponent<ImpulsePlayableMergeRigidbody>();
                 defaultRotation = referenceTransform.transform.rotation;
                 defaultPosition = referenceTransform.transform.position;
