@@ -27,7 +27,7 @@ public class MainCameraFullScreenPass : ScriptableRenderPass
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(cmd);
         // renderingData is passed as a pointer to the caller's struct, so the native side sees the
         // same instance as the ref parameter.
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+        ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
         // The virtual lookup resolves the override on the object's actual native class, so a
         // subclass override runs instead of this base method.
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MainCameraFullScreenPass.NativeMethodInfoPtr_OnCameraSetup_Public_Virtual_Void_CommandBuffer_byref_RenderingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
