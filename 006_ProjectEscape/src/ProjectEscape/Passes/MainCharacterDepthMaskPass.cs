@@ -20,9 +20,9 @@ namespace ProjectESCAPE.Passes
 			// The native call takes an array of argument pointers, one slot per parameter.
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-			// The rendering data goes in as a native object pointer and must not be null, unlike
-			// the command buffer.
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+			// The rendering data goes in as a pointer to its unboxed native data and must not be
+			// null, unlike the command buffer.
+			intPtr2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
 			// Looks up the override on the actual native object, so a subclass override in native
 			// code runs instead of this class's method.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MainCharacterDepthMaskPass.NativeMethodInfoPtr_OnCameraSetup_Public_Virtual_Void_CommandBuffer_byref_RenderingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
