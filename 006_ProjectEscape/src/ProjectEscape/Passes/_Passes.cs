@@ -286,9 +286,9 @@ public class ScreenSpaceShadowsPass : ScriptableRenderPass
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cmd);
 		// RenderingData is passed by reference and must not be null; the native method receives
-		// its address, and any change the native side makes to it is not copied back into the
-		// caller's ref.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+		// the address of its unboxed data, so any change the native side makes to it lands in the
+		// caller's object.
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
 		// The override is resolved on the object's own native class, so a native subclass override
 		// runs instead of this base method; calling the cached method pointer directly would skip
 		// it.
