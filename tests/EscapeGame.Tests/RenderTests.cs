@@ -108,7 +108,7 @@ public class RenderTests
             Assert.Equal(new[] { overlay.CasterId }, VisibleIds(manager));
 
             var cmd = new CommandBuffer();
-            manager.Draw(cmd, 1 << LayerFlag.Base);
+            manager.Draw(cmd, LayerFlag.Base);
             Assert.Equal(new Renderer[] { scene.RendererList[0] }, cmd.drawnRenderers);
         }
         finally

@@ -69,9 +69,9 @@ namespace ProjectESCAPE.PerObjectShadow
         {
             foreach (var caster in s_Casters)
             {
-                // Here the caster's Layer is used as a bit position, e.g. Layer 3 tests bit 8 of
+                // Here the caster's Layer holds flag bits, tested directly against the bits of
                 // layerMask.
-                if (((1 << caster.Layer) & layerMask) != 0)
+                if ((caster.Layer & layerMask) != 0)
                     caster.Draw(cmd, Usage);
             }
         }
