@@ -64,6 +64,11 @@ namespace Micosmo.SensorToolkit.Example
             // Patrol resumes at the closest waypoint rather than at index 0, so a guard returning
             // from a chase doesn't walk back across the level.
             int nextWaypoint = GetNearestWaypointIndex();
+            if (Vector2.Distance(transform.position, PatrolPath[nextWaypoint].position) <= WaypointArriveDistance)
+            {
+                // The closest waypoint has already been reached, so continue on to the next one.
+                nextWaypoint = (nextWaypoint + 1) % PatrolPath.Length;
+            }
 
             while (true)
             {
