@@ -25,11 +25,11 @@ public class ISignalProcessor : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exceptionPtr;
-		// The runtime takes an array of argument pointers; its one slot holds the native pointer
-		// of signal.
+		// The runtime takes an array of argument pointers; its one slot holds the address of the
+		// unboxed data of signal, so the native side updates the caller's signal in place.
 		nint* ptr = stackalloc nint[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(signal)
+			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal))
 		};
 		// Resolves the override on the object's runtime class before invoking, so the call reaches
 		// the implementing type's ProcessOutput rather than the abstract slot.
