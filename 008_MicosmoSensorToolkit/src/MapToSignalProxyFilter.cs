@@ -36,7 +36,7 @@ public class MapToSignalProxyFilter : Il2CppSystem.Object
 		nint exceptionPtr;
 		nint* ptr = stackalloc nint[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(signal)
+			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal))
 		};
 		// Invokes the stored method directly with no virtual lookup, since this override is final.
 		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessOutput_Public_Virtual_Final_New_Boolean_byref_Signal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
