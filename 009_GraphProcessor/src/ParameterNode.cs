@@ -22,7 +22,7 @@ namespace GraphProcessor
 		/// <summary>
 		/// Name of the node. We override it to something dynamic as the name of the parameter can change
 		/// </summary>
-		public override string	name => parameter.name;
+		public override string	name => parameter?.name;
 
 		/// <summary>
 		/// GUID of the Exposed Parameter linked to the node
@@ -57,8 +57,7 @@ namespace GraphProcessor
 		/// </summary>
 		void LoadExposedParameter()
 		{
-			// A null result removes this node from the graph. After that, any access to name would
-			// dereference the null parameter.
+			// A null result removes this node from the graph. After that, name returns null.
 			parameter = graph.GetExposedParameterFromGUID(parameterGUID);
 
 			// If the parameter is no longer in the graph, we delete this node
