@@ -561,14 +561,14 @@ namespace Tallerel.Utilities
             }
 
             // The position is raised 0.01 along the target's rotated up axis. The start and end
-            // times are multiplied by the clip length, so 0.2 with a 1.5 s clip gives 0.3.
+            // times are passed as normalized times.
             animator!.MatchTarget(
                 matchTargetOffset + ( matchTargetNormal ) * Vector3.up * 0.01f,
                 matchTargetNormal,
                 avatarTarget,
                 new MatchTargetWeightMask( Vector3.one, 1 ),
-                normalizedStartTime * clipLength,
-                normalizedEndTime * clipLength
+                normalizedStartTime,
+                normalizedEndTime
             );
 
             return true;
@@ -624,8 +624,8 @@ namespace Tallerel.Utilities
                 target.rotation,
                 avatarTarget,
                 weightMask,
-                normalizedStartTime * clipLength,
-                normalizedEndTime * clipLength
+                normalizedStartTime,
+                normalizedEndTime
             );
             return true;
 
