@@ -82,16 +82,17 @@ public struct Trigger : System.IEquatable<Collider>, System.IEquatable<Collider2
     public override bool Equals( System.Object obj )
     {
 
-        // Equals(object) and GetHashCode keep the default struct behaviour rather than the
-        // collider comparison below.
-        return base.Equals( obj );
+        // Equals(object) and GetHashCode follow the collider comparison below.
+        return obj is Trigger trigger && Equals( trigger );
 
     }
 
     public override int GetHashCode()
     {
 
-        return base.GetHashCode();
+        int hash3D = collider3D == null ? 0 : collider3D.GetHashCode();
+        int hash2D = collider2D == null ? 0 : collider2D.GetHashCode();
+        return hash3D * 31 + hash2D;
 
     }
 
