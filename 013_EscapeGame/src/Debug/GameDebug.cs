@@ -54,8 +54,8 @@ public static class GameDebug
         {
             var s1 = Mono.GetType().Name;
             var s2 = new StackTrace().GetFrame(1).GetMethod()?.Name;
-            var s3 = $"{s1}:{s2}错误消息--{message} ";
-            UnityEngine.Debug.LogError(string.Format(s3, args));
+            var s3 = $"{s1}:{s2}错误消息--{(args.Length > 0 ? string.Format(message, args) : message)} ";
+            UnityEngine.Debug.LogError(s3);
         }
     }
 
@@ -92,8 +92,8 @@ public static class GameDebug
         {
             // Without a MonoBehaviour, only the calling method's name prefixes the text.
             var s1 = new StackTrace().GetFrame(1).GetMethod()?.Name;
-            var s3 = $"{s1}错误消息--{message} ";
-            UnityEngine.Debug.LogError(string.Format(s3, args));
+            var s3 = $"{s1}错误消息--{(args.Length > 0 ? string.Format(message, args) : message)} ";
+            UnityEngine.Debug.LogError(s3);
         }
     }
 }
