@@ -152,7 +152,7 @@ public class StartTests
     }
 
     [Fact]
-    public void ASecondManagerOfAKindTakesOverAndTheFirstIsDestroyed()
+    public void ASecondManagerOfAKindIsDestroyedAndTheFirstStays()
     {
         var first = new GameObject("_CoreManager").AddComponent<CoreManager>();
         Assert.Same(first, CoreManager.Instance);
@@ -160,13 +160,13 @@ public class StartTests
         var firstObject = first.gameObject;
 
         var second = new GameObject("CoreManager").AddComponent<CoreManager>();
+        var secondObject = second.gameObject;
         PlayerLoopStandIn.Step();
 
-        Assert.Same(second, CoreManager.Instance);
-        Assert.True(first == null);
-        Assert.True(second != null);
+        Assert.Same(first, CoreManager.Instance);
+        Assert.True(first != null);
+        Assert.True(secondObject == null);
         Object.DestroyImmediate(firstObject);
-        Object.DestroyImmediate(second.gameObject);
         CoreManager._instance = null;
     }
 

@@ -33,9 +33,9 @@ namespace EscapeGame.Utils.ManagerUtils
 			bool exist = false;
 			foreach (var obj in FindObjectsOfType<T>()) 
 			{
-				// Only instances whose object name contains "DontDestroyOnLoad" count as an
+				// Only instances living in the "DontDestroyOnLoad" scene count as an
 				// existing survivor; others are ignored here.
-				if(!obj.name.Contains("DontDestroyOnLoad")) 
+				if(obj.gameObject.scene.name != "DontDestroyOnLoad") 
 					continue;
 				if (obj != this) 
 				{
@@ -59,11 +59,11 @@ namespace EscapeGame.Utils.ManagerUtils
 		}
 		public virtual void temporaryFix()
 		{
-			// Destroy(obj) removes just the first other component of type T found, not its
-			// GameObject.
+			// Destroy(obj) removes just the first other unregistered component of type T found,
+			// not its GameObject.
 			foreach (var obj in FindObjectsOfType<T>())
 			{
-				if (obj != this)
+				if (obj != this && obj != _instance)
 				{
 					Destroy(obj);
 					return;
