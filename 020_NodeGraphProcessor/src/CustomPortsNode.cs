@@ -56,7 +56,7 @@ public class CustomPortsNode : BaseNode
             yield return new PortData
             {
                 displayName = "value " + i,
-                identifier = "in" + i,
+                identifier = "in" + (inputs.Count + i),
                 displayType = typeof(string),
             };
         }
