@@ -37,6 +37,7 @@ public class BallBouncer : MonoBehaviour
 		// Linear drag per step: at Deceleration 1 and a 0.02 step, velocity keeps 98% before
 		// scaling.
 		this.rb.velocity = (this.lastFrameVelocity - this.lastFrameVelocity * Time.fixedDeltaTime * this.Deceleration) * this.TimeMultiplier;
+		this.LastTimeMultiplier = this.TimeMultiplier;
 	}
     
 
