@@ -42,12 +42,12 @@ public class ConditionCheckGOIsDestory : Condition
 	{
 		GameObject val = m_GameObject?.Get(args);
 		// When the getter yields nothing, the object tagged "Player" is used instead.
-		if (val == null)
+		if (ReferenceEquals(val, null))
 		{
 			Debug.LogError("由于GameObject为Utils.GetPlayer，故尝试使用其他方法获取Player");
 			val = GameObject.FindWithTag("Player");
 		}
-		if (val == null)
+		if (ReferenceEquals(val, null))
 		{
 			Debug.LogError("没有找到GameObject ".Color(ColorConsts.Red));
 			// With no object at all the condition fails whatever m_bool is.
