@@ -65,6 +65,7 @@ namespace CustomPlugins.Manager
         {
             float progress = 0;
             Vector3 midpoint = transform.position;
+            Vector3 startPosition = transform.position;
             // The height argument replaces y here, so midpoint.y equals height.
             midpoint.y = height;
             Vector3 startScale = transform.localScale;
@@ -75,7 +76,7 @@ namespace CustomPlugins.Manager
                 transform.localScale = Vector3.Lerp(startScale, endScale, scaleProgress);
                 // The added lift is height * sin(pi * progress). It is zero at progress 0 and 1
                 // and largest at 0.5.
-                var endPosition = Vector3.Lerp(transform.position, target, progress) + new Vector3(0, midpoint.y * Mathf.Sin(Mathf.PI * progress), 0);
+                var endPosition = Vector3.Lerp(startPosition, target, progress) + new Vector3(0, midpoint.y * Mathf.Sin(Mathf.PI * progress), 0);
                 transform.position = endPosition;
                 // Progress only reaches 1 in the frame that overshoots it, so the loop's last
                 // position is short of the target. The snap below sets the exact target and scale.
