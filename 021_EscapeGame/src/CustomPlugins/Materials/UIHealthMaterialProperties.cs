@@ -16,7 +16,7 @@ namespace CustomPlugins.Materials
         }
 
         /// <summary>
-        /// Runs only while mat is set. After the copy, mat is destroyed and then compares equal to
+        /// Runs only while mat is set. After the copy, mat is cleared to
         /// null, so later OnEnable calls keep the existing copy instead of copying again.
         /// </summary>
         void InstantiateMaterial()
@@ -26,7 +26,7 @@ namespace CustomPlugins.Materials
                 // The image gets its own Material instance, so property changes here do not spread
                 // to other graphics that use the source material.
                 this.Render.material = new Material(this.mat);
-                UnityEngine.Object.Destroy(this.mat);
+                this.mat = null;
             }
         }
 
