@@ -19,9 +19,8 @@ namespace CustomPlugins.ShaderFunctions
         /// <returns></returns>
         public static int ShaderPropertyToID(this string property)
         {
-            // string.GetHashCode is not Shader.PropertyToID, so this value cannot stand in for a
-            // shader property ID; under .NET it may also differ between runs.
-            return property.GetHashCode();
+            // Shader.PropertyToID gives the engine's property ID for the name, stable for the session.
+            return Shader.PropertyToID(property);
         }
         
         /// <summary>
