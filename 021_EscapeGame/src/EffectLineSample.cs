@@ -20,7 +20,7 @@ public class EffectLineSample : MonoBehaviour
             lineRenderer.material = new Material(Shader.Find("Hidden/Internal-Colored"));
             lineRenderer.startWidth = 0.01f;
             lineRenderer.endWidth = 0.01f;
-            lineRenderer.useWorldSpace = false;
+            lineRenderer.useWorldSpace = true;
         }
         else
         {
