@@ -398,7 +398,8 @@ namespace EscapeGame.Character
 				}
 				// When no player has been set by Init, this goes through GetPlayer, which reads
 				// the same field.
-				return this.GetPlayer().GetComponent<CharacterPro>();
+				GameObject playerObject = this.GetPlayer();
+				return playerObject != null ? playerObject.GetComponent<CharacterPro>() : null;
 			}
 		}
 
@@ -569,15 +570,13 @@ namespace EscapeGame.Character
 					double overflow = _AP_V - maxAP;
 					// If AP was below 5 and the overflow is larger than the shortfall, the
 					// shortfall times 10 goes in as a shield heal, and the overflow is added to HP
-					// here as well as again below.
+					// once below.
 					if (this.PlayerData.StatsAP < 5.0)
 					{
 						double missing = 5.0 - this.PlayerData.StatsAP;
 						if (missing < overflow)
 						{
 							await LevelManager.Instance.PlayerGetHPShield(missing * 10.0, InstrumentHealType.EnemyAttack, doShield: true);
-							double statsHP = this.PlayerData.StatsHP;
-							this.PlayerData.StatsHP = statsHP + overflow * 10.0;
 						}
 					}
 					// AP is clamped to the cap (100, or 250 with MaxMaxShieldValue) after the
@@ -642,7 +641,10 @@ namespace EscapeGame.Character
 				// This must be stored after the comparison above, because the next event measures
 				// its drop from this value.
 				this.HpLastValue = _HP;
-				MMVibrationManager.Haptic(HapticTypes.Selection, false, false, LevelManager.Instance.playerCharacter, 1f, 1f);
+				if (LevelManager.Instance != null)
+				{
+					MMVibrationManager.Haptic(HapticTypes.Selection, false, false, LevelManager.Instance.playerCharacter, 1f, 1f);
+				}
 				// IsDead and Died are separate flags. IsDead stops a second pass once HP stays at
 				// or below zero. Died stops a second death sequence while the awaited steps below
 				// are still running. ResetPlayer clears Died.
@@ -764,7 +766,7 @@ namespace EscapeGame.Character
 				}
 				if (LevelManager.Instance == null || !LevelManager.Instance.EditorMode)
 				{
-					if (this.NowPlayerData.StatsShield > 0.0)
+					if (LevelManager.Instance != null && this.NowPlayerData.StatsShield > 0.0)
 					{
 						LevelManager.Instance.AddPlayerShell(this.NowPlayerData.StatsShield);
 					}
@@ -775,7 +777,10 @@ namespace EscapeGame.Character
 					await CTimerManager.WaitTimerUntilFinish(FuncTimeName.WaitPlayerResetTime);
 					if (this.NowPlayerData.StatsShield > 0.0)
 					{
-						await LevelManager.Instance.RemovePlayerShell(this.NowPlayerData.StatsShield);
+						if (LevelManager.Instance != null)
+						{
+							await LevelManager.Instance.RemovePlayerShell(this.NowPlayerData.StatsShield);
+						}
 						PlayerInput.Instance.LoadProfileDataTemp.MaxShield = 0.0;
 						InputKeys input = PlayerInput.Instance.LoadProfileDataTemp.input;
 						input.Shield = 0.0;
@@ -868,7 +873,11 @@ namespace EscapeGame.Character
 
 		public GameObject GetPlayer()
 		{
-			// This reactivates the player object every time it is called.
+			// This reactivates the player object, when one is set, every time it is called.
+			if (PlayerManager.Instance._NewPlayer == null)
+			{
+				return null;
+			}
 			PlayerManager.Instance._NewPlayer.gameObject.SetActive(true);
 			return PlayerManager.Instance._NewPlayer.gameObject;
 		}
