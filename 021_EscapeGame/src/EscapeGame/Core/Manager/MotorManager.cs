@@ -41,12 +41,13 @@ namespace EscapeGame.Core.Manager
 
             HandleRumble(intensityCurve.Evaluate(0));
             // Runs for duration * 1.4 + 0.1 seconds; a duration of 2 gives 2.9 seconds. Each tick
-            // scales the curve sample by intExp, and the timer stops the rumble when it completes.
+            // keeps the rumble on without cancelling this timer, and the timer stops the rumble
+            // when it completes.
             m_Timer = Timer.Register(duration * 1.4f + 0.1f,
                 (curTime) =>
                 {
                     float k = intensityCurve.Evaluate(curTime * duration);
-                    HandleRumble(k * intExp);
+                    isRumble = true;
                 }, () => { StopHandleRumble(); }, true, true);
 
         }
