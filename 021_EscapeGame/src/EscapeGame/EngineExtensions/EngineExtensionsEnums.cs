@@ -69,8 +69,8 @@ namespace EscapeGame.EngineExtensions
     public enum MotionTrailDirectorType
     {
         None = 0,
-        ForwardTrail = 0,
-        RightTrail = 0,
+        ForwardTrail = 1,
+        RightTrail = 2,
     }
 
     /// <summary>
