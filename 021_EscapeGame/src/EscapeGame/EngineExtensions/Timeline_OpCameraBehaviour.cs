@@ -303,10 +303,10 @@ namespace EscapeGame.EngineExtensions {
                                        p2: Camera.main.transform.position, p3: Camera.main.transform.position,
                                        p4: Quaternion.Euler(PrimTrailCamRotUT).eulerAngles);
                     // 恢复上个镜头
-                    _movers = CamToFocusTrans(_from.position, _from.eulerAngles, _to.position, _to.eulerAngles,
+                    _movers = CamToFocusTrans(_focusCam.transform.position, _focusCam.transform.eulerAngles, getPos, getRot,
                            _bezierOffset, _motionTrail.Duration, false,
-                           _easeMoveCurve,
-                           _easeRotateCurve, _onBackComplete);
+                           backCurve,
+                           backRotateCurve, _onBackComplete);
                     break;
             }
         }
