@@ -71,7 +71,7 @@ namespace EscapeGame.EngineExtensions
                 }
                 else if (Mathf.Approximately(0, _animation.averageSpeed.sqrMagnitude))
                 {
-                    _animancerComp.Play(_animation);
+                    _animancerComp.Play(_animation, _fadeDuration, _fadeMode);
                     return;
                 }
             }
