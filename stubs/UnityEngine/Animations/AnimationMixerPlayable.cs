@@ -11,11 +11,15 @@ public struct AnimationMixerPlayable
 
     public static AnimationMixerPlayable Create(PlayableGraph graph, int inputCount = 0) => new(Playable.Create(graph, inputCount));
 
+    public int GetInputCount() => m_Playable.GetInputCount();
+
     public Playable GetInput(int inputPort) => m_Playable.GetInput(inputPort);
 
     public void SetInputWeight(int inputIndex, float weight) => m_Playable.SetInputWeight(inputIndex, weight);
 
     public void ConnectInput(int inputIndex, Playable sourcePlayable, int sourceOutputIndex) => m_Playable.ConnectInput(inputIndex, sourcePlayable, sourceOutputIndex);
+
+    public void DisconnectInput(int inputPort) => m_Playable.DisconnectInput(inputPort);
 
     public static implicit operator Playable(AnimationMixerPlayable playable) => playable.m_Playable;
 }

@@ -60,6 +60,8 @@ public struct Playable
         }
     }
 
+    public int GetInputCount() => m_Node?.inputs.Count ?? 0;
+
     public Playable GetInput(int inputPort) => m_Node != null && inputPort >= 0 && inputPort < m_Node.inputs.Count ? m_Node.inputs[inputPort] : Null;
 
     public void SetInputWeight(int inputIndex, float weight)
@@ -76,5 +78,10 @@ public struct Playable
         SetInputCount(inputIndex + 1);
         m_Node.inputs[inputIndex] = sourcePlayable;
         sourcePlayable.m_Node?.graphRoots?.Remove(sourcePlayable);
+    }
+
+    public void DisconnectInput(int inputPort)
+    {
+        if (m_Node != null && inputPort >= 0 && inputPort < m_Node.inputs.Count) m_Node.inputs[inputPort] = Null;
     }
 }

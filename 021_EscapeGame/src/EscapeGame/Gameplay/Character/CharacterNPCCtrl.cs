@@ -112,9 +112,18 @@ public virtual void TrySetStates(string stateName)
     }
     _graph.GetRootPlayable(0).SetInputWeight(0, 1);
     var playable = _playablesDic[stateName.GetHashCode()];
-    // Mixer inputs are connected to sequences by index. The input weights were set above, so the
-    // chosen port is already at full weight when its sequence arrives.
+    // Mixer inputs are connected to sequences by index. The chosen port and any port still holding
+    // this sequence are freed first, and the chosen port is set to full weight once it arrives.
+    for (int i = 0; i < _clipsMixer.GetInputCount(); i++)
+    {
+        var input = _clipsMixer.GetInput(i);
+        if (input.IsValid() && (i == _curPort || input.Equals(playable)))
+        {
+            _clipsMixer.DisconnectInput(i);
+        }
+    }
     _clipsMixer.ConnectInput(_curPort, playable ,0);
+    _clipsMixer.SetInputWeight(_curPort, 1);
     _clipsMixer.GetInput(_curPort).Play();
     // Rewinding to zero restarts the sequence from the beginning even when the same state is
     // entered again.
