@@ -96,7 +96,8 @@ namespace EscapeGame.InteractiveObjects
             }
             else
             {
-                JudgeReleaseOp();
+                if (success)
+                    JudgeReleaseOp();
             }
             // Runs after any accepted hit, counted or not, while rejected colliders return before
             // it.
@@ -165,7 +166,7 @@ namespace EscapeGame.InteractiveObjects
         {
             // Equality, not >=, so the release runs once, on the hit that brings HitCount to the
             // limit. Later hits are refused by AttackHandleProcess and leave the count at the
-            // limit, but still pass through here and run it again.
+            // limit, so the caller does not reach here for them.
             if(HitCount == _hitCountMaxLimit)
             {
                 if (_mainOp != null)
