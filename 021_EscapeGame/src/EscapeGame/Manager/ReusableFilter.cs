@@ -30,15 +30,15 @@ namespace EscapeGame.Manager
         public virtual void Init(string location, T template) { }
         public virtual void OnSpawn(T par)
         {
-            // Only Component templates have a transform to rescale; other object types keep their
+            // Only Component instances have a transform to rescale; other object types keep their
             // scale.
-            if (_Template is Component component)
+            if (par is Component component)
                 component.transform.localScale = _InitScale;
         }
         public virtual void OnDespawn(T par)
         {
             // A tiny non-zero scale hides the object while keeping its transform invertible.
-            if (_Template is Component component)
+            if (par is Component component)
                 component.transform.localScale = new Vector3(0.001f, 0.001f, 0.001f);
         }
     }
