@@ -19,18 +19,18 @@ namespace EscapeGame.Manager
         public override void Init(string location, ParticleSystem template) { }
         public override void OnSpawn(ParticleSystem par)
         {
-            _Template.transform.localScale = _InitScale;
+            par.transform.localScale = _InitScale;
 
             // Stopping first makes an already playing system restart from the beginning rather
             // than continue.
-            _Template.Stop();
-            _Template.Play();
+            par.Stop();
+            par.Play();
         }
         public override void OnDespawn(ParticleSystem par)
         {
-            _Template.transform.localScale = new Vector3(0.001f, 0.001f, 0.001f);
+            par.transform.localScale = new Vector3(0.001f, 0.001f, 0.001f);
             // Stop halts emission; the shrunken scale hides any particles still alive.
-            _Template.Stop();
+            par.Stop();
         }
     }
 
