@@ -19,18 +19,18 @@ namespace EscapeGame.Manager
         public override void Init(string location, PlayableDirector template) { }
         public override void OnSpawn(PlayableDirector pd)
         {
-            _Template.transform.localScale = _InitScale;
+            pd.transform.localScale = _InitScale;
 
             // Stopping first rewinds the director, so each spawn plays the timeline from its
             // start.
-            _Template.Stop();
-            _Template.Play();
+            pd.Stop();
+            pd.Play();
         }
         public override void OnDespawn(PlayableDirector pd)
         {
-            _Template.transform.localScale = new Vector3(0.001f, 0.001f, 0.001f);
+            pd.transform.localScale = new Vector3(0.001f, 0.001f, 0.001f);
             // Stop ends playback so a despawned timeline no longer drives its bound objects.
-            _Template.Stop();
+            pd.Stop();
         }
     }
 }
