@@ -37,7 +37,7 @@ namespace EscapeGame.UI.Controls
                 BeltUtil.DeleteTemBelt();
             ChipUtil.ClearLoadCache();
             ChipUtil.ClearEffectBox();
-            this.mController_rotatestate.selectedIndex = 1;
+            this.mController_rotatestate.selectedIndex = 0;
         }
 
         private void OnBtnYDownAfter()
