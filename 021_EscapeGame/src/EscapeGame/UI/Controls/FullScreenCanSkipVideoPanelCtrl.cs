@@ -314,9 +314,9 @@ namespace EscapeGame.UI.Controls
         {
             // 将视频入队
             this.videoQueue.Enqueue(_msg.m_VideoData);
-            // Only the call that finds the queue empty goes on to play; later messages just wait
-            // in the queue. Nothing in this method dequeues, so Peek() below always returns the
-            // first item and Count stays above zero after the first call.
+            // Only the call that finds the queue empty goes on to play, so Peek() below returns the
+            // first item. Messages sent meanwhile wait in the queue and are dropped with it when
+            // playback ends; the next message after that plays again.
             if(this.videoQueue.Count > 1)
             {
                 // 若已有视频在播放,则退出
@@ -453,6 +453,7 @@ namespace EscapeGame.UI.Controls
             })();
 
             // 视频播放完毕
+            this.videoQueue.Clear();
             this._viewUI.SetActive(false);
             XMain.UIMsg.SendMsg("FullScreenEvent", "FullScreenEnd");
             XMain.UI.Destroy(_go);
