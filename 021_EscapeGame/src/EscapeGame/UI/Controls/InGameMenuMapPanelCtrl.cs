@@ -300,7 +300,7 @@ namespace EscapeGame.UI.Controls
 			var cache = StaticDataTable.GLobalAreaData.DataDict[regionId];
 			m_Panel.lbdw.text = cache.AreaLevel.ToString();
 			var zone = m_Panel.Zone;
-			zone.name = GameTextUtils.GetTextById(cache.NameTextId);
+			zone.text = GameTextUtils.GetTextById(cache.NameTextId);
 		}
 
 		public Data.LeftMenuType MenuType => Data.LeftMenuType.Inventory_Map;
@@ -346,13 +346,14 @@ namespace EscapeGame.UI.Controls
 
 		public Vector2 GetMoveDir()
 		{
-			m_PrimaryInputStr = CrossSceneInput.Mgr.GetVector2(InputHandler.LoreMapMoveAction).ToString();
+			var input = CrossSceneInput.Mgr.GetVector2(InputHandler.LoreMapMoveAction);
+			m_PrimaryInputStr = input.ToString();
 			// The stick value is compared as formatted text, so a direction only matches when its
 			// string form equals the unit vector's string form exactly.
 			if (m_PrimaryInputStr != Vector2.zero.ToString())
 			{
 				// Any nonzero input that matches none of the four unit vectors, such as a
-				// diagonal, falls through to Left.
+				// diagonal, takes the direction it lies closest to.
 				var dir = m_PrimaryInputStr == Direction.Left.ToVector().ToString() 
 					? Direction.Left 
 					: m_PrimaryInputStr == Direction.Right.ToVector().ToString() 
@@ -361,7 +362,7 @@ namespace EscapeGame.UI.Controls
 					? Direction.Up 
 					: m_PrimaryInputStr == Direction.Down.ToVector().ToString()
 					? Direction.Down 
-					: Direction.Left;
+					: NearestDirection(input);
 				OnAxisChange(dir);
 			}
 			else
@@ -371,6 +372,22 @@ namespace EscapeGame.UI.Controls
 				m_CacheButtonOverlayDir = Vector2.zero;   //方向归零
 			}
 			return m_CacheButtonOverlayDir;
+		}
+
+		private static Direction NearestDirection(Vector2 input)
+		{
+			var best = Direction.Left;
+			var bestDot = float.MinValue;
+			foreach (var d in new[] { Direction.Left, Direction.Right, Direction.Up, Direction.Down })
+			{
+				var dot = Vector2.Dot(input, d.ToVector());
+				if (dot > bestDot)
+				{
+					bestDot = dot;
+					best = d;
+				}
+			}
+			return best;
 		}
 
 		private void OpenMarkPanel()
