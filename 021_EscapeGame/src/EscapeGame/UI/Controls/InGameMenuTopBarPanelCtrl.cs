@@ -938,10 +938,10 @@ namespace EscapeGame.UI.Controls
 				lastType = systemType;
 			}
 	        
-			var script = _mUIPanel.m_TransitionShowLeft.SetHook("set1", () =>
+			var script = _mUIPanel.m_TransitionShowSetting.SetHook("set1", () =>
 			{
 				CalL1R1Pos(_mUIPanel.m_RMainTool.m_FRowLeftC);
-				_mUIPanel.m_RMainTool.m_FIcon.visible = (int)lastType > (int)SettingMenuType.GamePlay;
+				_mUIPanel.m_SMainTool.m_FIcon.visible = (int)lastType > (int)SettingMenuType.GamePlay;
 			});
 
 			bool v = (int)lastType > (int)SettingMenuType.GamePlay;
