@@ -146,7 +146,7 @@ namespace EscapeGame.UI.Controls
             {
                 this.OnDropdownBtnConfirm();
             }
-            else if (this.template.remap0Btn == PanelExtendComponet)
+            else if (this.template.remap0Btn == PanelExtendComponet || this.template.remap1Btn == PanelExtendComponet)
             {
                 this.OnListenBtnConfirm();
             }
@@ -275,7 +275,7 @@ namespace EscapeGame.UI.Controls
         private void CreateRebindingActionMap()
         {
             this._rebindingActionMap = new InputActionMap(REBINDING_INPUT_ACTION_MAP_NAME);
-            var keyboardFormatChars = PlayerSetting.Instance.s_playerControllerOptions.Prefix == KeyboardPrefix ? s_keyboardFormat.ToCharArray() : "ABXY10".ToCharArray();
+            var keyboardFormatChars = PlayerSetting.Instance.s_playerControllerOptions.Prefix == KeyboardPrefix ? s_keyboardFormat.Distinct().ToArray() : "ABXY10".ToCharArray();
             
             searchActionDel = ListenRebindingAnyKey;
             for(int i = 0; i < keyboardFormatChars.Length; i++){
@@ -409,7 +409,7 @@ namespace EscapeGame.UI.Controls
         /// </summary>
         private void SwitchRebindingListen(bool enable){
             try{
-                var keyboardFormatChars = PlayerSetting.Instance.s_playerControllerOptions.Prefix == KeyboardPrefix ? s_keyboardFormat.ToCharArray() : "ABXY10".ToCharArray();
+                var keyboardFormatChars = PlayerSetting.Instance.s_playerControllerOptions.Prefix == KeyboardPrefix ? s_keyboardFormat.Distinct().ToArray() : "ABXY10".ToCharArray();
 
                 for(int i = 0; i < keyboardFormatChars.Length; i++){
                     if (enable)
