@@ -162,17 +162,22 @@ public partial class SettingsMenuVideoCtrl : PanelCtrlBase<SettingsMenuVideo>
     {
         List item = _list;
         // With fewer than 4 entries the fourth option cell and its dropdown are hidden. They are
-        // never set visible again here.
+        // shown again when the list has 4 or more entries.
         if (item.Count < 4)
         {
             m_Panel.List_Option1.GetChild("selectedOption4").visible = false;
             m_Panel.List_Option2.GetChild("OptDrows4").visible = false;
         }
+        else
+        {
+            m_Panel.List_Option1.GetChild("selectedOption4").visible = true;
+            m_Panel.List_Option2.GetChild("OptDrows4").visible = true;
+        }
 
         int num = m_Panel.List_OptionGroup.numChildren;
-        // The loop reads item[i] for every child of the option group, so the module list must have
-        // at least as many entries as there are children.
-        for (int i = 0; i < num; i++)
+        // The loop reads item[i] for each child of the option group that has a matching entry in
+        // the module list.
+        for (int i = 0; i < num && i < item.Count; i++)
         {
             GList glist = m_Panel.List_OptionGroup.GetChildAt(i).asCom.GetChild("Drop_DownOne").asList;
             Play(VideoAudioStrings.UiMoveItem);
