@@ -262,7 +262,7 @@ public class StartMenuStoreReadPanelCtrl : PanelCtrlBase<StartMenuStoreReadPanel
 
 	private void AddYPressActions()
 	{
-		_yPressLoader.onClick.Add(OnBtnYDown);
+		_yPressLoader?.onClick.Add(OnBtnYDown);
 		base.uiView.jump.onClick.Add(UIManager.Instance.ClickDebounceAndCallback(delegate
 		{
 			OnBtnYDownAfter();
@@ -272,7 +272,7 @@ public class StartMenuStoreReadPanelCtrl : PanelCtrlBase<StartMenuStoreReadPanel
 
 	private void RemoveYPressActions()
 	{
-		_yPressLoader.onClick.Remove(OnBtnYDown);
+		_yPressLoader?.onClick.Remove(OnBtnYDown);
 		base.uiView.jump.onClick.Add(OnBtnDown);
 	}
 
