@@ -323,12 +323,15 @@ namespace EscapeGame.UI.Data
             var index = GetOptionDropDownIndex(cfg);
             var parms = new int[] { 3, 2, 1 };
             // Reverses the dropdown position for SetTextureQuality: position 0 becomes 3, 1
-            // becomes 2, 2 becomes 1. A position of -1 or above 2 throws IndexOutOfRangeException
-            // before anything is saved.
-            index = parms[index];
-            // SetTextureQuality is async void and returns at its first yield, so SaveToJson below
-            // runs before it has finished reapplying the quality level.
-            SetTextureQuality(index);
+            // becomes 2, 2 becomes 1. Any other position leaves the texture quality as it is,
+            // but the settings are still saved.
+            if (index >= 0 && index < parms.Length)
+            {
+                index = parms[index];
+                // SetTextureQuality is async void and returns at its first yield, so SaveToJson below
+                // runs before it has finished reapplying the quality level.
+                SetTextureQuality(index);
+            }
             SaveToJson();
         }
 
