@@ -50,21 +50,24 @@ namespace EscapeGame.UI
 				return;
 			}
 
+			float from = isForward ? _startVal : _endVal;
+			float to = isForward ? _endVal : _startVal;
+
 			if (null != gObject)
 			{
 				// Linear by elapsed fraction, truncated to an integer: start 0, end 100, halfway
 				// gives 50.
-				int val = (int) (_startVal + (float) (Time.GetTicks() - startTicks) /
-					(endTicks - startTicks) * (_endVal - _startVal));
-				gObject.alpha = val / 100;
+				int val = (int) (from + (float) (Time.GetTicks() - startTicks) /
+					(endTicks - startTicks) * (to - from));
+				gObject.alpha = val / 100f;
 				return;
 			}
 
 			if (null != target)
 			{
-				int val = (int) (_startVal + (float) (Time.GetTicks() - startTicks) /
-					(endTicks - startTicks) * (_endVal - _startVal));
-				ChangeGraphicAlpha(val / 100);
+				int val = (int) (from + (float) (Time.GetTicks() - startTicks) /
+					(endTicks - startTicks) * (to - from));
+				ChangeGraphicAlpha(val / 100f);
 				return;
 			}
 		}
