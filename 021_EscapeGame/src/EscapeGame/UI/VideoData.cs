@@ -149,26 +149,24 @@ public partial class VideoData : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Dictionary of textures keyed by a Vector2 size. It is read from a field at an offset inside
-    /// this object, and that offset is fetched again on every access.
+    /// Dictionary of textures keyed by a Vector2 size. It is a static field of the native class,
+    /// shared by all instances, and is read through its field handle on every access.
     /// </summary>
     public unsafe Il2CppSystem.Collections.Generic.Dictionary<UnityEngine.Vector2, UnityEngine.Texture2D> s_cacheTex
     {
         get
         {
-            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VideoData.NativeFieldInfoPtr_s_cacheTex));
-            IntPtr ptr = *(IntPtr*) (void*) num;
+            IntPtr ptr;
+            IL2CPP.il2cpp_field_static_get_value(VideoData.NativeFieldInfoPtr_s_cacheTex, (void*) &ptr);
             // An unset field reads as zero and comes back as null, so callers must allow for a
             // missing cache.
             return ptr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<UnityEngine.Vector2, UnityEngine.Texture2D>) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<UnityEngine.Vector2, UnityEngine.Texture2D>>(ptr);
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-            // Stores a reference through the GC write barrier so the collector tracks the new
-            // value. A plain pointer store would skip that tracking. A null value stores a zero
-            // pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(VideoData.NativeFieldInfoPtr_s_cacheTex)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            // Stores the reference into the static field through the runtime, so the collector
+            // tracks the new value. A null value stores a zero pointer.
+            IL2CPP.il2cpp_field_static_set_value(VideoData.NativeFieldInfoPtr_s_cacheTex, (void*) IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
     }
 
@@ -183,8 +181,8 @@ public partial class VideoData : Il2CppSystem.Object
         set
         {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-            // Stores through the write barrier, as with s_cacheTex. This writes the field directly
-            // and does not call any native setter.
+            // Stores through the write barrier, so the collector tracks the new value. This writes
+            // the field directly and does not call any native setter.
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(VideoData.NativeFieldInfoPtr__Tex_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
     }
