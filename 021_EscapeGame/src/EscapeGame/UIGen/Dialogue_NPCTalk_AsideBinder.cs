@@ -6,6 +6,7 @@ namespace EscapeGame.UIGen
 		{
 			// Package address of this component; assigned here only, once per BindAll call.
 			EscapeGame.UIGen.DialogueNPCTalkAsideItem.URL = "ui://qcqyqz8meeth7fq";
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(EscapeGame.UIGen.DialogueNPCTalkAsideItem.URL, typeof(EscapeGame.UIGen.DialogueNPCTalkAsideItem));
 		}
 	}
 }
