@@ -203,16 +203,16 @@ namespace EscapeGame.UIGen
 				gobject2 = this.SP;
 			}
 			// isTrain only shifts the spawn x to 181; the y offset is 0 in both branches.
-			var addressable = new DynamicResourcesGameObject(URL).Instantiate(gobject, position, num, UIMain.Instance.uiEffectController.rootTransform, useCache: false);
 			var location = "View_EquipDrink/UGUIParticleSystem_AddHPSPover";
 			if (isTrain)
 			{
 				location = "View_UnderTrain/UGUIParticleSystem_AddHPSPover";
 			}
+			var addressable = new DynamicResourcesGameObject(location).Instantiate(gobject, position, num, UIMain.Instance.uiEffectController.rootTransform, useCache: false);
 
 			this._mergeEffectObj = addressable.gameObject;
 			this._mergeEffectLocation = location;
-			var addressable2 = new DynamicResourcesGameObject(URL).Instantiate(gobject2, position2, num2, UIMain.Instance.uiEffectController.rootTransform, useCache: false);
+			var addressable2 = new DynamicResourcesGameObject(location).Instantiate(gobject2, position2, num2, UIMain.Instance.uiEffectController.rootTransform, useCache: false);
 			addressable2.gameObject.transform.position = this.APcore.position;
 			var duration = this.GetCoreMergeCommonEffectDuration();
 			// AttractionTime is set to the distance so the particles reach the AP core as the
@@ -330,6 +330,9 @@ namespace EscapeGame.UIGen
 						transition2.Play(1, 0.8f, null);
 						UxManager.Instance.PlayInstFX(uXPositionOp);
 						ObtainArchivement(RoleCoreType.HP, hpCoreChipCount);
+						// The merge effect must be created before its distance and SendEvent below
+						// use _mergeEffectObj, which GenCoreUGUIMergeEffect assigns.
+						GenCoreUGUIMergeEffect(isTrain: false);
 						// The wait before the chip effect is the distance from the merge effect to
 						// the AP core, used as seconds. When AP is shown it drops to 0 so the chip
 						// effect starts at once.
@@ -339,9 +342,6 @@ namespace EscapeGame.UIGen
 							num2 = 0f;
 						}
 
-						// The merge effect must be created before SendEvent below, since
-						// _mergeEffectObj is assigned inside GenCoreUGUIMergeEffect.
-						GenCoreUGUIMergeEffect(isTrain: false);
 						_mergeEffectObj.GetComponent<VisualEffect>().SendEvent("Flow");
 						// Both bounds are equal, so this is always 0.015.
 						var num3 = UnityEngine.Random.Range(0.015f, 0.015f);
@@ -396,13 +396,13 @@ namespace EscapeGame.UIGen
 						// Only the SP path dispatches PlayerSubSp, and it does so for both gains
 						// and losses.
 						DispatchPlayerSpEvent();
+						GenCoreUGUIMergeEffect(isTrain: false);
 						var num2 = GetCoreMergeCommonEffectDuration();
 						if (AP.visible)
 						{
 							num2 = 0f;
 						}
 
-						GenCoreUGUIMergeEffect(isTrain: false);
 						_mergeEffectObj.GetComponent<VisualEffect>().SendEvent("Flow");
 						var num3 = UnityEngine.Random.Range(0.015f, 0.015f);
 						var delay2 = new DelayWorkData(num2 + num3, null, delegate
@@ -641,6 +641,7 @@ namespace EscapeGame.UIGen
 					});
 					});
 					AudioPlayOP.Instance.Play("FourSideBtn");
+					op.Next();
 				});
 				switch (content.TipsType)
 				{
@@ -680,9 +681,10 @@ namespace EscapeGame.UIGen
 							delegate (RoleCoreItemTipsData dataTemp)
 							{
 								var num13 = dataTemp.count;
-								// The value is unused; only the out parameter matters. When
+								// The value tells whether the out parameter was filled. When
 								// extendedData is null, num13 stays at data.count.
 								var num14 = dataTemp.extendedData == null || dataTemp.extendedData.TryGetValue(RoleCoreType.SP, out num13);
+								if (!num14) num13 = dataTemp.count;
 								title_01.text = content.Title;
 								title_02.text = dataTemp.Title;
 								OnPreShow(content);
@@ -728,6 +730,7 @@ namespace EscapeGame.UIGen
 								var spCoreChipCount = dataTemp.count;
 								if (dataTemp.extendedData == null || !dataTemp.extendedData.TryGetValue(RoleCoreType.SP, out spCoreChipCount))
 								{
+									spCoreChipCount = dataTemp.count;
 								}
 
 								title_01.text = content.Title;
