@@ -55,8 +55,8 @@ namespace EscapeGame.UIGen
 
 		public void OnPrepareComplete(VideoPlayer player)
 		{
-			// Direct mode sends audio tracks 0 and 1 straight to the first two game audio sources.
-			player.audioOutputMode = VideoAudioOutputMode.Direct;
+			// AudioSource mode routes audio tracks 0 and 1 through the first two game audio sources.
+			player.audioOutputMode = VideoAudioOutputMode.AudioSource;
 			player.SetTargetAudioSource(0, AudioMgr.inst._soundVulnerabilities[0]);
 			player.SetTargetAudioSource(1, AudioMgr.inst._soundVulnerabilities[1]);
 		}
