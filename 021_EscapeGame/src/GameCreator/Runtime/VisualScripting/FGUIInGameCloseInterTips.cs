@@ -21,9 +21,8 @@ namespace GameCreator.Runtime.VisualScripting
 
         public async override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
-            // Forget() detaches the wait, so this step completes at once while polling continues
-            // each frame.
-            UniTask.WaitUntil(() => !BusinessManager.IsNPCInInteraving(NPCInsID)).Forget();
+            // Waits, polling each frame, until the NPC is no longer interacting.
+            await UniTask.WaitUntil(() => !BusinessManager.IsNPCInInteraving(NPCInsID));
         }
     }
 }
