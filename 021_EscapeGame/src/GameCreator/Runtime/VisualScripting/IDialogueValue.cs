@@ -38,7 +38,7 @@ public class IDialogueValue : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
 	private static readonly IntPtr NativeMethodInfoPtr_set_Value_Public_Abstract_Virtual_New_set_Void_Int32_0;
 
 	/// <summary>
-	/// Only a getter is exposed even though a setter method pointer is resolved in the static
+	/// Both accessors call the native getter and setter method pointers resolved in the static
 	/// constructor.
 	/// </summary>
 	public virtual unsafe System.Int32 Value
@@ -56,6 +56,15 @@ public class IDialogueValue : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_exception);
 			// The int comes back boxed, so it is unboxed and read as a 32-bit value.
 			return *(System.Int32*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);
+		}
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* __args = stackalloc IntPtr[1];
+			*__args = (IntPtr) (&value);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Value_Public_Abstract_Virtual_New_set_Void_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var _exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(_exception);
 		}
 	}
 
