@@ -77,6 +77,7 @@ namespace GameCreator.Runtime.VisualScripting
                 dlgRunner.IsLockActor = isLock;
             });
 
+            this._playComplete = false;
             action(IsLockActor.Get(args));
 
             var completed = WaitPlayCompleted.Get(args);
