@@ -1,5 +1,3 @@
-using GameCreator.Runtime.Common;
-
 namespace GameCreator.Runtime.VisualScripting
 {
     /// <summary>
@@ -8,6 +6,6 @@ namespace GameCreator.Runtime.VisualScripting
     public class CharacterEventMessage
     {
         public string DispatchKey;
-        public PropertyGetBool PointData;
+        public bool PointData;
     }
 }

@@ -25,7 +25,7 @@ namespace GameCreator.Runtime.VisualScripting
 			// Characters without an ITestSendMessageTargetOnly component are skipped, so nothing
 			// is dispatched to them.
 			if (character.TryGetComponent(out ITestSendMessageTargetOnly targetOnly))
-				targetOnly.OnMessageCallback(new() { DispatchKey = this.m_EventName.Get(args), PointData = this.m_Value });
+				targetOnly.OnMessageCallback(new() { DispatchKey = this.m_EventName.Get(args), PointData = this.m_Value.Get(args) });
 		}
 	
 	}
