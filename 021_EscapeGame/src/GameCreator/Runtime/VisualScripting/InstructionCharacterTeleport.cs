@@ -28,26 +28,25 @@ namespace GameCreator.Runtime.VisualScripting
             if (m_Position == null)
             {
                 Debug.LogError("Position is null");
-                // Every exit returns a null Task rather than a completed one, so callers must
-                // tolerate a null result.
-                return default(Task);
+                // Every exit returns a completed Task, so callers can await the result.
+                return Task.CompletedTask;
             }
             GameObject gameObject = m_Character.Get(args);
             if (gameObject == null)
             {
                 Debug.LogError("Character is null");
-                return default(Task);
+                return Task.CompletedTask;
             }
             Character character = gameObject.GetComponent<Character>();
             if (character == null)
             {
                 Debug.LogError("Character is null");
-                return default(Task);
+                return Task.CompletedTask;
             }
             if (character._player == null)
             {
                 Debug.LogError("Character is null");
-                return default(Task);
+                return Task.CompletedTask;
             }
             Vector3 v = m_Position.Get(args);
             // The position is written to the transform of _player, not the transform holding the
@@ -66,7 +65,7 @@ namespace GameCreator.Runtime.VisualScripting
                     character.SetGravityEnabled(true);
                 });
             }
-            return default(Task);            
+            return Task.CompletedTask;
         }
 
 
