@@ -30,24 +30,24 @@ namespace GameCreator.Runtime.VisualScripting
                 // The message says Position because _target fills the role of the destination
                 // position.
                 Debug.LogError("Position is null");
-                return default(Task);
+                return Task.CompletedTask;
             }
             GameObject gameObject = this._character.Get(args);
             if (gameObject == null)
             {
                 Debug.LogError("Character is null");
-                return default(Task);
+                return Task.CompletedTask;
             }
             Character character = gameObject.GetComponent<Character>();
             if (character == null)
             {
                 Debug.LogError("Character is null");
-                return default(Task);
+                return Task.CompletedTask;
             }
             if (character._player == null)
             {
                 Debug.LogError("Character is null");
-                return default(Task);
+                return Task.CompletedTask;
             }
             // The target's world position is read once, so later movement of the target does not
             // affect this teleport.
@@ -65,7 +65,7 @@ namespace GameCreator.Runtime.VisualScripting
                     character.SetGravityEnabled(true);
                 });
             }
-            return default(Task);
+            return Task.CompletedTask;
         }
     }
 }
