@@ -368,7 +368,7 @@ public class GameCreatorTests
         UnityEngine.Object.DestroyImmediate(player);
     }
 
-    // J61: the dialogue-tree check passes only the controller that started the last dialogue and runs now; else it warns and stops.
+    // J61: the dialogue-tree check passes only the controller that started the last dialogue and runs now, waiting, if asked, until it no longer runs; else it warns and stops.
     [Fact]
     public void IsDialogueNodeCanvasrControllable_PassesOnlyTheRunningLastController()
     {
@@ -390,6 +390,9 @@ public class GameCreatorTests
             Assert.True(new InstructionList(instruction).Run(args).IsCompleted);
             NodeCanvas.DialogueTrees.DialogueTreeController.Current = last;
             var waiting = new InstructionList(instruction).Run(args);
+            PlayerLoopStandIn.Step();
+            Assert.False(waiting.IsCompleted);
+            NodeCanvas.DialogueTrees.DialogueTreeController.Current = null;
             PlayerLoopStandIn.Step();
             Assert.True(waiting.IsCompleted);
         }

@@ -82,9 +82,10 @@ public class InstructionIsDialogueNodeCanvasrControllable : Instruction
 		{
 			return;
 		}
-		// Completes once Current and LastOne refer to the same controller; UniTask re-checks this
+		// Completes once the verified controller is no longer Current; UniTask re-checks this
 		// each frame.
-		await UniTask.WaitUntil(() => DialogueTreeController.Current == DialogueTreeController.LastOne);
+		var 控制中的对话树 = DialogueTreeController.LastOne;
+		await UniTask.WaitUntil(() => DialogueTreeController.Current != 控制中的对话树);
 	}
 
 	public InstructionIsDialogueNodeCanvasrControllable()
