@@ -30,13 +30,13 @@ namespace GameCreator.Runtime.VisualScripting
 			float forceAmount = (float)this.m_Force.Get(args);
 
 			Transform who;
-			if (args.self != null)
+			if (args.target != null)
 			{
-				who = args.self.transform;
+				who = args.target.transform;
 			}
 			else
 			{
-				who = args.target != null ? args.target.transform : null;
+				who = args.self != null ? args.self.transform : null;
 			}
 
 			if (who != null)
