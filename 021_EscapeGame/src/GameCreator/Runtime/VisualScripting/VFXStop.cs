@@ -17,7 +17,8 @@ namespace GameCreator.Runtime.VisualScripting
 
         public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
-            VisualEffect vfxObj = m_vfx.Get(args).GetComponent<VisualEffect>();
+            GameObject vfxGo = m_vfx.Get(args);
+            VisualEffect vfxObj = vfxGo != null ? vfxGo.GetComponent<VisualEffect>() : null;
             // Without a VisualEffect on the object, nothing is stopped and the step still
             // completes.
             if (vfxObj != null)
