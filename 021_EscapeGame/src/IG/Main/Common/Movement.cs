@@ -124,6 +124,7 @@ public class Movement : Il2CppSystem.Object
 	static Movement()
 	{
 		Il2CppClassPointerStore<Movement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IG.Main.Common", "Movement");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Movement>.NativeClassPtr);
 		NativeFieldInfoPtr_s_movers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Movement>.NativeClassPtr, "s_movers");
 		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Movement>.NativeClassPtr, 100666182);
 		NativeMethodInfoPtr_Move_Public_Static_Mover_Vector3_Vector3_Boolean_Single_Transform_MoverType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Movement>.NativeClassPtr, 100666184);
