@@ -47,6 +47,7 @@ public class InstructionStatsChangeEnemyStat : Instruction
         //单位属性比例化
         if (m_UseConfiguredAttributeRatio)
         {
+            if (who == null) return DefaultResult;
             // With the ratio on, the configured amount is scaled by the target's maximum health,
             // so one setting can serve enemies of different strength.
             value *=  GlobalAttributeSystem.GetCombatValueRatio(who.HpMax);
