@@ -53,6 +53,7 @@ namespace NodeCanvas.Tasks.Actions
                     target.ClearTarget(TargetType.Neutral);
                     break;
             }
+            EndAction(true);
         }
     }
 }
