@@ -24,6 +24,7 @@ namespace NodeCanvas.Tasks.Actions
             GamePiplineSystemMessage message = new GamePiplineSystemMessage(this.m_Message.value,this.m_Overrideable.value);
             // The pipeline instance is looked up on every run rather than cached.
             GamePipelineSystem.Get().EnqueueMessage(message);
+            EndAction(true);
         }
     }
 
