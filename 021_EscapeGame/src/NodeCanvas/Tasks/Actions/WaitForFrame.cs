@@ -24,6 +24,7 @@ namespace NodeCanvas.Tasks.Actions
 		{
 			// Fire-and-forget: OnExecute returns while the delay runs, and the action stays
 			// running until EndAction is called.
+			runId++;
 			DelayFrames().Forget();
 		}
 
@@ -31,12 +32,14 @@ namespace NodeCanvas.Tasks.Actions
 		{
 			// Baseline frame is read when the wait starts; the loop ends once that many frames
 			// have passed, so a count of 0 or less ends at once without yielding.
+			int id = runId;
 			int frame = UnityEngine.Time.frameCount;
 			var frameCount = (this).FrameCount;
 			int num = ((frameCount != null) ? frameCount.value : 0);
 			while (UnityEngine.Time.frameCount - frame < num)
 			{
 				await UniTask.Yield(loopType);
+				if (id != runId) return;
 			}
 			// Any finishStatus other than Success ends the action as failure.
 			EndAction(finishStatus == CompactStatus.Success);
@@ -52,5 +55,7 @@ namespace NodeCanvas.Tasks.Actions
 		public CompactStatus finishStatus = (CompactStatus.Success);
 
 		public UniTask frameTask;
+
+		private int runId;
 	}
 }
