@@ -28,7 +28,7 @@ public partial class RoomManager : ManagerBase<RoomManager>
     public void TeleportPlayerToTargetRoom(Vector3 tarPos, string sceneName, Action callback = null,IOperate fadeOutOp = null, bool isForcePlayerIdle = false, bool isLoadScenePrefab = true)
     {
         // 如果坐标为负无穷，改用 (-9999,-9999,-9999)
-        if (tarPos == Vector3.negativeInfinity)
+        if (float.IsNegativeInfinity(tarPos.x))
         {
             tarPos = Vector3.one * -9999;
         }
@@ -45,7 +45,7 @@ public partial class RoomManager : ManagerBase<RoomManager>
     public void EditorRefreshRoomPrefabTeleportPlayerImmediately(Vector3 tarPos, string sceneName, Action callback = null,bool isForcePlayerIdle = false)
     {
         // 如果坐标为负无穷，改用 (-9999,-9999,-9999)
-        if (tarPos == Vector3.negativeInfinity)
+        if (float.IsNegativeInfinity(tarPos.x))
         {
             tarPos = Vector3.one * -9999;
         }
@@ -79,7 +79,7 @@ public partial class RoomManager : ManagerBase<RoomManager>
         IsTeleporting = true;
         CursorFloatTips.Instance.HideAll();
         DoBeforeLoadScene(sceneName);
-        LoadRoom(currentRoomScene.sceneName, () =>
+        LoadRoom(sceneName, () =>
         {
             ObjectControll.Instance.AddDeleteObject();
         }, fadeOutOp, (op) =>
@@ -92,7 +92,7 @@ public partial class RoomManager : ManagerBase<RoomManager>
             // is moved; the snapshot is applied before and after so snapped transforms stay put.
             TransformSnap.NavmeshAgentDisable();
             tarPos = CheckAndAssignPos(tarPos);
-            if (tarPos != Vector3.negativeInfinity)
+            if (!float.IsNegativeInfinity(tarPos.x))
             {
                 GamePlayerControll.Instance.SetPos(tarPos);
             }
@@ -107,7 +107,7 @@ public partial class RoomManager : ManagerBase<RoomManager>
                 // tarPos is reassigned each time, so a later check starts from the value the
                 // previous check returned.
                 tarPos = CheckAndAssignPos(tarPos);
-                if (tarPos != Vector3.negativeInfinity)
+                if (!float.IsNegativeInfinity(tarPos.x))
                 {
                     GamePlayerControll.Instance.SetPos(tarPos);
                 }
@@ -124,7 +124,7 @@ public partial class RoomManager : ManagerBase<RoomManager>
             // Placed once more after the room's objects are refreshed and target actions run,
             // because those steps may move the player.
             tarPos = CheckAndAssignPos(tarPos);
-            if (tarPos != Vector3.negativeInfinity)
+            if (!float.IsNegativeInfinity(tarPos.x))
             {
                 GamePlayerControll.Instance.SetPos(tarPos);
             }
