@@ -27,9 +27,9 @@ namespace SWS
 
             for (int i = 0; i < foundPaths.Length; i++)
             {
-                // The check is by value only. A different PathManager with an already registered
-                // pathName still reaches Add, which throws on a duplicate key.
-                if (!Paths.ContainsValue(foundPaths[i]))
+                // The check is by value and by key. A different PathManager with an already registered
+                // pathName is skipped, so the first registered path keeps that name.
+                if (!Paths.ContainsValue(foundPaths[i]) && !Paths.ContainsKey(foundPaths[i].pathName))
                     Paths.Add(foundPaths[i].pathName, foundPaths[i]);
             }
 
