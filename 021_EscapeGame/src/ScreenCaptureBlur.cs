@@ -60,6 +60,10 @@ public class ScreenCaptureBlur
     public RenderTexture CaptureAndBlur(Camera camera)
     {
         CreateTextures(camera);
+        RenderTexture prevTarget = camera.targetTexture;
+        camera.targetTexture = _rtCapture;
+        camera.Render();
+        camera.targetTexture = prevTarget;
 
         // The configured radius is scaled down before use, so 5 reaches the shader as 0.5,
         // replacing the value Configure set.
