@@ -74,11 +74,12 @@ public class VFXFindPlayerPos : MonoBehaviour
             {
                 visualeffect.SetVector3(Position, Target.position);
                 visualeffect.SetVector3(Angles, Target.eulerAngles);
+                visualeffect.enabled = true;
             }
             else
             {
-                // The effect is switched off while the target is missing, and nothing here enables
-                // it again once the target is found.
+                // The effect is switched off while the target is missing, and enabled again once
+                // the found target's position is pushed.
                 visualeffect.enabled = false;
                 // The object is looked up by name each frame until found, so it may appear later
                 // in the scene.
