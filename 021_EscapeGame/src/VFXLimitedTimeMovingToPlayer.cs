@@ -16,9 +16,9 @@ public class VFXLimitedTimeMovingToPlayer : MonoBehaviour
     public InstructionList Instruction;
 
     private float _minMovingDur => 0.3f;  // 最快时长（秒）
-    private float _thresholdN1 => 0.9f;  // 第一个阈值（米）——小于此距离开始拉长时间
+    private float _thresholdN1 => 3.0f;  // 第一个阈值（米）——小于此距离开始拉长时间
     private float _middleMovingDur => 0.5f; // 中等距离时长
-    private float _thresholdN2 => 3.0f;  // 第二个阈值（米）——小于此距离开始变快（冲刺）
+    private float _thresholdN2 => 0.9f;  // 第二个阈值（米）——小于此距离开始变快（冲刺）
     private float _maxMovingDur => 1.0f;  // 最大时长（秒）
     private float _baseSpeed => 10f; // 基础速度
     private float _straightLineMovingDur => 0.1f; // 直线移动时长
@@ -103,6 +103,7 @@ public class VFXLimitedTimeMovingToPlayer : MonoBehaviour
         {
             // 剩余时间只够几帧：直接吸收
             ItemAutoMovingToPlayerManager.Instance.AbsorbFirstItemInQueue();
+            VFXManager.Instance.PlayAudio(_osAbsorbedAudioID);
             
             if (GetComponent<ReusableVFX>()==null)
             {
@@ -123,8 +124,8 @@ public class VFXLimitedTimeMovingToPlayer : MonoBehaviour
         // If dist between thresholdN2 and thresholdN1 => use _middleMovingDur reference
         // If dist >= thresholdN1 => use _maxMovingDur reference (slow)
         float target_dur;
-        // The same thresholds give a reference time of 0.3 s within 3 m and 1.0 s beyond, because
-        // the middle branch needs dist of 0.9 or less.
+        // The same thresholds give a reference time of 0.3 s within 0.9 m, 0.5 s up to 3 m and
+        // 1.0 s beyond.
         if (dist <= _thresholdN2)
             target_dur = _minMovingDur;
         else if (dist <= _thresholdN1)
@@ -142,8 +143,8 @@ public class VFXLimitedTimeMovingToPlayer : MonoBehaviour
         float safeFactor = 2;
         float v_required_for_remaining = dist / predictedRemaining;
         float speedMagnitude = baseRequiredSpeed;
-        // The speed is capped at twice the reference speed. Example: dist 2 m, target_dur 0.3
-        // gives 6.67 m/s. With 0.2 s left it needs 10 m/s, and min(10, 13.3) is 10.
+        // The speed is capped at twice the reference speed. Example: dist 2 m, target_dur 0.5
+        // gives 4 m/s. With 0.2 s left it needs 10 m/s, and min(10, 8) is 8.
         speedMagnitude = Mathf.Min(v_required_for_remaining, baseRequiredSpeed * safeFactor);
 
         // 如果预处理时间极短（比如小于 0.05s），直接用 v_required_for_remaining（以确保不会叫停）
@@ -167,6 +168,7 @@ public class VFXLimitedTimeMovingToPlayer : MonoBehaviour
         {
             // 一步跨过去：吸附
             transform.position = _target.position;
+            VFXManager.Instance.PlayAudio(_osAbsorbedAudioID);
             
             ItemAutoMovingToPlayerManager.Instance.AbsorbFirstItemInQueue();
             
