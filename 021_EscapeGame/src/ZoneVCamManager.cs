@@ -62,11 +62,12 @@ public partial class ZoneVCamManager : ManagerBase<ZoneVCamManager>
 		Vector3 result = Vector3.zero;
 		BoxCollider box = camera.GetComponent<BoxCollider>();
 		Il2CppStructArray<Vector3> corners = this.GetCorners(box);
-		// Sorting reorders the corners by distance to contactPoint. The indices below therefore
-		// refer to sorted order, not the build order of GetCorners.
-		Utils.SortByDistance<Vector3>(corners, contactPoint);
+		Il2CppStructArray<Vector3> sortedCorners = this.GetCorners(box);
+		// Only the logged copy is sorted by distance to contactPoint. The indices below refer to
+		// the build order of GetCorners.
+		Utils.SortByDistance<Vector3>(sortedCorners, contactPoint);
 		int index = 0;
-		foreach (Vector3 corner in corners)
+		foreach (Vector3 corner in sortedCorners)
 		{
             Debug.Log($"corners[{index}]:" + corner);
             index++;
@@ -220,7 +221,7 @@ public partial class ZoneVCamManager : ManagerBase<ZoneVCamManager>
 		}
 		else if (skipBlend)
 		{
-			this.SetVCamBlendTime(0f, VCamSwitchMode.bs);
+			this.SetVCamBlendTime(0f, VCamSwitchMode.bt);
 		}
 		else
 		{

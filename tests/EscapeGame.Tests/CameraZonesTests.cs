@@ -111,7 +111,7 @@ public class CameraZonesTests
         }
     }
 
-    // The time: a boss scene's fast blend is 0.2 s and a guide cuts, but neither shortens a running blend; otherwise the camera's depth settings, read on each tick, decide, the last matching mode winning.
+    // The time: a boss scene's fast blend is 0.2 s but does not shorten a running blend, and a guide cuts; otherwise the camera's depth settings, read on each tick, decide, the last matching mode winning.
     [Fact]
     public void CalVCamBlendingTime_FollowsBossGuideAndTheCameraDepthSettings()
     {
