@@ -208,4 +208,24 @@ public class CharacterControllerTests
         Assert.Null(platform.RigidbodyComponent);
         Object.DestroyImmediate(go);
     }
+
+    // J02: with auto run speed the state's run speed ramps from its minimum by one step a frame (Min 2, Max 8: 0.005), also while its exit is checked each physics step.
+    [Fact]
+    public void MovementState_AutoRunSpeedRampsOneStepAFrame()
+    {
+        var go = new GameObject("runner");
+        go.SetActive(false);
+        go.AddComponent<CharacterActor>();
+        var walk = go.AddComponent<Walk>();
+        go.AddComponent<CharacterStateController>().input = new IInputMgrBase { movementInput = new Vector3(0f, 1f, 0f) };
+        walk.StateData.MinPlanarRunSpeed = 2f;
+        walk.StateData.MaxPlanarRunSpeed = 8f;
+        walk.StateData.AutoRunSpeed = true;
+        go.SetActive(true);
+        PlayerLoopStandIn.Run(60);
+        float speed = walk.CalculatePlannarSpeedForwardAxis().magnitude;
+        PlayerLoopStandIn.Run(60);
+        Assert.Equal(speed + 60 * 0.005f, walk.CalculatePlannarSpeedForwardAxis().magnitude, 3);
+        Object.DestroyImmediate(go);
+    }
 }
