@@ -26,6 +26,7 @@ public class CharacterControllerTests
     public class Walk : MovementState
     {
         public Vector3 ExitPosition => exitStatePosition;
+        public Transform Reference { set => referenceTransform = value; }
     }
 
     public class OneWayPlatform : DynamicOneWayPlatform
@@ -227,5 +228,33 @@ public class CharacterControllerTests
         PlayerLoopStandIn.Run(60);
         Assert.Equal(speed + 60 * 0.005f, walk.CalculatePlannarSpeedForwardAxis().magnitude, 3);
         Object.DestroyImmediate(go);
+    }
+
+    // J02: a state entered again and again with a reference transform keeps one pair of relative transform objects, not two more per enter.
+    [Fact]
+    public void MovementState_ReenteringKeepsOnePairOfRelativeTransforms()
+    {
+        var go = new GameObject("reentering");
+        go.SetActive(false);
+        go.AddComponent<CharacterActor>();
+        var walk = go.AddComponent<Walk>();
+        go.AddComponent<Run>();
+        var controller = go.AddComponent<CharacterStateController>();
+        var reference = new GameObject("reference");
+        walk.Reference = reference.transform;
+        go.SetActive(true);
+        Steps(2);
+        int relativeTransforms = Object.FindObjectsOfType<RigidbodyTransform>().Length;
+        for (int i = 0; i < 3; i++)
+        {
+            controller.EnqueueTransition(nameof(Run));
+            Steps(2);
+            controller.EnqueueTransition(nameof(Walk));
+            Steps(2);
+        }
+
+        Assert.Same(walk, controller.CurrentState);
+        Assert.Equal(relativeTransforms, Object.FindObjectsOfType<RigidbodyTransform>().Length);
+        foreach (var leftOver in new[] { reference, go }) Object.DestroyImmediate(leftOver);
     }
 }
