@@ -9,8 +9,8 @@ using Il2CppInterop.Runtime.Runtime;
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
     /// <summary>
-    /// Explicit layout with no declared fields; the value is only a container that
-    /// il2cpp_field_static_get_value writes into.
+    /// Explicit layout with no declared fields; the value is only a container, and
+    /// il2cpp_field_static_get_value writes into a buffer sized for the native value.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=227")]
@@ -44,11 +44,12 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         get
         {
-            // Starts from default so the native call has a zeroed destination to overwrite.
             ValueTypeNPrivateSealed1 result = default(ValueTypeNPrivateSealed1);
             // Copies the static field's current value out of the runtime on every read; nothing is
             // cached.
-            IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__2FFA7A2196E916DB759F1985B13AF3A19261CF3B4B02ED7830E5B083DCE28D9C, &result);
+            byte* buffer = stackalloc byte[227];
+            IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__2FFA7A2196E916DB759F1985B13AF3A19261CF3B4B02ED7830E5B083DCE28D9C, buffer);
+            result = *(ValueTypeNPrivateSealed1*)buffer;
             return result;
         }
     }
@@ -69,7 +70,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed0 result = default(ValueTypeNPrivateSealed0);
-            IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_BDF1BD1568EAE9271D85FD2856E4FAA6896E3354CA33ECE36066AC0FAC525214, &result);
+            byte* buffer = stackalloc byte[156];
+            IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_BDF1BD1568EAE9271D85FD2856E4FAA6896E3354CA33ECE36066AC0FAC525214, buffer);
+            result = *(ValueTypeNPrivateSealed0*)buffer;
             return result;
         }
     }
