@@ -105,4 +105,31 @@ public class SensorToolkitTests
         instruction.m_SteeringSensor = property;
         Assert.Same(property, instruction.m_SteeringSensor);
     }
+
+    // A guard that has reached a waypoint and paused walks on to the next waypoint of its path.
+    [Fact]
+    public void GuardAI_WalksOnToTheNextWaypointAfterPausing()
+    {
+        var first = new GameObject("first").transform;
+        var second = new GameObject("second").transform;
+        second.position = new Vector3(2f, 0f, 0f);
+        var go = new GameObject("guard");
+        go.SetActive(false);
+        var guard = go.AddComponent<GuardAI>();
+        guard.Sight = go.AddComponent<Sensor>();
+        guard.Pathfinder = go.AddComponent<NavMeshPathfinder>();
+        guard.PatrolPath = new[] { first, second };
+        guard.WaypointArriveDistance = 0.05f;
+        guard.PauseTime = 0.5f;
+        go.SetActive(true);
+        float farthest = 0f;
+        for (int i = 0; i < 200; i++)
+        {
+            PlayerLoopStandIn.Step();
+            farthest = Mathf.Max(farthest, go.transform.position.x);
+        }
+
+        Assert.True(farthest > 1.9f);
+        foreach (var o in new[] { go, first.gameObject, second.gameObject }) Object.DestroyImmediate(o);
+    }
 }
