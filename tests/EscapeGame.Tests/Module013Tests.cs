@@ -319,4 +319,27 @@ public class Module013Tests
         EscapeGameCameraUtils._wrapper = null;
         MMEffectManagerWrap.s_wrapper = null;
     }
+
+    // An error whose text holds braces, such as saved data, is logged as it is and throws nothing.
+    [Fact]
+    public void GameDebug_LogsAnErrorWhoseTextHoldsBraces()
+    {
+        var events = new GameObject("Events").AddComponent<EventManager>();
+        var logs = new List<string>();
+        Application.LogCallback listen = (text, stack, type) => logs.Add(text);
+        Application.logMessageReceived += listen;
+        try
+        {
+            GameDebug.GLogError(events, "bad save {\"hp\":3}");
+            GameDebug.GLogError("bad key {slot}");
+        }
+        finally
+        {
+            Application.logMessageReceived -= listen;
+            Object.DestroyImmediate(events.gameObject);
+        }
+        Assert.Equal(2, logs.Count);
+        Assert.Contains("bad save {\"hp\":3}", logs[0]);
+        Assert.Contains("bad key {slot}", logs[1]);
+    }
 }
