@@ -244,4 +244,15 @@ public class StartTests
         PlayerLoopStandIn.Run(30);
         Assert.False(motor.isRumble);
     }
+
+    [Fact]
+    public void CurveRumbleStopsWhenItsTimerRunsOut()
+    {
+        var motor = new MotorManager();
+        motor.CurveRumble(0.5f, AnimationCurve.EaseInOut(0f, 1f, 1f, 0f), 1f);
+        PlayerLoopStandIn.Run(12);
+        Assert.True(motor.isRumble);
+        PlayerLoopStandIn.Run(60);
+        Assert.False(motor.isRumble);
+    }
 }
