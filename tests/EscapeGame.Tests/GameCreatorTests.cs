@@ -445,4 +445,16 @@ public class GameCreatorTests
         }
         finally { Time.timeScale = 1f; }
     }
+
+    [Fact]
+    public void GOIsDestroyCondition_HoldsForADestroyedObjectWhenAskingForDestroyed()
+    {
+        var player = new GameObject("player") { tag = "Player" };
+        var gone = new GameObject("gone");
+        var condition = new ConditionCheckGOIsDestory { m_GameObject = GetGameObjectTarget.Create() };
+        var args = new Args(null, gone);
+        UnityEngine.Object.DestroyImmediate(gone);
+        Assert.True(condition.Check(args));
+        UnityEngine.Object.DestroyImmediate(player);
+    }
 }
