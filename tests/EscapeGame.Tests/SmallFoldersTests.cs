@@ -174,4 +174,24 @@ public class SmallFoldersTests
         Object.DestroyImmediate(guard);
         Object.DestroyImmediate(npcs.gameObject);
     }
+
+    [Fact]
+    public void MoveInArcRisesByTheGivenHeightHalfwayAlongTheStraightPath()
+    {
+        var manager = new GameObject("IEnumeratorManager").AddComponent<IEnumeratorManager>();
+        var thrown = new GameObject("thrown").transform;
+        var positions = new List<Vector3>();
+        PlayerLoopStandIn.Step(0.25f);
+        var arc = manager.MoveInArc(thrown, new Vector3(4, 0, 0), Vector3.one, 1f, 3f);
+        while (arc.MoveNext())
+        {
+            positions.Add(thrown.position);
+            PlayerLoopStandIn.Step(0.25f);
+        }
+        Assert.Equal(2f, positions[2].x, 3);
+        Assert.Equal(3f, positions[2].y, 3);
+        Object.DestroyImmediate(thrown.gameObject);
+        Object.DestroyImmediate(manager.gameObject);
+    }
+
 }
