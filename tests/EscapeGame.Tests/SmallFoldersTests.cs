@@ -194,4 +194,30 @@ public class SmallFoldersTests
         Object.DestroyImmediate(manager.gameObject);
     }
 
+    [Fact]
+    public void HealthMaterialsCopyASharedMaterialAndLeaveItForOthers()
+    {
+        var shared = new Material(Shader.Find("UI/Default"));
+        var first = HealthMaterial(shared);
+        PlayerLoopStandIn.Step();
+        var second = HealthMaterial(shared);
+        Assert.True(shared != null);
+        Assert.NotSame(shared, first.Render.material);
+        Assert.NotSame(shared, second.Render.material);
+        Assert.NotSame(first.Render.material, second.Render.material);
+        Object.DestroyImmediate(first.gameObject);
+        Object.DestroyImmediate(second.gameObject);
+    }
+
+    static CustomPlugins.Materials.UIHealthMaterialProperties HealthMaterial(Material shared)
+    {
+        var go = new GameObject("health");
+        go.SetActive(false);
+        var health = go.AddComponent<CustomPlugins.Materials.UIHealthMaterialProperties>();
+        health.Render = go.AddComponent<UnityEngine.UI.Image>();
+        health.Render.material = shared;
+        health.mat = shared;
+        go.SetActive(true);
+        return health;
+    }
 }
