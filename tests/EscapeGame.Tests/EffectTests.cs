@@ -63,4 +63,31 @@ public class EffectTests
             DestroyRoots();
         }
     }
+
+    // J52: a pooled particle effect handed out plays at its initial scale, and one taken back stops and shrinks; the template is left alone.
+    [Fact]
+    public void ReusableParticle_SpawnsAndDespawnsThePooledInstanceNotTheTemplate()
+    {
+        var template = new GameObject("spark").AddComponent<ParticleSystem>();
+        var instance = new GameObject("spark(Clone)").AddComponent<ParticleSystem>();
+        var filter = new ReusableParticle { _Template = template, _InitScale = Vector3.one };
+        try
+        {
+            instance.transform.localScale = new Vector3(0.001f, 0.001f, 0.001f);
+            filter.OnSpawn(instance);
+            Assert.Equal(Vector3.one, instance.transform.localScale);
+            Assert.True(instance.isPlaying);
+
+            filter.OnDespawn(instance);
+            Assert.Equal(new Vector3(0.001f, 0.001f, 0.001f), instance.transform.localScale);
+            Assert.False(instance.isPlaying);
+            Assert.Equal(Vector3.one, template.transform.localScale);
+            Assert.False(template.isPlaying);
+        }
+        finally
+        {
+            Object.DestroyImmediate(template.gameObject);
+            Object.DestroyImmediate(instance.gameObject);
+        }
+    }
 }
