@@ -435,9 +435,12 @@ namespace EscapeGame.UI.Data
             var quality = QualitySettings.GetQualityLevel();
             var parms = new int[] { 0, 1, 2 };
 
-            // Maps the graphics dropdown position straight to a quality level (0, 1, 2); an index
-            // of -1 or above 2 throws IndexOutOfRangeException, which this async void method
-            // cannot pass back to the caller.
+            // Maps the graphics dropdown position straight to a quality level (0, 1, 2); any other
+            // position leaves the quality level as it is.
+            if (index < 0 || index >= parms.Length)
+            {
+                return;
+            }
             index = parms[index];
 
             QualitySettings.SetQualityLevel(index, true);
