@@ -153,7 +153,7 @@ namespace GameCreator.Runtime.VisualScripting
             }
             );
 
-            return null;
+            return DefaultResult;
         }
 
         /// <summary>
