@@ -35,7 +35,7 @@ namespace GameCreator.Runtime.VisualScripting
           
 
             
-                return default;
+                return DefaultResult;
                 
           
 
