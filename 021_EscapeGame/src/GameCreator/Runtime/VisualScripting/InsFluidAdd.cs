@@ -35,7 +35,7 @@ namespace GameCreator.Runtime.VisualScripting
             public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
             {
 
-                return default;
+                return DefaultResult;
             }
 
         
