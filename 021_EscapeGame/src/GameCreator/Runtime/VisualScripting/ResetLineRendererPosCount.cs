@@ -43,8 +43,7 @@ namespace GameCreator.Runtime.VisualScripting
             // m_Set must be assigned and carry a LineRenderer, or this throws. Setting the count
             // to zero drops every stored point.
             this.m_Set.GetComponent<LineRenderer>().positionCount = 0;
-            // Returns no task, so the step completes at once.
-            return null;
+            return DefaultResult;
         }
     }
 }
