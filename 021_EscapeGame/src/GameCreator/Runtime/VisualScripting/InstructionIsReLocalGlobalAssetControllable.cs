@@ -62,8 +62,7 @@ namespace GameCreator.Runtime.VisualScripting
                 // Always passes true; this step cannot switch reset off.
                 ReLocalPointOperateControllable.ReLocalGlobalAssetControllable(true);
             });
-            // The work is handed to Executor2, so no task is returned.
-            return null;
+            return DefaultResult;
         }
     }
 }
