@@ -55,7 +55,7 @@ namespace GameCreator.Runtime.VisualScripting
             // The point is the world position of the object m_From resolves for these args.
             // IsPlayerTransform is not read here, so no conversion happens.
             this.m_Set.GetComponent<LineRenderer>().SetPosition(this.m_Set.GetComponent<LineRenderer>().positionCount - 1, this.m_From.Get(args).transform.position);
-            return null;
+            return DefaultResult;
         }
     }
 }
