@@ -45,7 +45,7 @@ namespace GameCreator.Runtime.VisualScripting
             // active, or it has no FightEnd_ID_End in its children, this throws.
             FightEnd_ID_End End = GameObject.Find("DoorLock8888(Clone)").GetComponentInChildren<FightEnd_ID_End>();
             End._Value = true;
-            return null;
+            return DefaultResult;
         }
     }
 }
