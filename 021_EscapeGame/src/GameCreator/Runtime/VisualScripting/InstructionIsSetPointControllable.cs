@@ -88,8 +88,7 @@ namespace GameCreator.Runtime.VisualScripting
                 }
 
             });
-            // The work is handed to Executor2, so no task is returned to await.
-            return null;
+            return DefaultResult;
         }
     }
 }
