@@ -25,6 +25,7 @@ namespace ProjectESCAPE.Passes
             // Assembly, namespace and class names must match the native metadata exactly. A
             // mismatch leaves the pointer zero, and every lookup below then has nothing to search.
             Il2CppClassPointerStore<CharacterMaskMipPass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Launch.dll", "ProjectESCAPE.Passes", "CharacterMaskMipPass");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterMaskMipPass>.NativeClassPtr);
             // Field handles are found by name. A renamed native field yields a zero handle, and
             // the accessors would then compute a wrong offset.
             NativeFieldInfoPtr_passMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterMaskMipPass>.NativeClassPtr, "passMaterial");
