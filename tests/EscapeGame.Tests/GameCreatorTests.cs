@@ -457,4 +457,20 @@ public class GameCreatorTests
         Assert.True(condition.Check(args));
         UnityEngine.Object.DestroyImmediate(player);
     }
+
+    // An interactive object's push, run as the player touches it, sends the player's body away from the object.
+    [Fact]
+    public void InteractiveObjectPush_SendsThePlayerAwayFromTheObjectItTouched()
+    {
+        var body = new GameObject("player body");
+        body.transform.position = new Vector3(3f, 0f, 4f);
+        body.AddComponent<Rigidbody>();
+        body.AddComponent<CharacterLifePhysics>();
+        var pusher = new GameObject("pusher");
+        var push = new InteractiveObjectPhysicsAddForceToPlayer { m_GameObject = GetGameObjectInstance.Create(pusher) };
+
+        Assert.True(new InstructionList(push).Run(new Args(pusher, body)).IsCompleted);
+        Assert.True((new Vector3(15f, 0f, 20f) - body.GetComponent<Rigidbody>().velocity).magnitude < 1e-4f);
+        UnityEngine.Object.DestroyImmediate(body);
+    }
 }
