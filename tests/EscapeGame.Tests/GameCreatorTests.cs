@@ -473,4 +473,21 @@ public class GameCreatorTests
         Assert.True((new Vector3(15f, 0f, 20f) - body.GetComponent<Rigidbody>().velocity).magnitude < 1e-4f);
         UnityEngine.Object.DestroyImmediate(body);
     }
+
+    // Closing an NPC's interaction tips holds the instruction list until the player no longer interacts with that NPC.
+    [Fact]
+    public void CloseInterTips_WaitsUntilTheNpcsInteractionEnds()
+    {
+        EscapeGame.Module.BusinessManager.InteravingNPCs.Add(7);
+        try
+        {
+            var closing = new InstructionList(new FGUIInGameCloseInterTips { NPCInsID = 7 }).Run(new Args(null));
+            PlayerLoopStandIn.Step();
+            Assert.False(closing.IsCompleted);
+            EscapeGame.Module.BusinessManager.InteravingNPCs.Remove(7);
+            PlayerLoopStandIn.Step();
+            Assert.True(closing.IsCompleted);
+        }
+        finally { EscapeGame.Module.BusinessManager.InteravingNPCs.Remove(7); }
+    }
 }
