@@ -192,4 +192,24 @@ public class RoomsTests
             Object.DestroyImmediate(item.gameObject);
         }
     }
+
+    // Negative infinity stands for no position: the player stays where it stands instead of being put at infinity.
+    [Fact]
+    public void Teleport_KeepsThePlayerWhereItStandsForNegativeInfinity()
+    {
+        var player = Player();
+        var rooms = new GameObject(nameof(RoomManager)).AddComponent<RoomManager>();
+        try
+        {
+            var standing = new Vector3(2f, 0f, 5f);
+            player.transform.position = standing;
+            rooms.TeleportPlayerToTargetRoom(Vector3.negativeInfinity, "RoomTestE");
+            Assert.Equal(standing, player.transform.position);
+            Assert.Equal("RoomTestE", rooms.CurRoomName);
+        }
+        finally
+        {
+            Destroy(rooms, player);
+        }
+    }
 }
