@@ -220,4 +220,27 @@ public class SmallFoldersTests
         go.SetActive(true);
         return health;
     }
+
+    [Fact]
+    public void WaypointManagerSkipsASecondPathOfTheSameNameAndStillHandsItselfToNavigators()
+    {
+        var first = new GameObject("twin").AddComponent<PathManager>();
+        var second = new GameObject("twin").AddComponent<PathManager>();
+        var walker = new GameObject("walker").AddComponent<Navigator>();
+        WaypointManager manager = null;
+        try
+        {
+            manager = new GameObject("WaypointManager").AddComponent<WaypointManager>();
+            Assert.Same(first, WaypointManager.Paths["twin"]);
+            Assert.Same(manager, walker.waypointManager);
+        }
+        finally
+        {
+            Object.DestroyImmediate(walker.gameObject);
+            Object.DestroyImmediate(second.gameObject);
+            Object.DestroyImmediate(first.gameObject);
+            if (manager != null) Object.DestroyImmediate(manager.gameObject);
+            WaypointManager.Paths.Clear();
+        }
+    }
 }
