@@ -243,4 +243,25 @@ public class SmallFoldersTests
             WaypointManager.Paths.Clear();
         }
     }
+
+    [Fact]
+    public void VfxMissingItsTargetAtFirstShowsAgainOnceTheTargetAppears()
+    {
+        var vfx = new GameObject("vfx");
+        var effect = vfx.AddComponent<VisualEffect>();
+        var finder = vfx.AddComponent<VFXFindPlayerPos>();
+        finder.Position = "Position";
+        finder.Angles = "Angles";
+        finder.TargetName = "Player_VfxLateTest";
+
+        finder.Update();
+        Assert.False(effect.enabled);
+        var player = new GameObject("Player_VfxLateTest");
+        finder.Update();
+        finder.Update();
+        Assert.True(effect.enabled);
+
+        Object.DestroyImmediate(vfx);
+        Object.DestroyImmediate(player);
+    }
 }
