@@ -16,7 +16,7 @@ public class ArchiveTests
 {
     static GlobalTriggerParam Trigger(bool canSave, string value) => new() { CanSave = canSave, value = new IdString(value) };
 
-    // J44: the enabled entries with something to save are written to the global file and read back.
+    // The enabled entries with something to save are written to the global file and read back.
     [Fact]
     public void SaveToGlobalJson_WritesOnlyEnabledEntriesWithASaveableTrigger()
     {

@@ -10,7 +10,7 @@ namespace EscapeGame.Tests;
 [Collection("PlayerLoop")]
 public class AudioTests
 {
-    // J50: a looping sound's parameters are changed by its id and held by its instance.
+    // A looping sound's parameters are changed by its id and held by its instance.
     [Fact]
     public void ChangeLoopAudioParameter_SetsTheParametersOfTheSoundPlayingUnderThatId()
     {

@@ -48,7 +48,7 @@ public class CameraZonesTests
         Object.DestroyImmediate(GameManager.Instance.gameObject);
     }
 
-    // J60: when a zone camera takes over, the brain blends to it with the style and time the manager's zone rules give.
+    // When a zone camera takes over, the brain blends to it with the style and time the manager's zone rules give.
     [Fact]
     public void CameraSwitch_BlendsWithTheZoneRulesStyleAndTime()
     {

@@ -48,7 +48,7 @@ public class CharacterControllerTests
 
     static void Steps(int frames) => PlayerLoopStandIn.Run(frames, Time.fixedDeltaTime);
 
-    // J02: the controller starts in its first state and takes a queued transition once the state exits.
+    // The controller starts in its first state and takes a queued transition once the state exits.
     [Fact]
     public void StateController_StartsAndTakesQueuedTransition()
     {
@@ -89,7 +89,7 @@ public class CharacterControllerTests
         Object.DestroyImmediate(controller.gameObject);
     }
 
-    // J02: a movement state moves the character by its input (capped at length 1) at the controller's run speed and records where it leaves on a transition.
+    // A movement state moves the character by its input (capped at length 1) at the controller's run speed and records where it leaves on a transition.
     [Fact]
     public void MovementState_MovesByInputAndLeavesOnTransition()
     {
@@ -138,7 +138,7 @@ public class CharacterControllerTests
         Object.DestroyImmediate(go);
     }
 
-    // J03: a one-way platform carries the character that stays above it over the step and leaves the one passing up through.
+    // A one-way platform carries the character that stays above it over the step and leaves the one passing up through.
     [Fact]
     public void OneWayPlatform_CarriesCharacterPassingItsCheck()
     {
@@ -193,7 +193,7 @@ public class CharacterControllerTests
         Object.DestroyImmediate(go);
     }
 
-    // J04: a platform proxy keeps the actions written into its native fields.
+    // A platform proxy keeps the actions written into its native fields.
     [Fact]
     public void ActionBasedPlatform_KeepsItsActions()
     {
@@ -210,7 +210,7 @@ public class CharacterControllerTests
         Object.DestroyImmediate(go);
     }
 
-    // J02: with auto run speed the state's run speed ramps from its minimum by one step a frame (Min 2, Max 8: 0.005), also while its exit is checked each physics step.
+    // With auto run speed the state's run speed ramps from its minimum by one step a frame (Min 2, Max 8: 0.005), also while its exit is checked each physics step.
     [Fact]
     public void MovementState_AutoRunSpeedRampsOneStepAFrame()
     {
@@ -230,7 +230,7 @@ public class CharacterControllerTests
         Object.DestroyImmediate(go);
     }
 
-    // J02: a state entered again and again with a reference transform keeps one pair of relative transform objects, not two more per enter.
+    // A state entered again and again with a reference transform keeps one pair of relative transform objects, not two more per enter.
     [Fact]
     public void MovementState_ReenteringKeepsOnePairOfRelativeTransforms()
     {

@@ -35,7 +35,7 @@ public class CharacterTests
         for (float t = 0; t < seconds; t += 0.01f) PlayerLoopStandIn.Step(0.01f);
     }
 
-    // J48: a hit body part and its hitter are remembered for a tenth of a second.
+    // A hit body part and its hitter are remembered for a tenth of a second.
     [Fact]
     public void SetBodyHitPart_RemembersTheHitterForATenthOfASecond()
     {

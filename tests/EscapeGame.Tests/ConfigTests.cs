@@ -38,7 +38,7 @@ public class ConfigTests
     static string ShippedData([CallerFilePath] string here = "") =>
         Path.Combine(Path.GetDirectoryName(here)!, "..", "..", "021_EscapeGame", "res");
 
-    // J57: ConfigMgr loads every registered table from the files that ship and finds a row by id.
+    // ConfigMgr loads every registered table from the files that ship and finds a row by id.
     [Fact]
     public void ConfigMgr_AnswersFromTheShippedTableFiles()
     {
@@ -55,7 +55,7 @@ public class ConfigTests
         }
     }
 
-    // J58: stored numbers read back as the enums' pinned members.
+    // Stored numbers read back as the enums' pinned members.
     [Fact]
     public void Rows_ReadStoredNumbersAsPinnedEnumMembers()
     {

@@ -10,7 +10,7 @@ namespace EscapeGame.Tests;
 [Collection("PlayerLoop")]
 public class DialogueActionTests
 {
-    // J35: each action starts on its agent with its lines, wait time bound to the graph's blackboard, and fade times.
+    // Each action starts on its agent with its lines, wait time bound to the graph's blackboard, and fade times.
     [Fact]
     public void DialogueActions_StartOnTheirAgentWithTheirLinesAndTimes()
     {

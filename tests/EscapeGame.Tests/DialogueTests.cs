@@ -16,7 +16,7 @@ public class DialogueTests
         return path;
     }
 
-    // J51: each subtitle reaches the open subtitle panel once the played time passes its start.
+    // Each subtitle reaches the open subtitle panel once the played time passes its start.
     [Fact]
     public void SRTPlayer_ShowsEachSubtitleWhenItsStartIsReached()
     {

@@ -22,7 +22,7 @@ public class EffectTests
                 Object.DestroyImmediate(root);
     }
 
-    // J52: a returned effect is handed out again instead of a new one being made.
+    // A returned effect is handed out again instead of a new one being made.
     [Fact]
     public void WrapSpawn_ReusesAReturnedEffectAndMakesANewOneOnlyWhenNoneIsIdle()
     {
@@ -64,7 +64,7 @@ public class EffectTests
         }
     }
 
-    // J52: a pooled particle effect handed out plays at its initial scale, and one taken back stops and shrinks; the template is left alone.
+    // A pooled particle effect handed out plays at its initial scale, and one taken back stops and shrinks; the template is left alone.
     [Fact]
     public void ReusableParticle_SpawnsAndDespawnsThePooledInstanceNotTheTemplate()
     {

@@ -33,7 +33,7 @@ public class GameCreatorTests
         return value;
     }
 
-    // J61: an if/else instruction checks its condition lists in order and awaits the list of the first that holds.
+    // An if/else instruction checks its condition lists in order and awaits the list of the first that holds.
     [Fact]
     public void IfElse_RunsTheInstructionsOfTheFirstConditionsThatHold()
     {
@@ -177,7 +177,7 @@ public class GameCreatorTests
         Assert.True(condition.Check(args));
     }
 
-    // J61: a room condition holds for an open scene only; asking for the first boss's base links the boss to the player.
+    // A room condition holds for an open scene only; asking for the first boss's base links the boss to the player.
     [Fact]
     public void RoomOpenedCondition_HoldsForAnOpenSceneAndLinksTheBossToThePlayer()
     {
@@ -202,7 +202,7 @@ public class GameCreatorTests
     static void Save(InstructionSaveOperate.SaveOperateState state, GameObject savePoint) =>
         new InstructionSaveOperate { state = state, savePoint = savePoint }.Run(new Args(savePoint));
 
-    // J46: a hit on a save point saves there; a permanent one takes over the player's temporary point, and a clear forgets the save.
+    // A hit on a save point saves there; a permanent one takes over the player's temporary point, and a clear forgets the save.
     [Fact]
     public void SaveOperate_HitSavesAtThePointAndClearForgetsIt()
     {
@@ -293,7 +293,7 @@ public class GameCreatorTests
         Assert.Equal(0, Excluded(WithChildCollider("inactive"), false));
     }
 
-    // J61: the blackboard instructions set a character's named flag and flip it; a flag never set flips to true.
+    // The blackboard instructions set a character's named flag and flip it; a flag never set flips to true.
     [Fact]
     public void BlackBoardBoolInstructions_SetAndRevertTheCharactersFlag()
     {
@@ -311,7 +311,7 @@ public class GameCreatorTests
         Assert.False(won);
     }
 
-    // J61: a bullet instruction spawns the named shared prefab at its location, bound to the firing character; an unknown name spawns nothing.
+    // A bullet instruction spawns the named shared prefab at its location, bound to the firing character; an unknown name spawns nothing.
     [Fact]
     public void SummonBullet_SpawnsTheNamedPrefabBoundToItsCharacter()
     {
@@ -335,7 +335,7 @@ public class GameCreatorTests
         finally { GlobalAssets.I.assets.Remove(prefab); }
     }
 
-    // J61: the blackboard add instructions add to the character's named numbers, which start from zero.
+    // The blackboard add instructions add to the character's named numbers, which start from zero.
     [Fact]
     public void BlackBoardAddInstructions_AddToTheCharactersNamedNumbers()
     {
@@ -350,7 +350,7 @@ public class GameCreatorTests
         Assert.Equal(1f, ((Variable<float>)variables["time"]).value);
     }
 
-    // J61: the AP condition compares the player's AP, its fraction dropped, with the value by the chosen comparison.
+    // The AP condition compares the player's AP, its fraction dropped, with the value by the chosen comparison.
     [Fact]
     public void CheckAPNumber_ComparesThePlayersWholeAP()
     {
@@ -368,7 +368,7 @@ public class GameCreatorTests
         UnityEngine.Object.DestroyImmediate(player);
     }
 
-    // J61: the dialogue-tree check passes only the controller that started the last dialogue and runs now, waiting, if asked, until it no longer runs; else it warns and stops.
+    // The dialogue-tree check passes only the controller that started the last dialogue and runs now, waiting, if asked, until it no longer runs; else it warns and stops.
     [Fact]
     public void IsDialogueNodeCanvasrControllable_PassesOnlyTheRunningLastController()
     {
@@ -407,7 +407,7 @@ public class GameCreatorTests
     static void Set(object target, string field, object value) =>
         target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 
-    // Issue 18: game code awaiting UniTask.Delay goes on inside the player loop once that much game time has passed.
+    // Game code awaiting UniTask.Delay goes on inside the player loop once that much game time has passed.
     [Fact]
     public void Teleport_GivesGravityBackOnTheLoopATenthOfASecondOfGameTimeLater()
     {
@@ -424,7 +424,7 @@ public class GameCreatorTests
         Assert.True(body.useGravity);
     }
 
-    // Issue 18: an instruction's Time wait goes on inside the player loop after its seconds of game time, scaled or not by its mode.
+    // An instruction's Time wait goes on inside the player loop after its seconds of game time, scaled or not by its mode.
     [Fact]
     public void SendMMFPlayAndWait_GoesOnOnTheLoopAfterItsScaledOrUnscaledSeconds()
     {

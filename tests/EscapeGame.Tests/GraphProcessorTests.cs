@@ -16,7 +16,7 @@ public class GraphProcessorTests
         return parameter;
     }
 
-    // J39: example nodes processed in order pass values along their edges.
+    // Example nodes processed in order pass values along their edges.
     [Fact]
     public void ExampleGraph_PassesValuesAlongEdges()
     {
@@ -36,7 +36,7 @@ public class GraphProcessorTests
         Object.DestroyImmediate(graph);
     }
 
-    // J16: the managed parameters keep the values set through ExposedParameter's Il2Cpp-typed value, and refuse another type.
+    // The managed parameters keep the values set through ExposedParameter's Il2Cpp-typed value, and refuse another type.
     [Fact]
     public void ManagedParameters_KeepTheirValuesAcrossTheIl2CppForm()
     {
@@ -54,7 +54,7 @@ public class GraphProcessorTests
         Assert.Null(text.val);
     }
 
-    // J16: a parameter node reads its exposed parameter by guid and hands its value on.
+    // A parameter node reads its exposed parameter by guid and hands its value on.
     [Fact]
     public void ParameterNode_OutputsItsExposedParameter()
     {
@@ -80,7 +80,7 @@ public class GraphProcessorTests
         Object.DestroyImmediate(graph);
     }
 
-    // Issue 18: a parameter node's custom output port hands the exposed value to the node linked to it.
+    // A parameter node's custom output port hands the exposed value to the node linked to it.
     [Fact]
     public void ParameterNode_PassesItsValueAlongItsCustomPort()
     {
@@ -118,7 +118,7 @@ public class GraphProcessorTests
         Assert.False(parameter.Equals((Il2CppSystem.Object)null));
     }
 
-    // J17: a processor proxy keeps the graph it runs; its native Run reaches nothing.
+    // A processor proxy keeps the graph it runs; its native Run reaches nothing.
     [Fact]
     public void ProcessGraphProcessor_KeepsItsGraph()
     {
@@ -129,7 +129,7 @@ public class GraphProcessorTests
         Object.DestroyImmediate(graph);
     }
 
-    // Issue 18: a static whose accessor has another name than its native field ("<>9" read through Instance) keeps the object set.
+    // A static whose accessor has another name than its native field ("<>9" read through Instance) keeps the object set.
     [Fact]
     public void ProcessorLambdaCaches_KeepWhatIsSet()
     {
@@ -144,7 +144,7 @@ public class GraphProcessorTests
         Assert.Same(order, JobGraphProcessor.LambdaCache.ComputeOrderSelector);
     }
 
-    // J41: the runtime graph component keeps its graph.
+    // The runtime graph component keeps its graph.
     [Fact]
     public void RuntimeGraph_KeepsItsGraph()
     {

@@ -19,7 +19,7 @@ public class InputTests
         return wrapped;
     }
 
-    // J49: an action found by the manager reaches its handler when pressed and released.
+    // An action found by the manager reaches its handler when pressed and released.
     [Fact]
     public void GetInputAction_GivesTheMapsActionWhosePressAndReleaseReachTheirHandlers()
     {

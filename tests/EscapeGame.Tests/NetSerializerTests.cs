@@ -7,7 +7,7 @@ namespace EscapeGame.Tests;
 /// <summary>Part 011: the network serializer and the packet pool.</summary>
 public class NetSerializerTests
 {
-    // J20: the serializer keeps its writer and limits; the pool keeps its head packet and count.
+    // The serializer keeps its writer and limits; the pool keeps its head packet and count.
     [Fact]
     public void SerializerAndPacketPool_KeepTheirBuffersAndPackets()
     {

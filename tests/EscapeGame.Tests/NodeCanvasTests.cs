@@ -24,7 +24,7 @@ public class NodeCanvasTests
         return status;
     }
 
-    // J62: a wait action reads its frame count from the graph's blackboard, runs over frames, then ends as set.
+    // A wait action reads its frame count from the graph's blackboard, runs over frames, then ends as set.
     [Fact]
     public async Task WaitForFrame_WaitsTheBlackboardsFrameCountThenEndsAsSet()
     {
@@ -56,7 +56,7 @@ public class NodeCanvasTests
         Assert.Single(blackboard.variables);
     }
 
-    // J62: the instantiate action clones its prefab under the blackboard's GameRoot, or else under its agent.
+    // The instantiate action clones its prefab under the blackboard's GameRoot, or else under its agent.
     [Fact]
     public void InstantiateMonoBehaviorGameObject_ParentsTheCloneToGameRootOrTheAgent()
     {
@@ -71,7 +71,7 @@ public class NodeCanvasTests
         Assert.Equal(1, agent.transform.childCount);
     }
 
-    // J62: the dialogue flag condition compares the value a dialogue stored for the NPC with the one expected.
+    // The dialogue flag condition compares the value a dialogue stored for the NPC with the one expected.
     [Fact]
     public void CheckDialogueSOBoolean_ComparesTheStoredFlagAndReadsUnsetAsFalse()
     {
@@ -86,7 +86,7 @@ public class NodeCanvasTests
         Assert.False(Check("cook", "met", true));
     }
 
-    // J62: the dialogue number condition compares the number a dialogue stored for the NPC as its switch says; an unset one fails.
+    // The dialogue number condition compares the number a dialogue stored for the NPC as its switch says; an unset one fails.
     [Fact]
     public void CheckDialogueSONumber_ComparesTheStoredNumberAndFailsWhenUnset()
     {

@@ -60,7 +60,7 @@ public class RenderTests
             ShadowCasterManager.Unregister(caster);
     }
 
-    // J10: the manager culls the registered casters and keeps the ones covering most of the screen.
+    // The manager culls the registered casters and keeps the ones covering most of the screen.
     [Fact]
     public void ShadowCasterManager_KeepsTheLargestVisibleCastersUpToItsSlots()
     {
@@ -117,7 +117,7 @@ public class RenderTests
         }
     }
 
-    // J11: URP sets the passes up per camera; their targets, keywords and shared target stay as set.
+    // URP sets the passes up per camera; their targets, keywords and shared target stay as set.
     [Fact]
     public void RenderPasses_KeepTheirTargetsAndSettingsThroughCameraSetup()
     {
@@ -138,7 +138,7 @@ public class RenderTests
         Assert.NotNull(new PEDrawObjectPass("Opaque", true, RenderPassEvent.AfterRenderingOpaques, new ShaderTagId(), new ShaderTagId()));
     }
 
-    // J12: the boot scene's GMO manager, the camera manager's cameras and the font tables hold what they are given.
+    // The boot scene's GMO manager, the camera manager's cameras and the font tables hold what they are given.
     [Fact]
     public void CameraGmoAndFonts_HoldTheirObjects()
     {
@@ -158,7 +158,7 @@ public class RenderTests
         Assert.Equal((SystemLanguage.Japanese, "Title", "Body"), (config.TitleFonts[0].Lan, config.TitleFonts[0].FontName, config.GlobalDefaultFontName));
     }
 
-    // J38: the blur's settings and wrapped command buffer keep their values.
+    // The blur's settings and wrapped command buffer keep their values.
     [Fact]
     public void UniversalBlur_KeepsItsConfigAndCommandBuffer()
     {

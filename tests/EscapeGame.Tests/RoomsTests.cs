@@ -50,7 +50,7 @@ public class RoomsTests
         CharacterPro.Player = null;
     }
 
-    // J59: the room manager loads the target room, puts the player at the position, signals the room's prefabs to refresh, and a second later places the player there again.
+    // The room manager loads the target room, puts the player at the position, signals the room's prefabs to refresh, and a second later places the player there again.
     [Fact]
     public void TeleportPlayerToTargetRoom_LoadsTheRoomAndPutsThePlayerThere()
     {

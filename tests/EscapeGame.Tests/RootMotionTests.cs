@@ -7,7 +7,7 @@ namespace EscapeGame.Tests;
 [Collection("PlayerLoop")]
 public class RootMotionTests
 {
-    // J34: the spider controller proxy keeps the spider it steers.
+    // The spider controller proxy keeps the spider it steers.
     [Fact]
     public void MechSpiderController_KeepsItsSpider()
     {

@@ -12,7 +12,7 @@ namespace EscapeGame.Tests;
 [Collection("PlayerLoop")]
 public class SensorToolkitTests
 {
-    // J14: a sensor keeps its detection handlers in its native fields; a signal holds its object and strength.
+    // A sensor keeps its detection handlers in its native fields; a signal holds its object and strength.
     [Fact]
     public void Sensor_KeepsHandlersAndSignals()
     {
@@ -29,7 +29,7 @@ public class SensorToolkitTests
         Object.DestroyImmediate(go);
     }
 
-    // J15: the guard patrols and pauses in turn, chases on its sight's PlayerSeen signal, then investigates and goes back to patrol.
+    // The guard patrols and pauses in turn, chases on its sight's PlayerSeen signal, then investigates and goes back to patrol.
     [Fact]
     public void GuardAI_ChasesOnPlayerSeenThenReturnsToPatrol()
     {
@@ -73,7 +73,7 @@ public class SensorToolkitTests
         foreach (var o in new[] { go, player, waypoint.gameObject }) Object.DestroyImmediate(o);
     }
 
-    // J40: the line-of-sight instruction stops the sensor on its object and stores its visibility and its visible rays' objects.
+    // The line-of-sight instruction stops the sensor on its object and stores its visibility and its visible rays' objects.
     [Fact]
     public void LineOfSightInstruction_StoresTheSensorsResult()
     {
@@ -96,7 +96,7 @@ public class SensorToolkitTests
         Object.DestroyImmediate(go);
     }
 
-    // J40: the seek instruction proxy keeps the steering sensor property it reads.
+    // The seek instruction proxy keeps the steering sensor property it reads.
     [Fact]
     public void SeekInstruction_KeepsItsSensorProperty()
     {

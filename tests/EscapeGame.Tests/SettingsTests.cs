@@ -17,7 +17,7 @@ public class SettingsTests
         return settings;
     }
 
-    // J47: a changed setting is written to the settings file and a new settings manager reads it back.
+    // A changed setting is written to the settings file and a new settings manager reads it back.
     [Fact]
     public void ChangedSetting_IsSavedAndReadBackByANewManager()
     {
@@ -40,7 +40,7 @@ public class SettingsTests
         }
     }
 
-    // Issue 18.3: key bindings (an Il2CppSystem dictionary) saved with the boot's JSON settings come back, and so does
+    // Key bindings (an Il2CppSystem dictionary) saved with the boot's JSON settings come back, and so does
     // every other setting; the file holds no native pointer. Volumes come back rounded down, as Excute applies them.
     [Fact]
     public void SavedKeyBindingsLanguageAndVolumes_AreReadBackByANewManager()

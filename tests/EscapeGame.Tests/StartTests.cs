@@ -132,7 +132,7 @@ public class StartTests
         Directory.Delete(folder, true);
     }
 
-    // Issue 19.1: the boot registers the global cloud file's component and reads the file; its user id comes from the
+    // The boot registers the global cloud file's component and reads the file; its user id comes from the
     // platform, and a manager then sets and reads back the user id, tips state and storage version on that component.
     [Fact]
     public void TheBootRegistersTheGlobalCloudFileWhoseValuesAreSetAndReadBack()

@@ -8,7 +8,7 @@ namespace EscapeGame.Tests;
 [Collection("PlayerLoop")]
 public class TallerelUtilitiesTests
 {
-    // J18: the vector and angle helpers on known values.
+    // The vector and angle helpers on known values.
     [Fact]
     public void CustomUtilities_GiveKnownValues()
     {
@@ -31,7 +31,7 @@ public class TallerelUtilitiesTests
         Object.DestroyImmediate(mirrored.gameObject);
     }
 
-    // J19: a rigidbody component runs its pre-simulation tasks once per physics step with the step's time.
+    // A rigidbody component runs its pre-simulation tasks once per physics step with the step's time.
     [Fact]
     public void RigidbodyComponent_RunsPreSimulationTasksEachStep()
     {

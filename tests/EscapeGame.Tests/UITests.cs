@@ -24,7 +24,7 @@ public class UITests
     static string Description(string package = "Common", [CallerFilePath] string here = "") =>
         Path.Combine(Path.GetDirectoryName(here)!, "..", "..", "021_EscapeGame", "res", "UI", package + ".xml");
 
-    // J55: the binder registers the generated class; the package creates it and its binding finds its children.
+    // The binder registers the generated class; the package creates it and its binding finds its children.
     [Fact]
     public void GeneratedBinding_FindsItsChildrenInThePackage()
     {
@@ -37,7 +37,7 @@ public class UITests
         Assert.Equal("Press A", tips.GetChild("tipsTitle").text);
     }
 
-    // J55: a binding registered by its URL is built from its shipped description; its index-bound children are the right ones.
+    // A binding registered by its URL is built from its shipped description; its index-bound children are the right ones.
     [Fact]
     public void ShippedDescription_BindsItemResourceCompChildrenInOrder()
     {
@@ -50,7 +50,7 @@ public class UITests
         Assert.Same(badge.GetChild("Bg_ChipExpand"), badge.Bg_ChipExpand);
     }
 
-    // J55: every managed binding that a shipped description holds gets every child, controller and transition it binds.
+    // Every managed binding that a shipped description holds gets every child, controller and transition it binds.
     [Fact]
     public void ShippedDescriptions_GiveEveryManagedBindingAllItsChildren()
     {
@@ -82,7 +82,7 @@ public class UITests
         Assert.Throws<ArgumentOutOfRangeException>(() => tips.ConstructFromXML(xml));
     }
 
-    // J45: a backup copies the save folder's save files, and only the newest five backups stay.
+    // A backup copies the save folder's save files, and only the newest five backups stay.
     [Fact]
     public void ArchiveBackup_CopiesSavesAndKeepsTheNewestFive()
     {
@@ -113,7 +113,7 @@ public class UITests
             Directory.Delete(source, true);
         }
     }
-    // J53: a button clicked from code shows its pressed page, calls its click listeners, then comes back up.
+    // A button clicked from code shows its pressed page, calls its click listeners, then comes back up.
     [Fact]
     public async Task FireClickNormal_PressesClicksAndReleasesTheButton()
     {
@@ -154,7 +154,7 @@ public class UITests
         Assert.Equal(new Vector2(190, 5), RedDotUtils.GetRedDotDisplayPos(parent, Point(1, 0), Point(-10, 5)));
     }
 
-    // J54: a panel controller turns a stick past its threshold into one direction, until the stick comes back.
+    // A panel controller turns a stick past its threshold into one direction, until the stick comes back.
     [Fact]
     public void PanelController_SendsOneDirectionPerStickPush()
     {
