@@ -221,9 +221,9 @@ namespace Tallerel.CharacterControllerPro.Implementation
             {
                 if (transitionsQueue.Count > 0)
                 {
-                    CharacterState m = transitionsQueue.Dequeue();
+                    CharacterState nextState = transitionsQueue.Dequeue();
 
-                    ForceState(m);
+                    ForceState(nextState);
 
                     if (CurrentState != null)
                     {
