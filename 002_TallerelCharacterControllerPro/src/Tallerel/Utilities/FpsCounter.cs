@@ -58,10 +58,10 @@ public class FpsCounter : MonoBehaviour
 		while (true)
 		{
 			yield return waitInstruction;
-			float key = 1f / (Time.smoothDeltaTime + (Time.deltaTime - Time.smoothDeltaTime) * 0.1f);
-			if (key != 0f)
+			float measuredFps = 1f / (Time.smoothDeltaTime + (Time.deltaTime - Time.smoothDeltaTime) * 0.1f);
+			if (measuredFps != 0f)
 			{
-				fps = key;
+				fps = measuredFps;
 			}
 			text.text = output + ((int)Math.Round(fps)).ToString();
 			if (limitToRefreshRate)
