@@ -102,7 +102,7 @@ namespace Tallerel.CharacterControllerPro.Core
             // a character (0.04,0,0).
             Vector3 platformVelocity = (colliderComponent.attachedRigidbodyVelocity);
 
-            LayerMask result;
+            LayerMask originalLayers;
 
             foreach (var character in characters)
             {
@@ -119,7 +119,7 @@ namespace Tallerel.CharacterControllerPro.Core
 
                 // Keep the original layers so they can be restored right after the move, leaving
                 // the platform layer removed only during it.
-                result = characterActor.collisionLayers;
+                originalLayers = characterActor.collisionLayers;
 
                 // Characters failing the one-way check are neither carried nor have their layers
                 // changed.
@@ -135,7 +135,7 @@ namespace Tallerel.CharacterControllerPro.Core
                 character.Key.position += platformVelocity * Time.deltaTime;
 
                 // Rollback the character collision layers
-                characterActor.collisionLayers = result;
+                characterActor.collisionLayers = originalLayers;
             }
         }
 
