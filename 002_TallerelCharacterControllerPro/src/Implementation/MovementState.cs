@@ -410,21 +410,21 @@ namespace Tallerel.CharacterControllerPro.Implementation
             }
 
             // Unknown keys are ignored, and a missing key leaves that timeline as it is.
-            foreach (var dic in d)
+            foreach (var entry in d)
             {
-                if (dic.Key == "RTEnter")
+                if (entry.Key == "RTEnter")
                 {
-                    if (RTEnterTimeline != null) RTEnterTimeline.gameObject.SetActive(dic.Value);
+                    if (RTEnterTimeline != null) RTEnterTimeline.gameObject.SetActive(entry.Value);
                 }
 
-                if (dic.Key == "RTState")
+                if (entry.Key == "RTState")
                 {
-                    if (RTStateExecuteGO != null) RTStateExecuteGO.SetActive(dic.Value);
+                    if (RTStateExecuteGO != null) RTStateExecuteGO.SetActive(entry.Value);
                 }
 
-                if (dic.Key == "RTEnd")
+                if (entry.Key == "RTEnd")
                 {
-                    if (RTEndTimeline != null) RTEndTimeline.gameObject.SetActive(dic.Value);
+                    if (RTEndTimeline != null) RTEndTimeline.gameObject.SetActive(entry.Value);
                 }
             }
         }
