@@ -1269,9 +1269,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
                 currentMotionPlanar.curveDecelerationCurve.Evaluate(
                     TransitionStats.timePassed) * dt * StateData.TransitionSpeed);
 
-            var neoVelocity = (AddMovementPolicies(velocityPolicy, curvePolicy));
-
-            Velocity = neoVelocity + (Velocity).VerticalProjection(Trans_model.up);
+            Velocity = AddMovementPolicies(velocityPolicy, curvePolicy) + Velocity.VerticalProjection(Trans_model.up);
         }
 
         /// <summary>
@@ -1292,9 +1290,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
                     TransitionStats.timePassed
                 ) * dt * StateData.TransitionSpeed);
 
-            var neoVelocity = (AddMovementPolicies(velocityPolicy, curvePolicy));
-
-            Velocity = neoVelocity + (Velocity).HorizontalProjection(Trans_model.up);
+            Velocity = AddMovementPolicies(velocityPolicy, curvePolicy) + Velocity.HorizontalProjection(Trans_model.up);
         }
 
         /// <summary>
