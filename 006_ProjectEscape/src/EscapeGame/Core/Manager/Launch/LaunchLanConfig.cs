@@ -38,43 +38,43 @@ namespace EscapeGame.Core.Manager.Launch
             }
             // Find scans linearly on every call and returns the first entry whose Key matches, so
             // with duplicate keys the earlier entry always wins.
-            var _Lan= config.Lan.Find(item => item.Key == key);
-            if (_Lan == null)
+            var entry= config.Lan.Find(item => item.Key == key);
+            if (entry == null)
             {
                 return key;
             }
 
             // Every branch below overwrites this, so a null or empty field for the chosen language
             // is returned as is, without falling back to English or the key.
-            string rel = key;
+            string text = key;
             switch (lan)
             {
                 case SystemLanguage.ChineseSimplified:
-                    rel = _Lan.Cn;
+                    text = entry.Cn;
                     break;
                 case SystemLanguage.ChineseTraditional:
-                    rel = _Lan.Ts;
+                    text = entry.Ts;
                     break;
                 case SystemLanguage.Dutch:
-                    rel = _Lan.Dr;
+                    text = entry.Dr;
                     break;
                 case SystemLanguage.English:
-                    rel = _Lan.En;
+                    text = entry.En;
                     break;
                 case SystemLanguage.Japanese:
-                    rel = _Lan.Jp;
+                    text = entry.Jp;
                     break;
                 case SystemLanguage.Korean:
-                    rel = _Lan.Kr;
+                    text = entry.Kr;
                     break;
                 
                 // Any other language, such as German, gets the English text.
                 default:
-                    rel = _Lan.En;
+                    text = entry.En;
                     break;
             }
 
-            return rel;
+            return text;
         }
     }
 }
