@@ -154,19 +154,19 @@ namespace ProjectESCAPE.PerObjectShadow
                     if ((renderer.Layer & args.layer) == 0)
                         continue;
 
-                    var visible = outputArray[n];
-                    if (!visible.IsVisible)
+                    var output = outputArray[n];
+                    if (!output.IsVisible)
                         continue;
 
                     int index = renderer.RendererIndex;
                     // The buffer ranks casters by normalized projected area, so the most prominent
                     // visible ones are kept.
-                    m_CullResults.Push(visible.NormalizedProjectedArea, new ShadowCasterCullingResult
+                    m_CullResults.Push(output.NormalizedProjectedArea, new ShadowCasterCullingResult
                     {
                         renderer = renderer,
-                        lightDirection = visible.LightDirection,
-                        lightViewProjMatrix = visible.LightViewProjMatrix,
-                        viewProjInvMatrix = visible.ViewProjInvMatrix,
+                        lightDirection = output.LightDirection,
+                        lightViewProjMatrix = output.LightViewProjMatrix,
+                        viewProjInvMatrix = output.ViewProjInvMatrix,
                     });
                     if (Usage == ShadowUsage.Base || index < 0)
                     {
@@ -189,17 +189,17 @@ namespace ProjectESCAPE.PerObjectShadow
             if ((caster.Layer & args.layer) == 0)
                 return;
 
-            var visible = ShadowCasterCullingExtension.Cull(caster, ref args);
-            if (!visible.IsVisible)
+            var output = ShadowCasterCullingExtension.Cull(caster, ref args);
+            if (!output.IsVisible)
                 return;
 
             int index = caster.RendererIndex;
-            m_CullResults.Push(visible.NormalizedProjectedArea, new ShadowCasterCullingResult
+            m_CullResults.Push(output.NormalizedProjectedArea, new ShadowCasterCullingResult
             {
                 renderer = caster,
-                lightDirection = visible.LightDirection,
-                lightViewProjMatrix = visible.LightViewProjMatrix,
-                viewProjInvMatrix = visible.ViewProjInvMatrix,
+                lightDirection = output.LightDirection,
+                lightViewProjMatrix = output.LightViewProjMatrix,
+                viewProjInvMatrix = output.ViewProjInvMatrix,
             });
             if (Usage == ShadowUsage.Base || index < 0)
             {
