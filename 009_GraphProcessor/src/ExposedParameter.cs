@@ -111,26 +111,26 @@ namespace GraphProcessor
             // Type.GetType(type) resolves only if type holds a name it can find; if it returns
             // null, CreateInstance throws. The cast yields null when the created object is not an
             // ExposedParameter.
-            var p = Activator.CreateInstance(Type.GetType(type), true) as ExposedParameter;
+            var newParam = Activator.CreateInstance(Type.GetType(type), true) as ExposedParameter;
 
             // Shallow copy might be enough as we don't want parameters to share the data: each parameter will have its own instance
-            Migration.CopyFromTo(this, p);
+            Migration.CopyFromTo(this, newParam);
 
             // Keeping the guid keeps the migrated copy equal to this one, because equality and the
             // hash code depend only on guid.
-            p.guid = guid;
+            newParam.guid = guid;
 
-            // Only guid and isHidden are carried over; expanded stays at whatever p's
+            // Only guid and isHidden are carried over; expanded stays at whatever newParam's
             // CreateSettings gave it.
-            p.settings.guid = settings.guid;
-            p.settings.isHidden = settings.isHidden;
+            newParam.settings.guid = settings.guid;
+            newParam.settings.isHidden = settings.isHidden;
 
             // We need to clone the serializableValue to ensure different parameters don't use the same instance of data
-            p.serializedValue = serializedValue.Clone();
+            newParam.serializedValue = serializedValue.Clone();
             // Reads from the original serializedValue, not from the clone assigned above.
-            p.value = serializedValue.value;
+            newParam.value = serializedValue.value;
 
-            return p;
+            return newParam;
         }
 
         #region Equality operators
@@ -188,9 +188,9 @@ namespace GraphProcessor
 
             public override bool Equals(Il2CppSystem.Object obj)
             {
-                var b = obj?.TryCast<Settings>();
+                var other = obj?.TryCast<Settings>();
 
-                return b != null && b.isHidden == isHidden && b.expanded == expanded && b.guid == guid;
+                return other != null && other.isHidden == isHidden && other.expanded == expanded && other.guid == guid;
             }
 
             public virtual bool Equals(Settings param) => Equals((Il2CppSystem.Object)param);
