@@ -279,8 +279,7 @@ public abstract partial class AssetsManager : Il2CppSystem.Object
     /// </summary>
     private static string ConcatLocationSuffix(string location)
     {
-        var d = _typeSuffix;
-        return $"{location}{d}";
+        return $"{location}{_typeSuffix}";
     }
 
     private static string ConcatLocationSuffix(string location, Type type)
@@ -295,8 +294,7 @@ public abstract partial class AssetsManager : Il2CppSystem.Object
                     typeof(Texture)
                 }, type))
             return location;
-        var v = _typeSuffix;
-        return $"{location}{v}";
+        return $"{location}{_typeSuffix}";
     }
 
     private static bool JudgeSuffixType(Type[] types, Type type)
