@@ -182,12 +182,12 @@ public abstract partial class AssetsManager : Il2CppSystem.Object
 
     private static List<string> CreateAssetList(Il2CppReferenceArray<AssetInfo> assets)
     {
-        var temp = new List<string>();
+        var assetPaths = new List<string>();
 
         foreach (var info in assets)
-            temp.Add(info.AssetPath);
+            assetPaths.Add(info.AssetPath);
 
-        return temp;
+        return assetPaths;
     }
 
     /// <summary>
@@ -299,15 +299,15 @@ public abstract partial class AssetsManager : Il2CppSystem.Object
 
     private static bool JudgeSuffixType(Type[] types, Type type)
     {
-        var flag = false;
+        var isSuffixType = false;
         // A null type never gets the suffix.
         if (type is null)
             return false;
-        foreach (var ty in types)
-            if (type.TypeHandle.Equals(ty.TypeHandle))
-                flag = true;
+        foreach (var suffixType in types)
+            if (type.TypeHandle.Equals(suffixType.TypeHandle))
+                isSuffixType = true;
 
-        return flag;
+        return isSuffixType;
     }
 
     #endregion
