@@ -27,15 +27,15 @@ public static class GameDebug
 
         if (IsLogging)
         {
-            var s1 = Mono.GetType().Name;
+            var typeName = Mono.GetType().Name;
             // Frame 1 is whoever called this method; calling through the shorter overload makes
             // that overload the frame shown instead.
-            var s2 = new StackTrace().GetFrame(1).GetMethod()?.Name;
+            var callerName = new StackTrace().GetFrame(1).GetMethod()?.Name;
             // The message becomes a format string, so literal braces in message or filter must be
             // doubled or string.Format throws.
-            var s3 = $"{s1}:{s2}消息过滤-{filter},{message} ";
+            var format = $"{typeName}:{callerName}消息过滤-{filter},{message} ";
 
-            UnityEngine.Debug.Log(string.Format(s3, args));
+            UnityEngine.Debug.Log(string.Format(format, args));
         }
     }
 
@@ -52,10 +52,10 @@ public static class GameDebug
 
         if (IsErrorLogging)
         {
-            var s1 = Mono.GetType().Name;
-            var s2 = new StackTrace().GetFrame(1).GetMethod()?.Name;
-            var s3 = $"{s1}:{s2}错误消息--{(args.Length > 0 ? string.Format(message, args) : message)} ";
-            UnityEngine.Debug.LogError(s3);
+            var typeName = Mono.GetType().Name;
+            var callerName = new StackTrace().GetFrame(1).GetMethod()?.Name;
+            var text = $"{typeName}:{callerName}错误消息--{(args.Length > 0 ? string.Format(message, args) : message)} ";
+            UnityEngine.Debug.LogError(text);
         }
     }
 
@@ -72,8 +72,8 @@ public static class GameDebug
 
         if (IsLogging)
         {
-            var s3 = $"消息过滤-{filter},{message} ";
-            UnityEngine.Debug.Log(string.Format(s3, args));
+            var format = $"消息过滤-{filter},{message} ";
+            UnityEngine.Debug.Log(string.Format(format, args));
         }
     }
 
@@ -91,9 +91,9 @@ public static class GameDebug
         if (IsErrorLogging)
         {
             // Without a MonoBehaviour, only the calling method's name prefixes the text.
-            var s1 = new StackTrace().GetFrame(1).GetMethod()?.Name;
-            var s3 = $"{s1}错误消息--{(args.Length > 0 ? string.Format(message, args) : message)} ";
-            UnityEngine.Debug.LogError(s3);
+            var callerName = new StackTrace().GetFrame(1).GetMethod()?.Name;
+            var text = $"{callerName}错误消息--{(args.Length > 0 ? string.Format(message, args) : message)} ";
+            UnityEngine.Debug.LogError(text);
         }
     }
 }
