@@ -33,18 +33,18 @@ public abstract class ADFUtils
 
     public static Il2CppSystem.Collections.Generic.List<Il2CppSystem.Reflection.MethodInfo> GetAllMethodByAttribute<T>() where T :Il2CppSystem.Attribute
     {
-        var types = Il2CppSystem.AppDomain.CurrentDomain.GetAssemblies()
+        var methods = Il2CppSystem.AppDomain.CurrentDomain.GetAssemblies()
             .SelectMany(t => t.GetTypes()).SelectMany(t => t.GetMethods()).ToIl2CppList();
 
         var res = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Reflection.MethodInfo>();
 
-        foreach (var t in types)
+        foreach (var method in methods)
         {
             // Same marker check as for types, applied here to each method.
-            var attributes = t.GetCustomAttributes(Il2CppType.Of<T>(), true);
+            var attributes = method.GetCustomAttributes(Il2CppType.Of<T>(), true);
             if (attributes.Count > 0)
             {
-                res.Add(t);
+                res.Add(method);
             }
         }
 
