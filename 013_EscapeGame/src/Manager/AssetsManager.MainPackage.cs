@@ -26,12 +26,12 @@ namespace EscapeGame.Manager
             var mapConfigDic = new Map<JSONObject>();
             // A null argument re-parses MapConfig.json from the main package on every call, since
             // MapList has no cache.
-            var arr = node ?? MapList;
-            for (var i = 0; i < arr.Count; i++)
+            var maps = node ?? MapList;
+            for (var i = 0; i < maps.Count; i++)
             {
                 // Entries are keyed by their "ChinaName" field, so two maps sharing that value
                 // collide in Map.Add.
-                mapConfigDic.Add(arr[i]["ChinaName"], arr[i]);
+                mapConfigDic.Add(maps[i]["ChinaName"], maps[i]);
             }
 
             return mapConfigDic;
