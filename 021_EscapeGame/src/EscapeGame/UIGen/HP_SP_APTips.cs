@@ -167,8 +167,7 @@ namespace EscapeGame.UIGen
 		private float GetCoreMergeCommonEffectDuration()
 		{
 			var vector = this.APcore.position - this._mergeEffectObj.transform.position;
-			var magnitude = vector.magnitude;
-			return magnitude;
+			return vector.magnitude;
 		}
 
 		/// <summary>
@@ -179,27 +178,27 @@ namespace EscapeGame.UIGen
 		private void GenCoreUGUIMergeEffect(bool isTrain)
 		{
 			var position = 0f;
-			var num = 0f;
+			var positionY = 0f;
 			GObject gobject = null;
 			var position2 = 0f;
-			var num2 = 0f;
+			var positionY2 = 0f;
 			GObject gobject2 = null;
 			if (isTrain)
 			{
 				position = 181f;
-				num = 0f;
+				positionY = 0f;
 				gobject = this.HP;
 				position2 = 181f;
-				num2 = 0f;
+				positionY2 = 0f;
 				gobject2 = this.SP;
 			}
 			else
 			{
 				position = 0f;
-				num = 0f;
+				positionY = 0f;
 				gobject = this.HP;
 				position2 = 0f;
-				num2 = 0f;
+				positionY2 = 0f;
 				gobject2 = this.SP;
 			}
 			// isTrain only shifts the spawn x to 181; the y offset is 0 in both branches.
@@ -208,23 +207,23 @@ namespace EscapeGame.UIGen
 			{
 				location = "View_UnderTrain/UGUIParticleSystem_AddHPSPover";
 			}
-			var addressable = new DynamicResourcesGameObject(location).Instantiate(gobject, position, num, UIMain.Instance.uiEffectController.rootTransform, useCache: false);
+			var addressable = new DynamicResourcesGameObject(location).Instantiate(gobject, position, positionY, UIMain.Instance.uiEffectController.rootTransform, useCache: false);
 
 			this._mergeEffectObj = addressable.gameObject;
 			this._mergeEffectLocation = location;
-			var addressable2 = new DynamicResourcesGameObject(location).Instantiate(gobject2, position2, num2, UIMain.Instance.uiEffectController.rootTransform, useCache: false);
+			var addressable2 = new DynamicResourcesGameObject(location).Instantiate(gobject2, position2, positionY2, UIMain.Instance.uiEffectController.rootTransform, useCache: false);
 			addressable2.gameObject.transform.position = this.APcore.position;
 			var duration = this.GetCoreMergeCommonEffectDuration();
 			// AttractionTime is set to the distance so the particles reach the AP core as the
 			// merge effect ends.
 			addressable.gameObject.GetComponent<VisualEffect>().SetFloat("AttractionTime", duration);
-			var num3 = 0.3f;
-			var start = new DelayWorkData(num3, null, delegate
+			var showDelay = 0.3f;
+			var start = new DelayWorkData(showDelay, null, delegate
 			{
 				addressable2.gameObject.SetActive(true);
 			});
 			TimerManager.DelayWork(start);
-			var onEnd = new DelayWorkData(duration + 0.6f - num3, null, delegate
+			var onEnd = new DelayWorkData(duration + 0.6f - showDelay, null, delegate
 			{
 				if (addressable != null)
 				{
@@ -241,7 +240,7 @@ namespace EscapeGame.UIGen
 				addressable = null;
 			});
 			TimerManager.DelayWork(onEnd);
-			var data = new DelayWorkData(duration - num3, null, delegate
+			var data = new DelayWorkData(duration - showDelay, null, delegate
 			{
 				if (addressable2 != null)
 				{
@@ -315,19 +314,19 @@ namespace EscapeGame.UIGen
 		private IOperate GetShowHPOp(int hpCoreChipCount)
 		{
 			var transition = GetHPTransition(hpCoreChipCount);
-			var transition2 = cleanHP;
-			var d = 0;
+			var cleanTransition = cleanHP;
+			var playCount = 0;
 			return new SimpleOperate(delegate (SimpleOperate op)
 			{
-				if (d < 10)
+				if (playCount < 10)
 				{
-					var num = 0.03f;
-					d++;
+					var transitionDelay = 0.03f;
+					playCount++;
 					var uXPositionOp = GetShowTipsUXOp(RoleCoreType.HP, 1);
-					var item = CreateTransitionOp(transition, num);
-					var item2 = CreateFunctionOp(delegate
+					var transitionOp = CreateTransitionOp(transition, transitionDelay);
+					var effectOp = CreateFunctionOp(delegate
 					{
-						transition2.Play(1, 0.8f, null);
+						cleanTransition.Play(1, 0.8f, null);
 						UxManager.Instance.PlayInstFX(uXPositionOp);
 						ObtainArchivement(RoleCoreType.HP, hpCoreChipCount);
 						// The merge effect must be created before its distance and SendEvent below
@@ -336,24 +335,24 @@ namespace EscapeGame.UIGen
 						// The wait before the chip effect is the distance from the merge effect to
 						// the AP core, used as seconds. When AP is shown it drops to 0 so the chip
 						// effect starts at once.
-						var num2 = GetCoreMergeCommonEffectDuration();
+						var chipEffectDelay = GetCoreMergeCommonEffectDuration();
 						if (AP.visible)
 						{
-							num2 = 0f;
+							chipEffectDelay = 0f;
 						}
 
 						_mergeEffectObj.GetComponent<VisualEffect>().SendEvent("Flow");
 						// Both bounds are equal, so this is always 0.015.
-						var num3 = UnityEngine.Random.Range(0.015f, 0.015f);
-						var delay2 = new DelayWorkData(num2 + num3, null, delegate
+						var extraDelay = UnityEngine.Random.Range(0.015f, 0.015f);
+						var delay2 = new DelayWorkData(chipEffectDelay + extraDelay, null, delegate
 						{
 							GenCoreUGUIEffect(hpCoreChipCount, isTrain: false);
 						}, isAlwaysExecute: false);
 						TimerManager.DelayWork(delay2);
 						if (AP.visible)
 						{
-							var num4 = 0.3f;
-							var delay = new DelayWorkData(num4, null, delegate
+							var apDelay = 0.3f;
+							var delay = new DelayWorkData(apDelay, null, delegate
 							{
 								AP_2.Play();
 							}, isAlwaysExecute: false);
@@ -362,7 +361,7 @@ namespace EscapeGame.UIGen
 					}, null);
 					// _seOpCol is replaced on every run so PreCloseEffect stops the sequence that
 					// is currently playing.
-					_seOpCol = new SequenceOperateCollection(item, item2);
+					_seOpCol = new SequenceOperateCollection(transitionOp, effectOp);
 					_seOpCol.Play(this.BindOwer(null), delegate
 					{
 						op.Next();
@@ -377,50 +376,50 @@ namespace EscapeGame.UIGen
 
 		private IOperate GetShowSPOp(int spCoreChipCount)
 		{
-			var num = 0.03f;
+			var transitionDelay = 0.03f;
 			var transition = GetSPTransition(spCoreChipCount);
-			var transition2 = cleanSP;
-			var d = 0;
+			var cleanTransition = cleanSP;
+			var playCount = 0;
 			return new SimpleOperate(delegate (SimpleOperate op)
 			{
-				if (d < 10)
+				if (playCount < 10)
 				{
-					d++;
+					playCount++;
 					var uXPositionOp = GetShowTipsUXOp(RoleCoreType.SP, 1);
-					var item = CreateTransitionOp(transition, num);
-					var item2 = CreateFunctionOp(delegate
+					var transitionOp = CreateTransitionOp(transition, transitionDelay);
+					var effectOp = CreateFunctionOp(delegate
 					{
-						transition2.Play(1, 0.8f, null);
+						cleanTransition.Play(1, 0.8f, null);
 						UxManager.Instance.PlayInstFX(uXPositionOp);
 						ObtainArchivement(RoleCoreType.SP, spCoreChipCount);
 						// Only the SP path dispatches PlayerSubSp, and it does so for both gains
 						// and losses.
 						DispatchPlayerSpEvent();
 						GenCoreUGUIMergeEffect(isTrain: false);
-						var num2 = GetCoreMergeCommonEffectDuration();
+						var chipEffectDelay = GetCoreMergeCommonEffectDuration();
 						if (AP.visible)
 						{
-							num2 = 0f;
+							chipEffectDelay = 0f;
 						}
 
 						_mergeEffectObj.GetComponent<VisualEffect>().SendEvent("Flow");
-						var num3 = UnityEngine.Random.Range(0.015f, 0.015f);
-						var delay2 = new DelayWorkData(num2 + num3, null, delegate
+						var extraDelay = UnityEngine.Random.Range(0.015f, 0.015f);
+						var delay2 = new DelayWorkData(chipEffectDelay + extraDelay, null, delegate
 						{
 							GenCoreUGUIEffect(spCoreChipCount, isTrain: false);
 						});
 						TimerManager.DelayWork(delay2);
 						if (AP.visible)
 						{
-							var num4 = 0.3f;
-							var delay = new DelayWorkData(num4, null, delegate
+							var apDelay = 0.3f;
+							var delay = new DelayWorkData(apDelay, null, delegate
 							{
 								AP_2.Play();
 							});
 							TimerManager.DelayWork(delay);
 						}
 					}, null);
-					_seOpCol = new SequenceOperateCollection(item, item2);
+					_seOpCol = new SequenceOperateCollection(transitionOp, effectOp);
 					_seOpCol.Play(this.BindOwer(null), delegate
 					{
 						op.Next();
@@ -522,12 +521,12 @@ namespace EscapeGame.UIGen
 					{
 						title_02.text = data.Title;
 						GenCoreUGUIEffect(data.count, isTrain: true);
-						var flag = data.count >= 0;
+						var isNonNegative = data.count >= 0;
 						GenCoreUGUIMergeEffect(isTrain: true);
 						var duration2 = GetCoreMergeCommonEffectDuration() + 0.1f;
 						var delay = new DelayWorkData(duration2, null, delegate
 						{
-							if (flag)
+							if (isNonNegative)
 							{
 								SP1.Play();
 							}
@@ -563,8 +562,7 @@ namespace EscapeGame.UIGen
 
 		private void PlayAudio(string audioName)
 		{
-			var text = $"Ctrl_ItemDrink/{audioName}";
-			AudioController.Play(text);
+			AudioController.Play($"Ctrl_ItemDrink/{audioName}");
 		}
 
 		private void PreCloseEffect()
@@ -582,24 +580,24 @@ namespace EscapeGame.UIGen
 			// Timeline: the path tween starts at 0.012s. The icon, button and sequence start at
 			// 0.012 + 0.1 + 0.086 * 0.82 ≈ 0.1825s, and the icon binds 0.07s after that. The tween
 			// runs 0.086 * 10 / 9 ≈ 0.0956s.
-			var num = 0.012f;
-			var num2 = 0.1f;
-			var num3 = 0.086f;
-			var obj = base.height - 10f;
-			var dur = num3 * 10f / 9f;
+			var pathStartDelay = 0.012f;
+			var pathGap = 0.1f;
+			var pathBaseTime = 0.086f;
+			var startY = base.height - 10f;
+			var dur = pathBaseTime * 10f / 9f;
 			var pathTween = new GPath2(new Vector2(1334f, 0f)).CreatePathTween(dur, pathType: PathType.CatmullRom, ease: EaseType.Linear);
 			var graph = new GGraph().DrawPos(pathTween.Start);
 			UIMain.Instance.uiEffectController.AddGGraph(graph, flx_Transition.EffectView_Path, Color.white, null, isSuper: true);
 			var pos = new Vector2(1334f, 877.1f);
 			var pos2 = new Vector2(1334f, 760.5f);
 			var pos3 = new Vector2(1334f, 814.5f);
-			pathTween.PathPoints.AddRange(new Vector2(1334f, obj), pos, pos2, pos3);
-			var delay = new DelayWorkData(num, pathTween.Clear, delegate
+			pathTween.PathPoints.AddRange(new Vector2(1334f, startY), pos, pos2, pos3);
+			var delay = new DelayWorkData(pathStartDelay, pathTween.Clear, delegate
 			{
 				pathTween.Delay_PathPoints.AddRange(new Vector2(1334f, 877.1f), new Vector2(1334f, 795.1f), new Vector2(1334f, 787.2f));
 				pathTween.PlaySequence(null);
 			});
-			var delay3 = new DelayWorkData(num + num2 + num3 * 0.82f, null, delegate
+			var showDelay = new DelayWorkData(pathStartDelay + pathGap + pathBaseTime * 0.82f, null, delegate
 			{
 				DelayWorkData delayWork = new DelayWorkData(0.07f, null, delegate
 				{
@@ -649,24 +647,24 @@ namespace EscapeGame.UIGen
 						{
 							title_01.text = content.Title;
 							OnPreShow(content);
-							var sequenceOperateCollection4 = new SequenceOperateCollection(CreateFunctionOp(OnPreShow, content), GetShowHPOp(content.count), function);
-							sequenceOperateCollection4.Play(this.BindOwer(null), delegate { OnPostShow(content); });
+							var sequenceOperateCollection = new SequenceOperateCollection(CreateFunctionOp(OnPreShow, content), GetShowHPOp(content.count), function);
+							sequenceOperateCollection.Play(this.BindOwer(null), delegate { OnPostShow(content); });
 							break;
 						}
 					case RoleCoreItemTipsType.OnlySP:
 						{
 							title_02.text = content.Title;
 							OnPreShow(content);
-							var sequenceOperateCollection2 = new SequenceOperateCollection(CreateFunctionOp(OnPreShow, content), GetShowSPOp(content.count), function);
-							sequenceOperateCollection2.Play(this.BindOwer(null), delegate { OnPostShow(content); });
+							var sequenceOperateCollection = new SequenceOperateCollection(CreateFunctionOp(OnPreShow, content), GetShowSPOp(content.count), function);
+							sequenceOperateCollection.Play(this.BindOwer(null), delegate { OnPostShow(content); });
 							break;
 						}
 					case RoleCoreItemTipsType.OnlyAP:
 						{
 							title_03.text = content.Title;
 							OnPreShow(content);
-							var sequenceOperateCollection3 = new SequenceOperateCollection(CreateFunctionOp(OnPreShow, content), GetShowAPOp(), function);
-							sequenceOperateCollection3.Play(this.BindOwer(null), delegate { OnPostShow(content); });
+							var sequenceOperateCollection = new SequenceOperateCollection(CreateFunctionOp(OnPreShow, content), GetShowAPOp(), function);
+							sequenceOperateCollection.Play(this.BindOwer(null), delegate { OnPostShow(content); });
 							break;
 						}
 					default:
@@ -680,15 +678,15 @@ namespace EscapeGame.UIGen
 							RoleCoreItemTipsType.HPSP,
 							delegate (RoleCoreItemTipsData dataTemp)
 							{
-								var num13 = dataTemp.count;
+								var spCoreChipCount = dataTemp.count;
 								// The value tells whether the out parameter was filled. When
-								// extendedData is null, num13 stays at data.count.
-								var num14 = dataTemp.extendedData == null || dataTemp.extendedData.TryGetValue(RoleCoreType.SP, out num13);
-								if (!num14) num13 = dataTemp.count;
+								// extendedData is null, spCoreChipCount stays at data.count.
+								var found = dataTemp.extendedData == null || dataTemp.extendedData.TryGetValue(RoleCoreType.SP, out spCoreChipCount);
+								if (!found) spCoreChipCount = dataTemp.count;
 								title_01.text = content.Title;
 								title_02.text = dataTemp.Title;
 								OnPreShow(content);
-								var sequenceOperateCollection = new SequenceOperateCollection(CreateFunctionOp(OnPreShow, dataTemp), GetShowHPOp(dataTemp.count), GetShowSPOp(num13), function);
+								var sequenceOperateCollection = new SequenceOperateCollection(CreateFunctionOp(OnPreShow, dataTemp), GetShowHPOp(dataTemp.count), GetShowSPOp(spCoreChipCount), function);
 								sequenceOperateCollection.Play(this.BindOwer(null), delegate { OnPostShow(dataTemp); });
 							}
 						},
@@ -696,8 +694,8 @@ namespace EscapeGame.UIGen
 							RoleCoreItemTipsType.HPAP,
 							delegate (RoleCoreItemTipsData dataTemp)
 							{
-								var num13 = dataTemp.count;
-								var num14 = dataTemp.extendedData == null || dataTemp.extendedData.TryGetValue(RoleCoreType.AP, out num13);
+								var apCoreChipCount = dataTemp.count;
+								var found = dataTemp.extendedData == null || dataTemp.extendedData.TryGetValue(RoleCoreType.AP, out apCoreChipCount);
 								title_01.text = content.Title;
 								title_03.text = dataTemp.Title;
 								OnPreShow(content);
@@ -709,8 +707,8 @@ namespace EscapeGame.UIGen
 							RoleCoreItemTipsType.SPAP,
 							delegate (RoleCoreItemTipsData dataTemp)
 							{
-								var num13 = dataTemp.count;
-								var num14 = dataTemp.extendedData == null || dataTemp.extendedData.TryGetValue(RoleCoreType.AP, out num13);
+								var apCoreChipCount = dataTemp.count;
+								var found = dataTemp.extendedData == null || dataTemp.extendedData.TryGetValue(RoleCoreType.AP, out apCoreChipCount);
 								title_02.text = content.Title;
 								title_03.text = dataTemp.Title;
 								OnPreShow(content);
@@ -760,7 +758,7 @@ namespace EscapeGame.UIGen
 				}
 			});
 			TimerManager.DelayWork(delay);
-			TimerManager.DelayWork(delay3);
+			TimerManager.DelayWork(showDelay);
 			// The horizontal placement is set straight away, before any delayed work runs.
 			this.x = 885f;
 		}
