@@ -81,12 +81,12 @@ namespace EscapeGame.UI.Controls
 
         private bool CheckChipCanMove(OneChipModule _data)
         {
-            bool flag = false;
+            bool isLocked = false;
             // A chip of btype 7 is locked in place only in battle mode while a boss belt is
             // present.
             if (this.CurEquipType == ChipEquipType.Battle && BattleChipUtil.HaveBossBelt() && _data.GetData().btype == 7)
-                flag = true;
-            return !flag;
+                isLocked = true;
+            return !isLocked;
         }
 
         private async Task UnloadAllChip()
