@@ -174,10 +174,10 @@ public partial class SettingsMenuVideoCtrl : PanelCtrlBase<SettingsMenuVideo>
             m_Panel.List_Option2.GetChild("OptDrows4").visible = true;
         }
 
-        int num = m_Panel.List_OptionGroup.numChildren;
+        int childCount = m_Panel.List_OptionGroup.numChildren;
         // The loop reads item[i] for each child of the option group that has a matching entry in
         // the module list.
-        for (int i = 0; i < num && i < item.Count; i++)
+        for (int i = 0; i < childCount && i < item.Count; i++)
         {
             GList glist = m_Panel.List_OptionGroup.GetChildAt(i).asCom.GetChild("Drop_DownOne").asList;
             Play(VideoAudioStrings.UiMoveItem);
