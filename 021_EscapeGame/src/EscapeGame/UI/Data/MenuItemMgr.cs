@@ -141,15 +141,15 @@ public partial class MenuItemMgr:Singleton<MenuItemMgr>
 
         // Column and row of the current slot; with 3 columns, index 7 is row 2, column 1, so up
         // gives 4.
-        var num = menuIndex % COUNT_OF_ONE_COLNUM;
-        var target = menuIndex / COUNT_OF_ONE_COLNUM;
-        if (target <= 0)
+        var column = menuIndex % COUNT_OF_ONE_COLNUM;
+        var row = menuIndex / COUNT_OF_ONE_COLNUM;
+        if (row <= 0)
         {
             return false;
         }
 
         // No upper bound check is needed: a slot in an earlier row is always below menuIndex.
-        var tempIndex = (target-1) * COUNT_OF_ONE_COLNUM + num;
+        var tempIndex = (row-1) * COUNT_OF_ONE_COLNUM + column;
         CollectionData data = items[tempIndex].data.Cast<CollectionData>();
         if (!CheckMenuItemEnable(data))
         {
