@@ -34,10 +34,10 @@ namespace EscapeGame.UI
 			}
 		}
 
-		void ChangeGraphicAlpha(float val)
+		void ChangeGraphicAlpha(float alpha)
 		{
 			Color col = target.color;
-			col.a = val;
+			col.a = alpha;
 			target.color = col;
 		}
 
@@ -57,17 +57,17 @@ namespace EscapeGame.UI
 			{
 				// Linear by elapsed fraction, truncated to an integer: start 0, end 100, halfway
 				// gives 50.
-				int val = (int) (from + (float) (Time.GetTicks() - startTicks) /
+				int alphaPercent = (int) (from + (float) (Time.GetTicks() - startTicks) /
 					(endTicks - startTicks) * (to - from));
-				gObject.alpha = val / 100f;
+				gObject.alpha = alphaPercent / 100f;
 				return;
 			}
 
 			if (null != target)
 			{
-				int val = (int) (from + (float) (Time.GetTicks() - startTicks) /
+				int alphaPercent = (int) (from + (float) (Time.GetTicks() - startTicks) /
 					(endTicks - startTicks) * (to - from));
-				ChangeGraphicAlpha(val / 100f);
+				ChangeGraphicAlpha(alphaPercent / 100f);
 				return;
 			}
 		}
