@@ -837,8 +837,7 @@ namespace EscapeGame.UI.Controls
 				_mUIPanel.m_RMainTool.m_FIcon.visible = (int)lastType > (int)RightMenuType.QuestLog;
 			});
 
-			bool v = (int)lastType > (int)RightMenuType.QuestLog;
-			_mUIPanel.m_FIconL1Pg.visible =v;
+			_mUIPanel.m_FIconL1Pg.visible = (int)lastType > (int)RightMenuType.QuestLog;
 	        
 		}
 		
@@ -944,8 +943,7 @@ namespace EscapeGame.UI.Controls
 				_mUIPanel.m_SMainTool.m_FIcon.visible = (int)lastType > (int)SettingMenuType.GamePlay;
 			});
 
-			bool v = (int)lastType > (int)SettingMenuType.GamePlay;
-			_mUIPanel.m_FIconL1Pg.visible = v;
+			_mUIPanel.m_FIconL1Pg.visible = (int)lastType > (int)SettingMenuType.GamePlay;
 	        
 		}
 		
