@@ -35,8 +35,7 @@ namespace EscapeGame.UI
             var dx = parent.width * pivot.X + offset.X;
             var dy = parent.height * pivot.Y + offset.Y;
             // The Vector3 is returned as a Vector2, so z is dropped.
-            Vector3 pos = new Vector3(dx, dy, 0);
-            return pos;
+            return new Vector3(dx, dy, 0);
         }
 
         /// <summary>
