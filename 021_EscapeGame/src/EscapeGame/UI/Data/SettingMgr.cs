@@ -43,7 +43,7 @@ namespace EscapeGame.UI.Data
             {
                 foreach (var module in kv.Value)
                 {
-                    TbCfg.OptionBarType optionType = (TbCfg.OptionBarType)module.Key;
+                    TbCfg.OptionBarType optionType = module.Key;
                     switch (optionType)
                     {
                         case TbCfg.OptionBarType.Lanuage:
@@ -217,7 +217,7 @@ namespace EscapeGame.UI.Data
                 return;
             }
             // Returns without saving when the GAME page or its module for this type is missing.
-            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.Key == optionType));
+            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => x.Key == optionType));
 
             if (cfg == null)
             {
@@ -245,7 +245,7 @@ namespace EscapeGame.UI.Data
             {
                 return;
             }
-            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.Key == optionType));
+            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => x.Key == optionType));
             if (cfg == null)
             {
                 return;
@@ -296,7 +296,7 @@ namespace EscapeGame.UI.Data
             {
                 return;
             }
-            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.Key == optionType));
+            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => x.Key == optionType));
             if (cfg == null)
             {
                 return;
@@ -315,7 +315,7 @@ namespace EscapeGame.UI.Data
             {
                 return;
             }
-            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => (TbCfg.OptionBarType)x.Key == optionType));
+            var cfg = gameOptions.Find((System.Predicate<OptionModule>)(x => x.Key == optionType));
             if (cfg == null)
             {
                 return;
@@ -349,7 +349,7 @@ namespace EscapeGame.UI.Data
                 return canGetFullScreenMode;
             }
             var cfg = gameOptions.Find(
-                (System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.Key == OptionBarType.DisplayMode));
+                (System.Predicate<OptionModule>)((x) => x.Key == OptionBarType.DisplayMode));
 
             if (cfg == null)
             {
@@ -421,7 +421,7 @@ namespace EscapeGame.UI.Data
                 return;
             }
 
-            var _config = _configs.Find((System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.Key == OptionBarType.GraphicsQuality));
+            var _config = _configs.Find((System.Predicate<OptionModule>)((x) => x.Key == OptionBarType.GraphicsQuality));
 
             if (_config == null)
             {
@@ -497,7 +497,7 @@ namespace EscapeGame.UI.Data
                 return IsOk;
             }
 
-            var cfg = optionModules.Find((System.Predicate<OptionModule>)((x) => (TbCfg.OptionBarType)x.Key == OptionBarType.Resolution));
+            var cfg = optionModules.Find((System.Predicate<OptionModule>)((x) => x.Key == OptionBarType.Resolution));
 
             if (cfg == null)
             {
@@ -507,7 +507,7 @@ namespace EscapeGame.UI.Data
             // The selected resolution comes from the module's OptionDownBarType and is looked up
             // in m_Resolutions. Returns false when the video page, the resolution table or the
             // RESOLUTION module is missing, or when the key has no entry.
-            IsOk = m_Resolutions.TryGetValue((TbCfg.DropDownBarType)cfg.OptionDownBarType, out _resolution);
+            IsOk = m_Resolutions.TryGetValue(cfg.OptionDownBarType, out _resolution);
 
             return IsOk;
         }
@@ -841,7 +841,7 @@ namespace EscapeGame.UI.Data
             // Compares the stored language code with the option type's enum name, so this returns
             // true for every option whose name differs from the language code, and false only when
             // the language is null or the two are equal.
-            if (m_SettingComponent.language != ((TbCfg.OptionBarType)_optionModule.Key).ToString())
+            if (m_SettingComponent.language != _optionModule.Key.ToString())
             {
                 return true;
             }
@@ -967,9 +967,9 @@ namespace EscapeGame.UI.Data
                     lists.Add(initSetting);
                     if (_cfg.PageType == TbCfg.OptionPageType.GameOperation)
                     {
-                        if ((TbCfg.OptionBarType)initSetting.Key == TbCfg.OptionBarType.Lanuage)
+                        if (initSetting.Key == TbCfg.OptionBarType.Lanuage)
                         {
-                            var dropDownBarType = (TbCfg.DropDownBarType)initSetting.OptionDownBarType;
+                            var dropDownBarType = initSetting.OptionDownBarType;
                             this.m_SettingComponent.language = (ConfigMgr.GetConfig<cfg.TbUI_Setting_Language>()).GetDataById((int)dropDownBarType).Code;
                         }
                     }
@@ -978,7 +978,7 @@ namespace EscapeGame.UI.Data
                 {
                     if (_cfg.PageType == TbCfg.OptionPageType.GameOperation)
                     {
-                        if ((TbCfg.OptionBarType)initSetting.Key == TbCfg.OptionBarType.Lanuage)
+                        if (initSetting.Key == TbCfg.OptionBarType.Lanuage)
                         {
                             //当前语言设置
                             var dropDownBarType = this.GetInitLanuage(initSetting);
@@ -1037,7 +1037,7 @@ namespace EscapeGame.UI.Data
             {
                 foreach (var cfg in kv.Value)
                 {
-                    var optionType = (TbCfg.OptionBarType)cfg.Key;
+                    var optionType = cfg.Key;
 
                     if (!this.m_AudioActions.ContainsKey(optionType))
                     {
