@@ -28,8 +28,7 @@ namespace EscapeGame.Gameplay.Character
 				// repeated key.
 				this._playablesDic.TryAdd(playableDirector.GetHashCode(), playableDirector);
 			}
-			bool flag = this._stateMachine.CurrentState != null;
-			if (flag)
+			if (this._stateMachine.CurrentState != null)
 			{
 				// Re-attaches the completion callback, since the current state may have survived a
 				// disable.
@@ -43,16 +42,13 @@ namespace EscapeGame.Gameplay.Character
 
 		private void OnFrame()
 		{
-			bool flag = this._stateMachine.CurrentState != null;
-			if (flag)
+			if (this._stateMachine.CurrentState != null)
 			{
-				bool flag2 = !this._delayCompleteTimer.IsPause();
-				if (flag2)
+				if (!this._delayCompleteTimer.IsPause())
 				{
 					this._delayCompleteTimer.Update(TimerManager.DeltaTimeMilSec, false);
 				}
-				bool flag3 = this._delayCompleteTimer.isComplete;
-				if (flag3)
+				if (this._delayCompleteTimer.isComplete)
 				{
 					// Exits the current state once the delay timer completes; the timer only
 					// advances while not paused.
@@ -65,19 +61,16 @@ namespace EscapeGame.Gameplay.Character
 		{
 			// Reads the playhead of the director at _curPort, or -1 when that port has no entry or
 			// a destroyed director; -1 means nothing is added below.
-			float num = (this._playablesDic.ContainsKey(this._curPort) && this._playablesDic[this._curPort] != null) ? ((float)this._playablesDic[this._curPort].time) : -1f;
-			bool flag = num >= 0f;
-			if (flag)
+			float playheadTime = (this._playablesDic.ContainsKey(this._curPort) && this._playablesDic[this._curPort] != null) ? ((float)this._playablesDic[this._curPort].time) : -1f;
+			if (playheadTime >= 0f)
 			{
 				// States are keyed by the playhead time as text, so a director sitting at 2.5
 				// seconds is stored under "2.5"; TryAdd keeps the first state for a repeated time.
-				this._animationStateDic.TryAdd(num.ToString(), new StateRoleAnimaState(this._playablesDic[this._curPort], 1f));
+				this._animationStateDic.TryAdd(playheadTime.ToString(), new StateRoleAnimaState(this._playablesDic[this._curPort], 1f));
 			}
-			bool flag2 = this._animationStateDic == null;
-			if (!flag2)
+			if (this._animationStateDic != null)
 			{
-				bool flag3 = this.AnimationData != null && this.AnimationData.Count > 0;
-				if (flag3)
+				if (this.AnimationData != null && this.AnimationData.Count > 0)
 				{
 					foreach (ObjTimelineStateData stateData in this.AnimationData)
 					{
@@ -87,8 +80,7 @@ namespace EscapeGame.Gameplay.Character
 						this.PasteTime(index, (float)this._playablesDic[index].time);
 					}
 				}
-				bool flag4 = this._curPort != -1 && this._playablesDic.ContainsKey(this._curPort);
-				if (flag4)
+				if (this._curPort != -1 && this._playablesDic.ContainsKey(this._curPort))
 				{
 					this._animationStateDic.TryAdd(this._playablesDic[this._curPort].time.ToString(), new StateRoleAnimaState(this._playablesDic[this._curPort], 1f));
 				}
@@ -97,8 +89,7 @@ namespace EscapeGame.Gameplay.Character
 
 		public List<string> GetAllAnimationNames(List<string> container)
 		{
-			bool flag = this.AnimationData != null && this.AnimationData.Count > 0;
-			if (flag)
+			if (this.AnimationData != null && this.AnimationData.Count > 0)
 			{
 				this.AnimationData.ForEach(delegate(ObjTimelineStateData stateData)
 				{
@@ -112,9 +103,8 @@ namespace EscapeGame.Gameplay.Character
 
 		public virtual string CurrentState()
 		{
-			bool flag = this._stateMachine.CurrentState == null;
 			string result;
-			if (flag)
+			if (this._stateMachine.CurrentState == null)
 			{
 				result = null;
 			}
@@ -135,16 +125,14 @@ namespace EscapeGame.Gameplay.Character
 		{
 			// Asking for the state already playing does nothing and is not passed on to nested
 			// controllers.
-			bool flag = this._stateMachine.CurrentState != null && this._stateMachine.CurrentState.AnimationName == stateName;
-			if (!flag)
+			bool alreadyPlaying = this._stateMachine.CurrentState != null && this._stateMachine.CurrentState.AnimationName == stateName;
+			if (!alreadyPlaying)
 			{
-				bool flag2 = this._animationStateDic.ContainsKey(stateName);
-				if (flag2)
+				if (this._animationStateDic.ContainsKey(stateName))
 				{
 					this._stateMachine.ForceSetState(this._animationStateDic[stateName]);
 				}
-				bool flag3 = this.NestedCtrls != null;
-				if (flag3)
+				if (this.NestedCtrls != null)
 				{
 					// Nested controllers receive the name even when this controller has no state
 					// of that name.
