@@ -623,8 +623,7 @@ namespace EscapeGame.Character
 						StudioEventEmitter studioEventEmitter = base.gameObject.GetComponentInChildren<StudioEventEmitter>();
 						if (studioEventEmitter == null)
 						{
-							FMOD.Studio.STOP_MODE stopMode = FMOD.Studio.STOP_MODE.IMMEDIATE;
-							studioEventEmitter = SoundManger.Instance.GetPlayerStudioEmitter(EscapeGameConst.BGM_PL_Scream, 5000, stopMode, true);
+							studioEventEmitter = SoundManger.Instance.GetPlayerStudioEmitter(EscapeGameConst.BGM_PL_Scream, 5000, FMOD.Studio.STOP_MODE.IMMEDIATE, true);
 							studioEventEmitter.transform.localScale = Vector3.one;
 						}
 						SoundManger.Instance.SetParameter(studioEventEmitter, EscapeGameConst.Bgm_PL_ScreamPara, 1f);
@@ -814,7 +813,7 @@ namespace EscapeGame.Character
 			this.PlayerData.StatsAP = this.PlayerData.StatsAPMax;
 			this.PlayerData.PlayerBag.OnAPChange(this.PlayerData.StatsAP);
 			this.PlayerData.PlayerSP.OnSPMAXChange(this.PlayerData.StatsSPMAX);
-			this.PlayerData.PlayerSP.OnSPChange((double)this.PlayerData.StatsSPMAX);
+			this.PlayerData.PlayerSP.OnSPChange(this.PlayerData.StatsSPMAX);
 			EventManager.StatsValueChange(132);
 			if (!this.PlayerAttribute.IsEditor || this.NowPlayerData.StatsSP2 != 100.0)
 			{
