@@ -141,12 +141,12 @@ private void ReloadStates()
     {
         for (int j = 0; j < AnimationData[i].stateKey.Count; j++)
         {
-            var stateMachine = new StateRoleAnimaState();
-            stateMachine.ctrl = this;
-            stateMachine.stateAnimationData = AnimationData[i];
-            stateMachine.stateName = AnimationData[i].stateKey[j];
-            stateMachine.owner = this;
-            _animationStateDic.Add(AnimationData[i].stateKey[j], stateMachine);
+            var state = new StateRoleAnimaState();
+            state.ctrl = this;
+            state.stateAnimationData = AnimationData[i];
+            state.stateName = AnimationData[i].stateKey[j];
+            state.owner = this;
+            _animationStateDic.Add(AnimationData[i].stateKey[j], state);
         }
     }
 }
