@@ -74,8 +74,7 @@ namespace EscapeGame.InteractiveObjects
         {
             base.OnEnable();
             //检测上次状态
-            var aState = (ControlSwitcherState)BagManager.TryLoadFromJson(gameObject.name, typeof(ControlSwitcherState));
-            _currentSwitcherState = aState;
+            _currentSwitcherState = (ControlSwitcherState)BagManager.TryLoadFromJson(gameObject.name, typeof(ControlSwitcherState));
             // Forcing the bottom UV animation to its final frame on enable keeps it from replaying
             // when the object is re-enabled.
             if(bottomUVAnim != null)
