@@ -50,14 +50,12 @@ public partial class SRTPlayer : IDisposable
 
 	public virtual void Dispose()
 	{
-		Timer totalTimer = _totalTimer;
-		totalTimer?.DespawnSelf();
+		_totalTimer?.DespawnSelf();
 	}
 
 	private void TotalComplete()
 	{
-		Timer totalTimer = _totalTimer;
-		totalTimer?.DespawnSelf();
+		_totalTimer?.DespawnSelf();
 	}
 
 	private void RequestSubtitleGUI(SubtitleBlock subtitleBlock)
@@ -68,20 +66,18 @@ public partial class SRTPlayer : IDisposable
 			MonoBehaviourSingleton<SubtitlePanel>.Ins.OnAddSubtitle(subtitleBlock.SubText);
 			return;
 		}
-		string subText = subtitleBlock.SubText;
 		// A new bubble is spawned only for the reset marker or when none exists yet; the previous
 		// bubble's wrapper is destroyed first, so only one stays live.
-		if (subText == DialogueSliceMsg.SpResetSub || _curMsg == null)
+		if (subtitleBlock.SubText == DialogueSliceMsg.SpResetSub || _curMsg == null)
 		{
 			UnityEngine.Object.Destroy(_curMsg?.Wrapper);
 			_curMsg = NodeGraphFactory.Ins.DialogueManager.DialogueSub(subtitleBlock.SubText, SpawnType.ENSpawn);
 		}
 		_curMsg.SetSubText(subtitleBlock.SubText);
 		_curMsg.seq = subtitleBlock.Sequence;
-		DateTime dateTime = DateTime.Now.Add(TimeSpan.FromSeconds(3.0));
 		// The callback reads _curMsg when it fires, three seconds later, so it recycles whichever
 		// bubble is current then.
-		MonoBehaviourSingleton<LoadSceneManager>.Ins.DelayTimeDoCallBack(dateTime, delegate
+		MonoBehaviourSingleton<LoadSceneManager>.Ins.DelayTimeDoCallBack(DateTime.Now.Add(TimeSpan.FromSeconds(3.0)), delegate
 		{
 			ResourceMgrAssetBundle.Ins.Recycle(_curMsg.Wrapper);
 		});
