@@ -71,7 +71,7 @@ namespace EscapeGame.Module.Dialogue
         /// Takes the action as object and casts it back; passing anything other than a
         /// System.Action throws at the cast.
         /// </summary>
-        private void RunFunc(object obj)  
+        private void RunFunc(object action)  
         {  
             string param = ListenEventParamStr;  
             // Every segment between semicolons must pass; one failing condition cancels the run.
@@ -85,10 +85,10 @@ namespace EscapeGame.Module.Dialogue
             switch (GCType)  
             {  
                 case RunGCType.ON_ANY_EVENT:  
-                    ((System.Action)obj)();  
+                    ((System.Action)action)();  
                     break;  
                 case RunGCType.ONLY_ONE_TIME:  
-                    ((System.Action)obj)();  
+                    ((System.Action)action)();  
                     // Disabling triggers OnDisable, which unsubscribes from the event, so later
                     // events never reach this listener until it is re-enabled.
                     enabled = false;  
