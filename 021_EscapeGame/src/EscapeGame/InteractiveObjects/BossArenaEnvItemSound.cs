@@ -49,8 +49,8 @@ namespace EscapeGame.InteractiveObjects
 			}
 			// Upper bound is Count - 1 with an inclusive loop, so an empty list runs zero
 			// iterations.
-			int num = this._fmodEvents.Count - 1;
-			for (int i = 0; i <= num; i++)
+			int lastIndex = this._fmodEvents.Count - 1;
+			for (int i = 0; i <= lastIndex; i++)
 			{
 				EnvFMODEvent envFMODEvent = this._fmodEvents[i];
 				// Skips emitters not yet initialised, so their EventInstance is not touched.
