@@ -12,8 +12,7 @@ namespace EscapeGame.Character
 
         private void Update()
         {
-            var arrived = InComingUE;
-            arrived?.Invoke();
+            InComingUE?.Invoke();
         }
     }
 }
