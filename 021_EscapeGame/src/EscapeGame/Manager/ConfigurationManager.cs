@@ -31,8 +31,7 @@ public class ConfigurationManager : Singleton<ConfigurationManager>
         {
             // The raw object is turned back into text so that SimpleJSON can parse it into the
             // JSONNode the tables expect.
-            var obj = MetaUtilRaw.LoadJson(file);
-            return SimpleJSON.JSON.Parse(obj.ToString());
+            return SimpleJSON.JSON.Parse(MetaUtilRaw.LoadJson(file).ToString());
         }
 
 
