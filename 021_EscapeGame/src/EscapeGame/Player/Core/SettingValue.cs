@@ -11,6 +11,6 @@ namespace EscapeGame.Player.Core
 
         public SettingValue(object value) => _value = value;
 
-        public bool AsBool() => _value is string text ? bool.TryParse(text, out var flag) && flag : Convert.ToBoolean(_value);
+        public bool AsBool() => _value is string text ? bool.TryParse(text, out var parsed) && parsed : Convert.ToBoolean(_value);
     }
 }
