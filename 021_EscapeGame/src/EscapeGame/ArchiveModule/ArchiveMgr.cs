@@ -76,15 +76,13 @@ namespace EscapeGame.ArchiveModule
         public static T GetSaveComponent<T>()
         {
             var go = GameObject.FindWithTag("Save");
-            var component = go.GetComponent<T>();
-            return component;
+            return go.GetComponent<T>();
         }
         
         public static T GetGlobalComponent<T>()
         {
             var go = GameObject.FindWithTag("Global");
-            var component = go.GetComponent<T>();
-            return component;
+            return go.GetComponent<T>();
         }
 
         
