@@ -69,9 +69,9 @@ namespace EscapeGame.Core.Manager
             // Maps control-lock ids onto behaviour lock events. 1 locks run. 2 unlocks run and
             // jump. 3 locks jump and unlocks run and hack move. 4 unlocks all three. Any other id
             // is logged and ignored.
-            EvetBus.Register(protogen.OperationChannel.SetType, (BehaviourEvntokenDataProxy mitta) =>
+            EvetBus.Register(protogen.OperationChannel.SetType, (BehaviourEvntokenDataProxy data) =>
             {
-                BehaviourEvntokenDataProxy behaviourEvntokenDataProxy = mitta as BehaviourEvntokenDataProxy;
+                BehaviourEvntokenDataProxy behaviourEvntokenDataProxy = data as BehaviourEvntokenDataProxy;
                 // The handler is typed to the proxy class, so this cast only fails if the argument
                 // is null. In that case it logs the channel and returns.
                 if (behaviourEvntokenDataProxy == null)
