@@ -15,7 +15,7 @@ namespace NodeCanvas.Tasks.Actions
 			get
 			{
 				string format = "Wait {0} Frames";
-				var frameCount = (this).FrameCount;
+				var frameCount = FrameCount;
 				return string.Format(format, (frameCount != null) ? frameCount.ToString() : null);
 			}
 		}
@@ -34,9 +34,9 @@ namespace NodeCanvas.Tasks.Actions
 			// have passed, so a count of 0 or less ends at once without yielding.
 			int id = runId;
 			int frame = UnityEngine.Time.frameCount;
-			var frameCount = (this).FrameCount;
-			int num = ((frameCount != null) ? frameCount.value : 0);
-			while (UnityEngine.Time.frameCount - frame < num)
+			var frameCount = FrameCount;
+			int framesToWait = ((frameCount != null) ? frameCount.value : 0);
+			while (UnityEngine.Time.frameCount - frame < framesToWait)
 			{
 				await UniTask.Yield(loopType);
 				if (id != runId) return;
