@@ -36,9 +36,9 @@ public class InstructionIsDialogueNodeCanvasrControllable : Instruction
 
 	public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
-		GameObject val = 对话树资源.Get(args);
+		GameObject dialogueTree = 对话树资源.Get(args);
 		// With no dialogue-tree asset the instruction ends without checking or logging anything.
-		if (val == null)
+		if (dialogueTree == null)
 		{
 			return;
 		}
