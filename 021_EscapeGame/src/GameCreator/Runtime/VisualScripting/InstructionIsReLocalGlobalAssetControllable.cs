@@ -49,9 +49,7 @@ namespace GameCreator.Runtime.VisualScripting
         {
             get
             {
-                string text = "开启复位";
-
-                return text;
+                return "开启复位";
             }
         }
 

@@ -59,9 +59,7 @@ namespace GameCreator.Runtime.VisualScripting
             get
             {
 
-                string text = "设置重定位点";
-
-                return text;
+                return "设置重定位点";
             }
         }
 
