@@ -29,16 +29,14 @@ namespace GameCreator.Runtime.VisualScripting
         {
             // The second condition set is checked only after the first fails, so its conditions
             // never run when the first set holds.
-            bool result = this.m_If.Check(args);
-            if (result)
+            if (this.m_If.Check(args))
             {
                 // Awaited, so this instruction finishes only after the chosen list completes.
                 await this.m_if_TrueInstruction.Run(args);
             }
             else
             {
-                bool result2 = this.m_else.Check(args);
-                if (result2)
+                if (this.m_else.Check(args))
                 {
                     await this.m_else_TrueInstruction.Run(args);
                 }
