@@ -50,7 +50,7 @@ namespace GameCreator.Runtime.VisualScripting
             // Unity object.
             if (m_Collider.Get(args))
             {
-                bool m_Active_value = (bool)(this.m_Active.Get(args));
+                bool m_Active_value = this.m_Active.Get(args);
                 // The mask is read as its raw bit value, one bit per physics layer to exclude.
                 int m_OverrideMask_value = this.m_OverrideMask.value;
                 // When the active flag is false the action does nothing at all; it does not remove
