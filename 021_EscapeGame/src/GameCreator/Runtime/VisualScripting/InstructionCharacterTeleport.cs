@@ -48,10 +48,10 @@ namespace GameCreator.Runtime.VisualScripting
                 Debug.LogError("Character is null");
                 return Task.CompletedTask;
             }
-            Vector3 v = m_Position.Get(args);
+            Vector3 position = m_Position.Get(args);
             // The position is written to the transform of _player, not the transform holding the
             // Character component.
-            character._player.transform.position = v;
+            character._player.transform.position = position;
             // Gravity stays off after the move unless m_BAutoUnFree is true; nothing else here
             // turns it back on.
             character.SetGravityEnabled(false);
