@@ -80,10 +80,10 @@ namespace GameCreator.Runtime.VisualScripting
             this._playComplete = false;
             action(IsLockActor.Get(args));
 
-            var completed = WaitPlayCompleted.Get(args);
-            Debug.LogWarning(string.Format("[InsPlayDialog] completed:{0} deleteTrigger:{1}", completed, deleteTrigger));
+            var waitForCompletion = WaitPlayCompleted.Get(args);
+            Debug.LogWarning(string.Format("[InsPlayDialog] completed:{0} deleteTrigger:{1}", waitForCompletion, deleteTrigger));
             // 有时候执行了WaitPlayCompleted，如果是个不会结束的对话树，结果当前task会始终卡着
-            if (completed)
+            if (waitForCompletion)
             {
                 // Resumes only once a completion callback sets _playComplete, so a tree that never
                 // completes keeps this task waiting.
