@@ -46,16 +46,16 @@ namespace GameCreator.Runtime.VisualScripting
             {
                 // The source is read only after a material is found; otherwise it is never
                 // evaluated.
-                var outad = this.ValueType.Get(args);
-                ren.material.SetFloat(this.colortype, (float)outad);
+                var value = this.ValueType.Get(args);
+                ren.material.SetFloat(this.colortype, (float)value);
             }
             else
             {
                 if (ren.sharedMaterial != null)
                 {
-                    var outad = this.ValueType.Get(args);
+                    var value = this.ValueType.Get(args);
                     // Writing here changes every renderer using this shared material.
-                    ren.sharedMaterial.SetFloat(this.colortype, (float)outad);
+                    ren.sharedMaterial.SetFloat(this.colortype, (float)value);
                 }
             }
             return DefaultResult;
