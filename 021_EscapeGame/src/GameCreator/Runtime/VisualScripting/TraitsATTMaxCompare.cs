@@ -23,23 +23,21 @@ namespace GameCreator.Runtime.VisualScripting
         public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             if(m_target == null) return Task.CompletedTask;
-            GameObject m_ret = m_target.Get(args);
-            if (m_ret == null) return Task.CompletedTask;
-            var traits = m_ret.GetComponent<Traits>();
+            GameObject targetObject = m_target.Get(args);
+            if (targetObject == null) return Task.CompletedTask;
+            var traits = targetObject.GetComponent<Traits>();
 
-            var cur = current;
-            var mMaxValue = maxValue;
             // Inclusive test, so with both at the default 0 it runs on every call.
-            if (cur >= mMaxValue)
+            if (current >= maxValue)
             {
                 // Runs even when the object has no Traits; only the attachment below depends on
                 // it.
-                m_ret.HideComponent<Rigidbody>();
-                m_ret.HideComponent<Collider>();
+                targetObject.HideComponent<Rigidbody>();
+                targetObject.HideComponent<Collider>();
 
-                if (m_ret.TryGetComponent(out Interactive inter))
+                if (targetObject.TryGetComponent(out Interactive inter))
                     inter.enabled = false;
-                if (m_ret.TryGetComponent(out gItems gi))
+                if (targetObject.TryGetComponent(out gItems gi))
                     gi.enabled = false;
 
                 if (traits != null)
