@@ -35,9 +35,7 @@ namespace GameCreator.Runtime.VisualScripting
             // reached its maximum.
             if(target == null) return Task.CompletedTask;
 
-            var cur = current;
-            var mMaxValue = maxValue;
-            if (cur >= mMaxValue)
+            if (current >= maxValue)
             {
                 foreach (var obj in m_target)
                 {
