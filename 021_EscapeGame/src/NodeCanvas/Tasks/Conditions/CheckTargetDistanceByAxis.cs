@@ -49,7 +49,7 @@ public class CheckTargetDistanceByAxis : ConditionTask
         {
             // The gap is unsigned. CheckType compares it with DistanceLimit, e.g. x 3 vs 5 gives
             // 2, which passes "less than 2.5".
-            if (CheckType.Evaluate((float)System.Math.Abs(start .transform.position.x - target.transform.position.x), DistanceLimit.value))
+            if (CheckType.Evaluate(System.Math.Abs(start .transform.position.x - target.transform.position.x), DistanceLimit.value))
             {
                 // C# binds < and > before ^, and ^ before ||. So this is (target on the lower side
                 // XOR scale product positive) || gap >= differenceThreshold. With a positive scale
@@ -64,7 +64,7 @@ public class CheckTargetDistanceByAxis : ConditionTask
         else if (Axis.value == VectorCompareType.Y)
         {
             // Same test as X, using the y positions and y scales.
-            if (CheckType.Evaluate((float)System.Math.Abs(start.transform.position.y - target.transform.position.y), DistanceLimit.value))
+            if (CheckType.Evaluate(System.Math.Abs(start.transform.position.y - target.transform.position.y), DistanceLimit.value))
             {
                 if (target.transform.position.y < start.transform.position.y ^
                     start.Cc.localScale.y * start.Model.localScale.y > 0 || Mathf.Abs(target.transform.position.y - start.transform.position.y) >= differenceThreshold)
@@ -77,7 +77,7 @@ public class CheckTargetDistanceByAxis : ConditionTask
         {
             
             // Same test as X, using the z positions and z scales.
-            if (CheckType.Evaluate((float)System.Math.Abs(start.transform.position.z - target.transform.position.z), DistanceLimit.value))
+            if (CheckType.Evaluate(System.Math.Abs(start.transform.position.z - target.transform.position.z), DistanceLimit.value))
             {
                 if (target.transform.position.z < start.transform.position.z ^
                     start.Cc.localScale.z * start.Model.localScale.z > 0 || Mathf.Abs(target.transform.position.z - start.transform.position.z) >= differenceThreshold)
