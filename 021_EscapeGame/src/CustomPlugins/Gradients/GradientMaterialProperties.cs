@@ -11,11 +11,9 @@ namespace CustomPlugins.Gradients
 	{
 		public void SetToBlock()
 		{
-			Material material = this.m_Material;
-			List<Gradient> gradientMap = this._GradientMap;
 			// Each gradient is sampled 10 times at t = i/10, i.e. 0.0 to 0.9; the end colour at t
 			// = 1.0 is never sampled.
-			material.SetVectorArray(GradientMaterialProperties._PARAM_GRADIENT_MAP, this.GenerateMatrix<Gradient>(gradientMap, delegate (Gradient x)
+			this.m_Material.SetVectorArray(GradientMaterialProperties._PARAM_GRADIENT_MAP, this.GenerateMatrix<Gradient>(this._GradientMap, delegate (Gradient x)
 			{
 				Vector4[] result = new Vector4[10];
 				for (int i = 0; i < 10; i++)
@@ -32,11 +30,9 @@ namespace CustomPlugins.Gradients
 
 		public void SetToNull()
 		{
-			Material material = this.m_Material;
-			List<Gradient> gradientMap = this._GradientMap;
 			// Same 10-entry layout per gradient as SetToBlock, so the shader array keeps its size
 			// and only the colours turn black.
-			material.SetVectorArray(GradientMaterialProperties._PARAM_GRADIENT_MAP, this.GenerateMatrix<Gradient>(gradientMap, delegate (Gradient x)
+			this.m_Material.SetVectorArray(GradientMaterialProperties._PARAM_GRADIENT_MAP, this.GenerateMatrix<Gradient>(this._GradientMap, delegate (Gradient x)
 			{
 				Vector4[] result = new Vector4[10];
 				for (int i = 0; i < 10; i++)
