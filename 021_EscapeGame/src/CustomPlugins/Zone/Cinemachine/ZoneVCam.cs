@@ -82,19 +82,19 @@ public class ZoneVCam : MonoBehaviour
         // or state skips straight to tracking the player.
         if (TransitionManager.Instance.CurrentSceneName == SceneName.RoomScene && VCamState == VirtualCameraState.ZoneVCam)
         {
-            var res = from item
+            var sameStateCameras = from item
                     in SlateManager.Instance.virtualCameras
                 where item.VCamState == VCamState
                 select item;
-            int res2 = 0;
+            int sameStateCount = 0;
             // This counts the cameras that share this VCamState, this one included; two or fewer
             // turns gizmo drawing off.
-            foreach (var item in res)
+            foreach (var item in sameStateCameras)
             {
-                res2++;
+                sameStateCount++;
             }
 
-            if (res2 <= 2) DrawGizmos = false;
+            if (sameStateCount <= 2) DrawGizmos = false;
 
             if (limitRegionCol != null)
             {
