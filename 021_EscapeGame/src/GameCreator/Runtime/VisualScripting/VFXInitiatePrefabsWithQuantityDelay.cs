@@ -55,22 +55,22 @@ namespace GameCreator.Runtime.VisualScripting
 			// target moves.
 			Vector3    cachePos = target.GetComponent<RectTransform>().position;
 			int		   count	= this.m_num.Get(args);
-			var SensorManager =  GameObject.Find("VFXManager(Clone)");
+			var vfxManager =  GameObject.Find("VFXManager(Clone)");
 			// Only the first child whose name equals VFXAddress is played; the break skips later
 			// ones with the same name.
-			foreach (var sensor in  SensorManager.gameObject.GetComponentsInChildren<MMFeedbacks>())
+			foreach (var feedbacks in  vfxManager.gameObject.GetComponentsInChildren<MMFeedbacks>())
 			{
-				if (sensor.gameObject.name == VFXAddress)
+				if (feedbacks.gameObject.name == VFXAddress)
 				{
 					// A count of zero or less plays nothing, but the wait below still runs.
 					for (int i = 0; i < count; i++)
 					{
-						MMF_VFXInst mmfVfxInst = sensor.transform.GetComponent<MMF_VFXInst>();
+						MMF_VFXInst mmfVfxInst = feedbacks.transform.GetComponent<MMF_VFXInst>();
 						// Position and index are written before each play so that play gets its
 						// own index, 0 to count-1.
 						mmfVfxInst.InitPosition = cachePos;
 						mmfVfxInst.  BoundIndex = i;
-						sensor.PlayFeedbacks();
+						feedbacks.PlayFeedbacks();
 					}
 					break;
 				}
