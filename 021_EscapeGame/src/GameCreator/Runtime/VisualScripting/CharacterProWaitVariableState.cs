@@ -49,9 +49,8 @@ namespace GameCreator.Runtime.VisualScripting
         public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             var tree = args.Self.GetComponent<BehaviourTreeOwner>();
-            Component component = tree.GetComponent<BehaviourTreeRunner>();
-            var node = component as BehaviourTreeRunner;
-            var gameObject = node._graph.agent as GameObject;
+            var runner = tree.GetComponent<BehaviourTreeRunner>();
+            var gameObject = runner._graph.agent as GameObject;
             // With _waitActorInPool set, the pooled actor found by _poolActorId is used instead of
             // the tree's own agent.
             var actor = this._waitActorInPool ? ActorManager.Instance.GetGameObjectByID(_poolActorId) : gameObject;            
