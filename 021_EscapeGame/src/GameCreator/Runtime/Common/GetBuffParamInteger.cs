@@ -14,8 +14,8 @@ namespace GameCreator.Runtime.Common
         public override double Get(Args args)
         {
             // Reads from the acting object (Self), not from any target.
-            var n = args.Self.Get<CharacterPro>();
-            return n.GetBuffInitParam(m_Id, m_Index);
+            var character = args.Self.Get<CharacterPro>();
+            return character.GetBuffInitParam(m_Id, m_Index);
         }
 
         /// <summary>
