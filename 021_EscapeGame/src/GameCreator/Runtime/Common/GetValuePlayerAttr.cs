@@ -30,10 +30,10 @@ namespace GameCreator.Runtime.Common
         public override string String
         {
             get { 
-                var attr =playerTraits.GetAttrStage(m_Attribute);
-                // Stage is shown one-based via attr+1; any ValueType other than BaseValue is
+                var stage =playerTraits.GetAttrStage(m_Attribute);
+                // Stage is shown one-based via stage+1; any ValueType other than BaseValue is
                 // labelled "Calculated".
-                return $"{m_Attribute.GetDescription()}:{TorroTo.Script.Binding.Props.Number_P_toString(playerTraits.GetAttr(m_Attribute,ValueType))}({attr+1}){(AttrValueType.BaseValue==ValueType!=true?"Calculated":"Base")}";
+                return $"{m_Attribute.GetDescription()}:{TorroTo.Script.Binding.Props.Number_P_toString(playerTraits.GetAttr(m_Attribute,ValueType))}({stage+1}){(AttrValueType.BaseValue==ValueType!=true?"Calculated":"Base")}";
             }
         }
     }
