@@ -40,19 +40,19 @@ public class ConditionCheckGOIsDestory : Condition
 	[HideFromIl2Cpp]
 	public override bool Run(Args args)
 	{
-		GameObject val = m_GameObject?.Get(args);
+		GameObject target = m_GameObject?.Get(args);
 		// When the getter yields nothing, the object tagged "Player" is used instead.
-		if (ReferenceEquals(val, null))
+		if (ReferenceEquals(target, null))
 		{
 			Debug.LogError("由于GameObject为Utils.GetPlayer，故尝试使用其他方法获取Player");
-			val = GameObject.FindWithTag("Player");
+			target = GameObject.FindWithTag("Player");
 		}
-		if (ReferenceEquals(val, null))
+		if (ReferenceEquals(target, null))
 		{
 			Debug.LogError("没有找到GameObject ".Color(ColorConsts.Red));
 			// With no object at all the condition fails whatever m_bool is.
 			return false;
 		}
-		return val.Destroyed() == m_bool;
+		return target.Destroyed() == m_bool;
 	}
 }
