@@ -34,12 +34,12 @@ public class ConditionCheckTag : GameCreator.Runtime.VisualScripting.Condition
 	[HideFromIl2Cpp]
 	public override bool Run(Args args)
 	{
-		GameObject obj = m_GameObject?.Get(args);
-		if (obj == null)
+		GameObject target = m_GameObject?.Get(args);
+		if (target == null)
 		{
 			// A missing object fails the check rather than throwing.
 			return false;
 		}
-		return obj.HasTag(m_Tag, true);
+		return target.HasTag(m_Tag, true);
 	}
 }
