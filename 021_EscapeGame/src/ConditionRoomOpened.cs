@@ -41,10 +41,10 @@ public class ConditionRoomOpened : Condition
 		// yet; a null name skips it.
 		if ((((_sceneName == null) ? null : _sceneName.Get(args))?.Contains("PlyOne_Base") ?? false) && PuzzleManager.boss1Handler.player == null)
 		{
-			GameObject val = GameObject.FindGameObjectWithTag("Player");
-			if (val != null)
+			GameObject player = GameObject.FindGameObjectWithTag("Player");
+			if (player != null)
 			{
-				PuzzleManager.boss1Handler.player = val.transform;
+				PuzzleManager.boss1Handler.player = player.transform;
 			}
 		}
 		// A null _sceneName passes null to CheckSceneOpened.
