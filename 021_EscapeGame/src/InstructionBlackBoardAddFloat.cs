@@ -26,13 +26,13 @@ public class InstructionBlackBoardAddFloat : Instruction
 	{
 		// Picks the target from the configured object; a missing object or one without a Character
 		// makes the action end without changing anything.
-		GameObject obj = this.m_Character.Get(args);
-		if (obj == null)
+		GameObject target = this.m_Character.Get(args);
+		if (target == null)
 		{
 			return;
 		}
-		Character component = obj.GetComponent<Character>();
-		if (component == null)
+		Character character = target.GetComponent<Character>();
+		if (character == null)
 		{
 			return;
 		}
@@ -40,7 +40,7 @@ public class InstructionBlackBoardAddFloat : Instruction
 		string key = $"{this.m_FloatValueName.Get(args)}";
 		// The decimal amount is narrowed to float, so very large or very precise values lose
 		// digits.
-		component.blackBoard.AddFloat(key, (float)m_Value.Get(args));
+		character.blackBoard.AddFloat(key, (float)m_Value.Get(args));
 		await Task.CompletedTask;
 	}
 }

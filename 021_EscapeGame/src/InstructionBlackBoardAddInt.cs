@@ -25,13 +25,13 @@ public class InstructionBlackBoardAddInt : Instruction
 	public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
 		// Both early returns end the action silently when no object or Character is found.
-		GameObject obj = this.m_Character.Get(args);
-		if (obj == null)
+		GameObject target = this.m_Character.Get(args);
+		if (target == null)
 		{
 			return;
 		}
-		Character component = obj.GetComponent<Character>();
-		if (component == null)
+		Character character = target.GetComponent<Character>();
+		if (character == null)
 		{
 			return;
 		}
@@ -39,7 +39,7 @@ public class InstructionBlackBoardAddInt : Instruction
 		// this integer is read.
 		string key = $"{this.m_IntValueName.Get(args)}";
 		// The integer is passed through unchanged.
-		component.blackBoard.AddInt(key, m_Value.Get(args));
+		character.blackBoard.AddInt(key, m_Value.Get(args));
 		await Task.CompletedTask;
 	}
 }
