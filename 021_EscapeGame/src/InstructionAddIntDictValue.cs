@@ -33,7 +33,7 @@ public class InstructionAddIntDictValue : Instruction
         string dataSet = this.m_DataSet.Get(args);
         string name = this.m_Name.Get(args);
         // All three inputs are read before the update, so the callback uses fixed values.
-        int val = this.m_Value.Get(args);
+        int value = this.m_Value.Get(args);
         // The table is changed through a callback, so writes go through the global variable store.
         GlobalVariables.UpdateDataSet(dataSet, database =>
         {
@@ -41,11 +41,11 @@ public class InstructionAddIntDictValue : Instruction
             // whether or not the entry exists yet.
             if (database.ContainsKey(name))
             {
-                database[name] = val;
+                database[name] = value;
             }
             else
             {
-                database.Add(name, val);
+                database.Add(name, value);
             }
         });
         
