@@ -42,7 +42,7 @@ public class InstructionLogicRaiseSwitchSignal : Instruction
                     switchData.AddData(n.Name, (float)Convert.ToDouble(Convert.ToDecimal(dataValue)));
                     break;
                 case NameVariable.DataType.String:
-                    switchData.AddData(n.Name, (string)dataValue.ToString());
+                    switchData.AddData(n.Name, dataValue.ToString());
                     break;
                 // Entries of any other type are logged and dropped, and the signal is still raised
                 // without them.
