@@ -14,17 +14,15 @@ public static class VariablesUtil
         }
         else
         {
-            var _value = value != null ? new PropertyValueGameObject(value) : new PropertyValueGameObject(null);
+            var newVariable = asset.Set(name, value != null ? new PropertyValueGameObject(value) : new PropertyValueGameObject(null));
 
-            var localNameVariable2 = asset.Set(name, _value);
-
-            var nameVar = localNameVariable2.nameVar;
+            var nameVar = newVariable.nameVar;
             // Set yields a fresh nameVar; copying persist keeps a saved variable saved after its
             // value is replaced.
             nameVar.persist = localVariable.nameVar.persist;
             // nameVar is copied out by value, so the edited copy must be assigned back or the flag
             // is lost.
-            localNameVariable2.nameVar = nameVar;
+            newVariable.nameVar = nameVar;
         }
     }
 
@@ -38,10 +36,10 @@ public static class VariablesUtil
         else
         {
             var stringProperty = new GameCreator.Runtime.Common.StringProperty(value);
-            var localNameVariable2 = asset.Set(name, stringProperty);
-            var nameVar = localNameVariable2.nameVar;
+            var newVariable = asset.Set(name, stringProperty);
+            var nameVar = newVariable.nameVar;
             nameVar.persist = localVariable.nameVar.persist;
-            localNameVariable2._nameVar = nameVar;
+            newVariable._nameVar = nameVar;
         }
     }
 
@@ -61,13 +59,13 @@ public static class VariablesUtil
         {
             // Replacing an existing entry goes through Set, then the old persist flag is copied
             // over as in the typed helpers.
-            var localNameVariable2 = asset.Set(name, new PropertyTypeVariableFactory(typeID)
+            var newVariable = asset.Set(name, new PropertyTypeVariableFactory(typeID)
             {
                 _value = value
             });
-            var _nameVar = localNameVariable2.nameVar;
-            _nameVar.persist = localVariable.nameVar.persist;
-            localNameVariable2._nameVar = _nameVar;
+            var nameVar = newVariable.nameVar;
+            nameVar.persist = localVariable.nameVar.persist;
+            newVariable._nameVar = nameVar;
         }
     }
 }
