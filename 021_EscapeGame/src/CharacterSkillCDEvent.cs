@@ -54,10 +54,10 @@ public class CharacterSkillCDEvent : SerializedMonoBehaviour
         {
             // The blackboard is created on a child object named after the field, so it is
             // destroyed with this component's object.
-            GameObject tmp = new GameObject(nameof(EventValue));
-            tmp.transform.SetParent(transform);
+            GameObject holder = new GameObject(nameof(EventValue));
+            holder.transform.SetParent(transform);
 
-            EventValue = tmp.AddComponent<Blackboard>();
+            EventValue = holder.AddComponent<Blackboard>();
         }
     }
 
@@ -74,10 +74,10 @@ public class CharacterSkillCDEvent : SerializedMonoBehaviour
     {
         if (EventValue == null)
         {
-            GameObject tmp = new GameObject(nameof(EventValue));
-            tmp.transform.SetParent(transform);
+            GameObject holder = new GameObject(nameof(EventValue));
+            holder.transform.SetParent(transform);
 
-            EventValue = tmp.AddComponent<Blackboard>();
+            EventValue = holder.AddComponent<Blackboard>();
         }
     }
 
