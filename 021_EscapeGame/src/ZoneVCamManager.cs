@@ -106,10 +106,10 @@ public partial class ZoneVCamManager : ManagerBase<ZoneVCamManager>
 	/// </summary>
 	private float CalVCamBlendDistance()
 	{
-		VCamSwitchMode vcamSW = this.VCamSwitchParameters.nearVCamSM;
+		VCamSwitchMode nearVCamSM = this.VCamSwitchParameters.nearVCamSM;
 		VCamSwitchMode middleVCamSM = this.VCamSwitchParameters.middleVCamSM;
 		VCamSwitchMode farVCamSM = this.VCamSwitchParameters.farVCamSM;
-		if (vcamSW != VCamSwitchMode.bt)
+		if (nearVCamSM != VCamSwitchMode.bt)
 		{
 			return this.VCamSwitchParameters.nearVCamSwitchThreshold;
 		}
