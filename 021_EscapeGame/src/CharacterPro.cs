@@ -393,10 +393,9 @@ public partial class CharacterPro : SerializedMonoBehaviour
                     // touched until the timer clears it.
                     pc.Targets.Add(this.gameObject);
                 }
-                int cache = i;
                 // The key joins the index, the target's hash and this object's hash, so each pair
                 // gets its own 0.1 second removal timer.
-                SingleCoroutine.Init("removeColPenetration" + cache + x.GetHashCode() + "from" + gameObject.GetHashCode(), this).Start(this.InvokeCoroutine(0.1f, () =>
+                SingleCoroutine.Init("removeColPenetration" + i + x.GetHashCode() + "from" + gameObject.GetHashCode(), this).Start(this.InvokeCoroutine(0.1f, () =>
                 {
                     Targets.Remove(x);
                     if (pc != null)
@@ -641,7 +640,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
     public void OnAttributeDataChange(IdString id)
     {
         // One name can match both enums, in which case both delayed callbacks run.
-        if (Enum.TryParse(id.String, out StatsType result))
+        if (Enum.TryParse(id.String, out StatsType statsType))
         {
             if (LateCallBack == null)
             {
@@ -653,7 +652,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
             {
                 if (CharacterStatsData.TryGet(id.String, out var value) == false)
                     Core_CharacterStatsData.TryGet(id.String, out value);
-                if (CharacterStatsEvent.TryGetValue(result, out ValueUpdateEvent svr))
+                if (CharacterStatsEvent.TryGetValue(statsType, out ValueUpdateEvent svr))
                     svr.Dispatcher(value.max);
                 if (id.String == StatsType.HP_Max.ToName())
                 {
@@ -661,7 +660,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
                 }
             }));
         }
-        if (Enum.TryParse(id.String, out AttributeType result2))
+        if (Enum.TryParse(id.String, out AttributeType attributeType))
         {
             if (LateCallBack == null)
             {
@@ -671,7 +670,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
             {
                 if (CharacterStatsData.TryGet(id.String, out var value) == false)
                     Core_CharacterStatsData.TryGet(id.String, out value);
-                if (CharacterAttributeEvent.TryGetValue(result2, out StatsChangeEvent svr))
+                if (CharacterAttributeEvent.TryGetValue(attributeType, out StatsChangeEvent svr))
                     svr.Dispatcher(value.value);
                 if (id.String == AttributeType.HP.ToName())
                 {
@@ -682,7 +681,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
     }
     public void OnStatsDataChange(IdString id)
     {
-        if (Enum.TryParse(id.String, out StatsType result))
+        if (Enum.TryParse(id.String, out StatsType statsType))
         {
             if (LateCallBack == null)
             {
@@ -692,10 +691,10 @@ public partial class CharacterPro : SerializedMonoBehaviour
             {
                 // The stat name is parsed back as an attribute name, so every StatsType reaching
                 // here needs an AttributeType with the same name or Enum.Parse throws.
-                AttributeType at = Enum.Parse<AttributeType>(result.ToName());
+                AttributeType at = Enum.Parse<AttributeType>(statsType.ToName());
                 if (CharacterStatsData.TryGet(at.ToName(), out var value) == false)
                     Core_CharacterStatsData.TryGet(at.ToName(), out value);
-                if (CharacterStatsEvent.TryGetValue(result, out ValueUpdateEvent svr))
+                if (CharacterStatsEvent.TryGetValue(statsType, out ValueUpdateEvent svr))
                     svr.Dispatcher((float)value.value);
                 if (at == AttributeType.HP)
                 {
@@ -703,7 +702,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
                 }
             })); ;
         }
-        if (Enum.TryParse(id.String, out AttributeType result2))
+        if (Enum.TryParse(id.String, out AttributeType attributeType))
         {
             if (LateCallBack == null)
             {
@@ -714,10 +713,10 @@ public partial class CharacterPro : SerializedMonoBehaviour
 
                 // The attribute name is parsed back as a stat name, so every matching
                 // AttributeType needs a StatsType with the same name or Enum.Parse throws.
-                StatsType at = Enum.Parse<StatsType>(result2.ToName());
+                StatsType at = Enum.Parse<StatsType>(attributeType.ToName());
                 if (CharacterStatsData.TryGet(at.ToName(), out var value) == false)
                     Core_CharacterStatsData.TryGet(at.ToName(), out value);
-                if (CharacterAttributeEvent.TryGetValue(result2, out StatsChangeEvent svr))
+                if (CharacterAttributeEvent.TryGetValue(attributeType, out StatsChangeEvent svr))
                     svr.Dispatcher((float)value.max);
                 if (at == StatsType.HP_Max)
                 {
@@ -932,15 +931,13 @@ public partial class CharacterPro : SerializedMonoBehaviour
 
     ActorDeadModule Convert2ActorDeadModule(string gameObjectName, Transform parent)
     {
-        var ado = new GameObject(gameObjectName);
-        ado.transform.parent = parent;
-        ado.transform.localPosition = Vector3.zero;
-        var add = ado.AddComponent<ActorDeadModule>();
-        return add;
+        var moduleObject = new GameObject(gameObjectName);
+        moduleObject.transform.parent = parent;
+        moduleObject.transform.localPosition = Vector3.zero;
+        return moduleObject.AddComponent<ActorDeadModule>();
     }
     NodeModule Convert2NodeModule(Transform parent)
     {
-        var add = parent.GetComponent<NodeModule>();
-        return add;
+        return parent.GetComponent<NodeModule>();
     }
 }
