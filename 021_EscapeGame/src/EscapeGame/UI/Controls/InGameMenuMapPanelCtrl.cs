@@ -348,22 +348,12 @@ namespace EscapeGame.UI.Controls
 		{
 			var input = CrossSceneInput.Mgr.GetVector2(InputHandler.LoreMapMoveAction);
 			m_PrimaryInputStr = input.ToString();
-			// The stick value is compared as formatted text, so a direction only matches when its
-			// string form equals the unit vector's string form exactly.
+			// The stick value is compared as formatted text, so input that prints as zero counts as
+			// none.
 			if (m_PrimaryInputStr != Vector2.zero.ToString())
 			{
-				// Any nonzero input that matches none of the four unit vectors, such as a
-				// diagonal, takes the direction it lies closest to.
-				var dir = m_PrimaryInputStr == Direction.Left.ToVector().ToString() 
-					? Direction.Left 
-					: m_PrimaryInputStr == Direction.Right.ToVector().ToString() 
-					? Direction.Right 
-					: m_PrimaryInputStr == Direction.Up.ToVector().ToString()
-					? Direction.Up 
-					: m_PrimaryInputStr == Direction.Down.ToVector().ToString()
-					? Direction.Down 
-					: NearestDirection(input);
-				OnAxisChange(dir);
+				// Any nonzero input, a diagonal too, takes the direction it lies closest to.
+				OnAxisChange(NearestDirection(input));
 			}
 			else
 			{
