@@ -44,13 +44,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         get
         {
-            ValueTypeNPrivateSealed1 result = default(ValueTypeNPrivateSealed1);
             // Copies the static field's current value out of the runtime on every read; nothing is
             // cached.
             byte* buffer = stackalloc byte[227];
             IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__2FFA7A2196E916DB759F1985B13AF3A19261CF3B4B02ED7830E5B083DCE28D9C, buffer);
-            result = *(ValueTypeNPrivateSealed1*)buffer;
-            return result;
+            return *(ValueTypeNPrivateSealed1*)buffer;
         }
     }
 
@@ -69,11 +67,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         get
         {
-            ValueTypeNPrivateSealed0 result = default(ValueTypeNPrivateSealed0);
             byte* buffer = stackalloc byte[156];
             IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_BDF1BD1568EAE9271D85FD2856E4FAA6896E3354CA33ECE36066AC0FAC525214, buffer);
-            result = *(ValueTypeNPrivateSealed0*)buffer;
-            return result;
+            return *(ValueTypeNPrivateSealed0*)buffer;
         }
     }
 

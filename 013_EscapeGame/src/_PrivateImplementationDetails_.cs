@@ -71,13 +71,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		get
 		{
-			ValueTypeNPrivateSealed1 result = default(ValueTypeNPrivateSealed1);
 			// Copies into a stack buffer sized for the native value, so the copy target lives on the
 			// stack only for this getter.
 			byte* buffer = stackalloc byte[4444];
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__06833DA71E0EF1D69AB880DD9F60E5A739A8752D9166C119E21F4793125FB81C, buffer);
-			result = *(ValueTypeNPrivateSealed1*)buffer;
-			return result;
+			return *(ValueTypeNPrivateSealed1*)buffer;
 		}
 	}
 
@@ -85,11 +83,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		get
 		{
-			ValueTypeNPrivateSealed2 result = default(ValueTypeNPrivateSealed2);
 			byte* buffer = stackalloc byte[6525];
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__3B7BF15B44A458CE3CC28A0F2CE93851FA095783F2FEC023436D89D9C625FC5F, buffer);
-			result = *(ValueTypeNPrivateSealed2*)buffer;
-			return result;
+			return *(ValueTypeNPrivateSealed2*)buffer;
 		}
 	}
 
@@ -100,11 +96,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		get
 		{
-			ValueTypeNPrivateSealed0 result = default(ValueTypeNPrivateSealed0);
 			byte* buffer = stackalloc byte[52];
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__8C3BBEFBF4450EEECE8BF9126ACC7F9A9C434140E2CB6295436B33642534B0DC, buffer);
-			result = *(ValueTypeNPrivateSealed0*)buffer;
-			return result;
+			return *(ValueTypeNPrivateSealed0*)buffer;
 		}
 	}
 }
