@@ -55,6 +55,10 @@ namespace GameCreator.Runtime.VisualScripting
 			for (int i = 0; i < numberOfProviders; ++i)
 			{
 				var provider = propsList[i];
+				if (provider.Id != m_Id)
+				{
+					continue;
+				}
 				count += provider.Count;
 			}
 
