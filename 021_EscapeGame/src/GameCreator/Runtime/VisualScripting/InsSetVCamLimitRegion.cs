@@ -48,7 +48,7 @@ namespace GameCreator.Runtime.VisualScripting
 			{
 				var tweenCenter = m_TransitionCenter.GetTween(args, transform: CGTxt.getActiveCameraOrCam2D().GetComponent<GameCreatorVCameraLimitRegion>().transform);
 				await tweenCenter.Start(
-					(fromValue, toValue, time) => limitRegion.transform.localPosition = fromValue.Vector3X(),
+					(fromValue, toValue, time) => limitRegion.transform.localPosition = Vector3.LerpUnclamped(fromValue.Vector3X(), _center, time),
 					() => limitRegion._isTweening
 				);
 				// After a tween, the final center is read back from the transform, not taken from
