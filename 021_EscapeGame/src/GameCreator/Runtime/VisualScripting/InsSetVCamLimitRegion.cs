@@ -61,7 +61,7 @@ namespace GameCreator.Runtime.VisualScripting
 			{
 				var tweenSize = m_TransitionSize.GetTween(args, transform: CGTxt.getActiveCameraOrCam2D().GetComponent<GameCreatorVCameraLimitRegion>().transform);
 				await tweenSize.Start(
-					(fromValue, toValue, time) => limitRegion.transform.localScale = fromValue.Vector3X(),
+					(fromValue, toValue, time) => limitRegion.transform.localScale = Vector3.LerpUnclamped(fromValue.Vector3X(), _size, time),
 					() => limitRegion._isTweening
 				);
 				// Same for size: when eased, the value applied below is the transform's last
