@@ -23,13 +23,19 @@ public class SignalBind : MonoBehaviour
     public InstructionList instructions;
     public void Start()
     {
-        // StartAsset must be assigned before Start runs, or this throws. Nothing here removes this
-        // listener, and the null check skips the call when reaction is unset.
-        StartAsset.AddListener(() => reaction?.Invoke());
+        // StartAsset must be assigned before Start runs, or this throws. OnDestroy removes this
+        // listener, and the null check in OnReaction skips the call when reaction is unset.
+        StartAsset.AddListener(OnReaction);
     }
 
     private void OnReaction()
     {
+        reaction?.Invoke();
+    }
+
+    private void OnDestroy()
+    {
+        if (StartAsset != null) StartAsset.RemoveListener(OnReaction);
     }
 
 }

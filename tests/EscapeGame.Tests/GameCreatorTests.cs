@@ -88,6 +88,33 @@ public class GameCreatorTests
         Assert.Throws<NullReferenceException>(() => new ResetLineRendererPosCount().Run(new Args(line.gameObject)));
     }
 
+    // A signal bind hangs its reaction on the signal asset at Start and takes it off again when destroyed.
+    [Fact]
+    public void SignalBind_TakesItsReactionOffTheSignalWhenDestroyed()
+    {
+        var asset = ScriptableObject.CreateInstance<UnityEngine.Timeline.SignalAsset>();
+        var listeners = (System.Collections.Generic.Dictionary<UnityEngine.Timeline.SignalAsset, Action>)typeof(UtilityExtend.SignalAssetExtend)
+            .GetField("listeners", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        int reacted = 0;
+        SignalBind Bind()
+        {
+            var bind = new GameObject("bind").AddComponent<SignalBind>();
+            bind.StartAsset = asset;
+            bind.reaction = new UnityEngine.Events.UnityEvent();
+            bind.reaction.AddListener(() => reacted++);
+            return bind;
+        }
+        var kept = Bind();
+        var gone = Bind();
+        PlayerLoopStandIn.Step();
+        UnityEngine.Object.DestroyImmediate(gone.gameObject);
+
+        listeners[asset]();
+        Assert.Equal(1, reacted);
+        UnityEngine.Object.DestroyImmediate(kept.gameObject);
+        Assert.False(listeners.ContainsKey(asset));
+    }
+
     // An instruction sets a shader value on its target's material; with no target, no renderer or no material it does nothing.
     [Fact]
     public void MaterialValue_SetsTheTargetsShaderFloatAndSkipsWhatIsMissing()

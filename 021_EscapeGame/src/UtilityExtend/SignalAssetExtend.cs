@@ -13,5 +13,12 @@ namespace UtilityExtend
 
         public static void AddListener(this SignalAsset asset, Action action) =>
             listeners[asset] = listeners.TryGetValue(asset, out Action added) ? added + action : action;
+
+        public static void RemoveListener(this SignalAsset asset, Action action)
+        {
+            Action left = listeners.TryGetValue(asset, out Action added) ? added - action : null;
+            if (left == null) listeners.Remove(asset);
+            else listeners[asset] = left;
+        }
     }
 }
