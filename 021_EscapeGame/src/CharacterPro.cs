@@ -203,7 +203,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
             
 
             // Only the main player publishes the death event; the alive branch writes the flag to
-            // the actor's blackboard instead.
+            // the actor's blackboard instead, once an actor is bound (Start binds it after Awake).
             if (_characterDead == true)
             {
                 if (IsMainPlayer())
@@ -213,7 +213,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
             }
             else
             {
-                characterActor.DirectorPropVar.Get().SetValue(characterActor.DeadVariableName, _characterDead);
+                characterActor?.DirectorPropVar.Get().SetValue(characterActor.DeadVariableName, _characterDead);
             }
 
             // On death the buff controller object is destroyed, so later buff calls that use
@@ -276,8 +276,8 @@ public partial class CharacterPro : SerializedMonoBehaviour
     }
     private void Awake()
     {
-        // Setting dead to false first runs the alive branch of the setter, which needs
-        // characterActor and its blackboard to be reachable.
+        // Setting dead to false first runs the alive branch of the setter, which writes the
+        // actor's blackboard only if characterActor is already bound.
         CharacterDead = false;
         // Both facing flags start true, matching a sprite that is authored facing right.
         LastFacingRight = IsFacingRight = true;

@@ -59,6 +59,22 @@ public class CharacterTests
         }
     }
 
+    // Awake runs before Start binds the actor: the character still wakes alive with its buff controller.
+    [Fact]
+    public void Awake_BeforeTheActorIsBound_StillMakesTheBuffController()
+    {
+        var character = new GameObject("npc").AddComponent<CharacterPro>();
+        try
+        {
+            Assert.False(character.CharacterDead);
+            Assert.NotNull(character.m_BuffCtrl);
+        }
+        finally
+        {
+            Object.DestroyImmediate(character.gameObject);
+        }
+    }
+
     [Fact]
     public void HPFallingToZeroKillsTheCharacterAfterItsListenersHearAndRisingRevivesIt()
     {
