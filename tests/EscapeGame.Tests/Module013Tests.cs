@@ -103,6 +103,29 @@ public class Module013Tests
         Object.DestroyImmediate(events.gameObject);
     }
 
+    // The scene's events take one object: a typed argument goes as itself, two or three as one tuple.
+    [Fact]
+    public void EventManager_TypedGlobalEventsReachTheSceneEventToo()
+    {
+        var events = new GameObject("Events").AddComponent<EventManager>();
+        var heard = new List<object>();
+        var scene = new UltEvent<object>();
+        scene.DynamicCalls += heard.Add;
+        events.globalUltEventDict["One"] = new UltEvent<int>();
+        events.globalUltEventDict["Two"] = new UltEvent<int, string>();
+        events.globalUltEventDict["Three"] = new UltEvent<int, string, bool>();
+        events.AddEvent("One", scene);
+        events.AddEvent("Two", scene);
+        events.AddEvent("Three", scene);
+
+        events.TriggerGlobalEvent("One", 5);
+        events.TriggerGlobalEvent("Two", 5, "a");
+        events.TriggerGlobalEvent("Three", 5, "a", true);
+
+        Assert.Equal(new object[] { 5, (5, "a"), (5, "a", true) }, heard);
+        Object.DestroyImmediate(events.gameObject);
+    }
+
     [Fact]
     public void AssetsManager_ReadsTheMapConfigFromTheOfflinePackage()
     {

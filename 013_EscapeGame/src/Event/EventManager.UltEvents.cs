@@ -60,31 +60,27 @@ namespace EscapeGame.Event {
         }
 
         /// <summary>
-        /// The stored entry is an UltEvent&lt;object&gt;, so the cast works only when T is object;
-        /// any other T throws InvalidCastException. Awaiting NextFrame makes the returned task
+        /// The stored entry is an UltEvent&lt;object&gt;, so the argument goes to it as an object;
+        /// several arguments go as one tuple. Awaiting NextFrame makes the returned task
         /// finish one frame after the listeners ran.
         /// </summary>
         async UniTask TriggerEvent<T>(string eventName, T t) {
-            UltEvent<T> ultEvent = (UltEvent<T>)(object)ultEventDictWithParam[eventName];
-            ultEvent.Invoke(t);
+            ultEventDictWithParam[eventName].Invoke(t);
             await UniTask.NextFrame();
         }
         
         async UniTask TriggerEvent<T1, T2>(string eventName, T1 t1, T2 t2) {
-            UltEvent<T1, T2> ultEvent = (UltEvent<T1, T2>)(object)ultEventDictWithParam[eventName];
-            ultEvent.Invoke(t1, t2);
+            ultEventDictWithParam[eventName].Invoke((t1, t2));
             await UniTask.NextFrame();
         }
         
         async UniTask TriggerEvent<T1, T2, T3>(string eventName, T1 t1, T2 t2, T3 t3) {
-            UltEvent<T1, T2, T3> ultEvent = (UltEvent<T1, T2, T3>)(object)ultEventDictWithParam[eventName];
-            ultEvent.Invoke(t1, t2, t3);
+            ultEventDictWithParam[eventName].Invoke((t1, t2, t3));
             await UniTask.NextFrame();
         }
         
         async UniTask TriggerEvent<T1, T2, T3, T4>(string eventName, T1 t1, T2 t2, T3 t3, T4 t4) {
-            UltEvent<T1, T2, T3, T4> ultEvent = (UltEvent<T1, T2, T3, T4>)(object)ultEventDictWithParam[eventName];
-            ultEvent.Invoke(t1, t2, t3, t4);
+            ultEventDictWithParam[eventName].Invoke((t1, t2, t3, t4));
             await UniTask.NextFrame();
         }
         
