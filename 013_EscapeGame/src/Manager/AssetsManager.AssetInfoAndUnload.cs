@@ -40,6 +40,7 @@ namespace EscapeGame.Manager
         private static readonly IntPtr NativeMethodInfoPtr_GetAllAssetInfos_Public_Static_List_1_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_CheckNeedDownload_Public_Static_Boolean_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_CheckAssetExists_Public_Static_Boolean_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckAssetExists_Public_Static_Boolean_String_1;
         private static readonly IntPtr NativeMethodInfoPtr_UnloadUnusedAssets_Public_Static_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_ForceUnloadAllAssets_Public_Static_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_TryUnloadUnusedAsset_Public_Static_Void_String_0;
@@ -180,7 +181,7 @@ namespace EscapeGame.Manager
             };
             // The method pointer depends on T, so an asset existing under one Unity object type
             // does not imply a match for another.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(AssetsManager.MethodInfoStoreGeneric_CheckAssetExists_Public_Static_Boolean_String_0<T>.Pointer, IntPtr.Zero, (void**)args, out exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(AssetsManager.MethodInfoStoreGeneric_CheckAssetExists_Public_Static_Boolean_String_1<T>.Pointer, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }

@@ -186,9 +186,9 @@ namespace EscapeGame.Manager
             internal static IntPtr Pointer = ResolveGenericMethod<T>(NativeMethodInfoPtr_LoadRawFileAsync_Public_Static_Void_String_Action_3_Il2CppStructArray_1_Byte_String_String_0);
         }
 
-        private sealed class MethodInfoStoreGeneric_CheckAssetExists_Public_Static_Boolean_String_0<T>
+        private sealed class MethodInfoStoreGeneric_CheckAssetExists_Public_Static_Boolean_String_1<T>
         {
-            internal static IntPtr Pointer = ResolveGenericMethod<T>(NativeMethodInfoPtr_CheckAssetExists_Public_Static_Boolean_String_0);
+            internal static IntPtr Pointer = ResolveGenericMethod<T>(NativeMethodInfoPtr_CheckAssetExists_Public_Static_Boolean_String_1);
         }
 
         private sealed class MethodInfoStoreGeneric_TryUnloadObject_Public_Static_Void_String_0<T>

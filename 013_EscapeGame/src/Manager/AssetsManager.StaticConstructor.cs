@@ -113,7 +113,7 @@ public abstract partial class AssetsManager : global::Il2CppSystem.Object
         NativeMethodInfoPtr_GetAllAssetInfos_Public_Static_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663898);
         NativeMethodInfoPtr_CheckNeedDownload_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663899);
         NativeMethodInfoPtr_CheckAssetExists_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663900);
-        NativeMethodInfoPtr_CheckAssetExists_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663901);
+        NativeMethodInfoPtr_CheckAssetExists_Public_Static_Boolean_String_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663901);
         NativeMethodInfoPtr_TryUnloadObject_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663902);
         NativeMethodInfoPtr_UnloadSceneHandle_Public_Static_Void_String_LoadSceneMode_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663903);
         NativeMethodInfoPtr_UnloadUnusedAssets_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663904);
