@@ -36,7 +36,7 @@ namespace TalraRex.LiteNetLib.Utils
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 void** arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeStruct<TProperty>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeStruct<TProperty>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 // A managed exception is raised only when the native call reported one. The result
                 // is read only after that check.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -65,18 +65,18 @@ namespace TalraRex.LiteNetLib.Utils
 
             /// <summary>
             /// The static field initialiser runs on first access to this store. The generic method
-            /// instance is therefore built lazily, once per closed class, and only after the static
-            /// constructor has set the open method pointer it reads.
+            /// instance is therefore built lazily, once per closed class and T, and only after the
+            /// static constructor has set the open method pointer it reads.
             /// </summary>
-            private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0
+            private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0<T>
             {
                 /// <summary>
                 /// The open generic method is turned into a reflection object, closed over
-                /// TProperty, and converted back into a method pointer that the runtime can invoke.
+                /// T, and converted back into a method pointer that the runtime can invoke.
                 /// </summary>
                 internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Get_Public_Virtual_FastCall_1_T_0, Il2CppClassPointerStore<CustomTypeStruct<TProperty>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                 {
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr))
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                 }))));
             }
         }
@@ -159,16 +159,16 @@ namespace TalraRex.LiteNetLib.Utils
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 void** arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeClass<TProperty>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeClass<TProperty>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FastCall<T>>(result);
             }
 
-            private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0
+            private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0<T>
             {
                 internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Get_Public_Virtual_FastCall_1_T_0, Il2CppClassPointerStore<CustomTypeClass<TProperty>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                 {
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr))
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                 }))));
             }
         }
@@ -263,16 +263,16 @@ namespace TalraRex.LiteNetLib.Utils
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 void** arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeStatic<T>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CustomTypeStatic<TProperty>.MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FastCall<T>>(result);
             }
 
-            private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0
+            private sealed class MethodInfoStoreGeneric_Get_Public_Virtual_FastCall_1_T_0<T>
             {
                 internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Get_Public_Virtual_FastCall_1_T_0, Il2CppClassPointerStore<CustomTypeStatic<TProperty>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                 {
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr))
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                 }))));
             }
         }
