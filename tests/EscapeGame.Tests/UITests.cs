@@ -144,6 +144,20 @@ public class UITests
         Assert.NotSame(first, UXFactory.Create(target, config));
     }
 
+    // A returned Fade lent again starts on the new target, from the new config's start value.
+    [Fact]
+    public void UXFactory_BindsAReusedHandleToTheNewTargetAndConfig()
+    {
+        static UXConfig Fade(float start) => new() { EffectType = UXEffectType.Fade, StartFloatVal = start, Duration = 1 };
+        var onStart = typeof(UX_Fade).GetMethod("OnStart", BindingFlags.NonPublic | BindingFlags.Instance);
+        UnityEngine.UI.Image first = new(), second = new();
+        var handle = UXFactory.Create(first, Fade(0.25f));
+        UXFactory.Return(handle);
+        Assert.Same(handle, UXFactory.Create(second, Fade(0.75f)));
+        onStart.Invoke(handle, null);
+        Assert.Equal((1f, 0.75f), (first.color.a, second.color.a));
+    }
+
     [Fact]
     public void RedDotPosition_IsThePivotShareOfTheParentPlusTheOffset()
     {

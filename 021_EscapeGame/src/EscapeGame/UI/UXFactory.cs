@@ -33,8 +33,9 @@ namespace EscapeGame.UI
 			// Reuses an idle handle of the same effect type if one exists, otherwise builds a new
 			// one.
 			UXHandle rel = pool != null && pool.Count > 0 ? pool.Dequeue() : CreateNew(target, config);
-			// Direction is set on every lend because a pooled handle keeps the one from its last
-			// use.
+			// Target, config and direction are set on every lend because a pooled handle keeps the
+			// ones from its last use.
+			((UX_GObject)rel).SetTarget(target, config);
 			rel.SetForward(forward);
 			s_using.Add(rel);
 			return rel;

@@ -17,5 +17,12 @@ namespace EscapeGame.UI
             _startVal = config.StartFloatVal;
             _endVal = config.EndFloatVal;
         }
+
+        public override void SetTarget(MaskableGraphic target, UXConfig config)
+        {
+            base.SetTarget(target, config);
+            _startVal = config.StartFloatVal;
+            _endVal = config.EndFloatVal;
+        }
     }
 }

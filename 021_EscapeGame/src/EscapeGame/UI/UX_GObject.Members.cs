@@ -29,6 +29,16 @@ namespace EscapeGame.UI
             _UXConfig = config;
         }
 
+        /// <summary>
+        /// Points a pooled handle at a new Unity graphic and config, as the constructor does.
+        /// </summary>
+        public virtual void SetTarget(MaskableGraphic target, UXConfig config)
+        {
+            _TargetType = UXTargetType.UGUI;
+            _GraphicTarget = target;
+            _UXConfig = config;
+        }
+
         protected GObject gObject => _TargetType == UXTargetType.FGUI ? _Target : null;
 
         protected MaskableGraphic target => _TargetType == UXTargetType.UGUI ? _GraphicTarget : null;
