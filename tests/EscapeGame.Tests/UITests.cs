@@ -144,7 +144,7 @@ public class UITests
         Assert.NotSame(first, UXFactory.Create(target, config));
     }
 
-    // A returned Fade lent again starts on the new target, from the new config's start value.
+    // A returned Fade lent again starts on the new target (graphic or GObject), from the new config's start value.
     [Fact]
     public void UXFactory_BindsAReusedHandleToTheNewTargetAndConfig()
     {
@@ -156,6 +156,12 @@ public class UITests
         Assert.Same(handle, UXFactory.Create(second, Fade(0.75f)));
         onStart.Invoke(handle, null);
         Assert.Equal((1f, 0.75f), (first.color.a, second.color.a));
+
+        var third = new GComponent();
+        UXFactory.Return(handle);
+        Assert.Same(handle, UXFactory.Create(third, Fade(0.5f)));
+        onStart.Invoke(handle, null);
+        Assert.Equal((0.75f, 0.5f), (second.color.a, third.alpha));
     }
 
     [Fact]

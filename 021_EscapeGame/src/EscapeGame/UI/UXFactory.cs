@@ -46,6 +46,7 @@ namespace EscapeGame.UI
 			var effectType = gObject == null ? UXEffectType.None : config.EffectType;
 			var pool = s_Pool.GetValueSafe(effectType);
 			UXHandle rel = pool != null && pool.Count > 0 ? pool.Dequeue() : CreateNew(gObject, config);
+			((UX_GObject)rel).SetTarget(gObject, config);
 			rel.SetForward(forward);
 			s_using.Add(rel);
 			return rel;

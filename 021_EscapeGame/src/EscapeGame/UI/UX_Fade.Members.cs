@@ -18,6 +18,13 @@ namespace EscapeGame.UI
             _endVal = config.EndFloatVal;
         }
 
+        public override void SetTarget(GObject gObject, UXConfig config)
+        {
+            base.SetTarget(gObject, config);
+            _startVal = config.StartFloatVal;
+            _endVal = config.EndFloatVal;
+        }
+
         public override void SetTarget(MaskableGraphic target, UXConfig config)
         {
             base.SetTarget(target, config);

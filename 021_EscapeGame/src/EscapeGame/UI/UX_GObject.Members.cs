@@ -30,6 +30,16 @@ namespace EscapeGame.UI
         }
 
         /// <summary>
+        /// Points a pooled handle at a new FairyGUI object and config, as the constructor does.
+        /// </summary>
+        public virtual void SetTarget(GObject gObject, UXConfig config)
+        {
+            _TargetType = UXTargetType.FGUI;
+            _Target = gObject;
+            _UXConfig = config;
+        }
+
+        /// <summary>
         /// Points a pooled handle at a new Unity graphic and config, as the constructor does.
         /// </summary>
         public virtual void SetTarget(MaskableGraphic target, UXConfig config)
