@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using EscapeGame.Core.Manager;
 using EscapeGame.UI.Data;
+using cfg.TbCfg;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -75,6 +76,17 @@ public class SettingsTests
         {
             File.Delete(path);
         }
+    }
+
+    // A dropdown's index is the chosen entry's place in the option's own list, not the option's place on its page.
+    [Fact]
+    public void DropDownIndex_IsTheChosenEntrysPlaceInTheOptionsList()
+    {
+        var settings = new SettingMgr();
+        var option = new OptionModule { OptionDownBarType = DropDownBarType.FrameRate3 };
+        option.dropDownList = new Il2CppSystem.Collections.Generic.List<DropDownBarType>(new[] { DropDownBarType.FrameRate1, DropDownBarType.FrameRate2, DropDownBarType.FrameRate3 });
+        settings.allOptionDropDowns.Add(OptionPageType.GameOperation, new Il2CppSystem.Collections.Generic.List<OptionModule>(new[] { option }));
+        Assert.Equal(2, settings.GetOptionDropDownIndex(option));
     }
 
     [Fact]

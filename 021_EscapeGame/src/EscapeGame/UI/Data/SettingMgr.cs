@@ -874,11 +874,9 @@ namespace EscapeGame.UI.Data
                 return -1;
             }
 
-            // BinarySearch is only correct when the GAME list is sorted in the order
-            // OptionModule_IComparer_1 defines; on an unsorted list it can return a wrong or
-            // negative index. The result is a position in that list, and the callers treat it as
-            // the selected dropdown entry.
-            var currIndex = dropdowns.BinarySearch(_option, (Il2CppSystem.Collections.Generic.IComparer<OptionModule>)new OptionModule.OptionModule_IComparer_1());
+            // The selected entry's position in the option's own dropdown list, which the callers
+            // map to a setting; -1 when the option has no list or the entry is not in it.
+            var currIndex = _option.dropDownList?.IndexOf(_option.OptionDownBarType) ?? -1;
 
             return currIndex;
         }
