@@ -157,6 +157,8 @@ namespace EscapeGame.UI.Controls
 			//获取显示面板时 开始处理界面相关 则开始配置菜单 如果不是显示面板引起的界面操作则不考虑
 			_mUIPanel.m_onShowed.Remove(OnPanelShowed);
 			_mUIPanel.m_onHide.Remove(OnPanelHide);
+			this.m_UIPanel.m_JoystickModule_L.onMove.Remove(OnJoystickMove_L);
+			this.m_UIPanel.m_JoystickModule_R.onMove.Remove(OnJoystickMove_R);
 			
 			// The top bar is hidden without the argument that the input handlers pass as true.
 			HideTopBar(false);
