@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
@@ -225,6 +226,26 @@ public class StartTests
         Assert.False(await Stepped(CoreManager.GraphMessage("Nowhere"), 1));
         foreach (var go in new[] { core.gameObject, owner.gameObject, playing.gameObject, next.gameObject }) Object.DestroyImmediate(go);
         CoreManager._instance = null;
+    }
+
+    // In a scene with neither effect, the canvas volume gets its effects and so does the game volume.
+    [Fact]
+    public void GenRequireComponnetGivesTheCanvasAndTheGameVolumeTheirEffects()
+    {
+        var canvas = new GameObject("CanvasVolume").AddComponent<UnityEngine.Rendering.Volume>();
+        var game = new GameObject("GameVolume").AddComponent<UnityEngine.Rendering.Volume>();
+        try
+        {
+            ProcedureBoot.GenRequireComponnet();
+            Assert.Equal((4, 3), (canvas.profile.components.Count, game.profile.components.Count));
+            Assert.Contains(game.profile.components, c => c is UnityEngine.Rendering.Universal.Vignette);
+        }
+        finally
+        {
+            foreach (var effect in canvas.profile.components.Concat(game.profile.components).ToList()) Object.DestroyImmediate(effect);
+            Object.DestroyImmediate(canvas.gameObject);
+            Object.DestroyImmediate(game.gameObject);
+        }
     }
 
     [Fact]

@@ -31,8 +31,10 @@ namespace EscapeGame.Core.Manager
         public static void GenRequireComponnet()
         {
             // Finding any Bloom is taken to mean the canvas volume profile has already been set
-            // up.
+            // up. The game volume's Vignette is looked for before the canvas block adds one of its
+            // own.
             var canvasVol = GameObject.FindAnyObjectByType<UnityEngine.Rendering.Universal.Bloom>();
+            var gameVol = GameObject.FindAnyObjectByType<UnityEngine.Rendering.Universal.Vignette>();
 
             if (canvasVol == null)
             {
@@ -47,9 +49,8 @@ namespace EscapeGame.Core.Manager
 
             }
 
-            // Same check for the game volume, keyed on an existing Vignette. It needs an object
-            // named GameVolume.
-            var gameVol = GameObject.FindAnyObjectByType<UnityEngine.Rendering.Universal.Vignette>();
+            // Same check for the game volume, keyed on a Vignette that existed before the canvas
+            // block. It needs an object named GameVolume.
             if (gameVol == null)
             {
 
