@@ -164,6 +164,18 @@ public class UITests
         Assert.Equal((0.75f, 0.5f), (second.color.a, third.alpha));
     }
 
+    // Spine adjustments keyed by location keep the in-scene NPC apart from the select dialogue.
+    [Fact]
+    public void SpineObtainLocations_AreDistinctKeys()
+    {
+        var adjustments = new System.Collections.Generic.Dictionary<EscapeGame.Utils.SpineObtainLocation, int>
+        {
+            [EscapeGame.Utils.SpineObtainLocation.SelectDialogue] = 1,
+            [EscapeGame.Utils.SpineObtainLocation.NPCTrain] = 2,
+        };
+        Assert.Equal(2, adjustments.Count);
+    }
+
     [Fact]
     public void RedDotPosition_IsThePivotShareOfTheParentPlusTheOffset()
     {

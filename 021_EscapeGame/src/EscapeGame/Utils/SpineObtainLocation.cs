@@ -10,8 +10,7 @@ using UnityEngine;
 namespace EscapeGame.Utils
 {
     /// <summary>
-    /// The implicit numbering runs from None 0 to SelectDialogue 6, and NPCTrain is also set to 6.
-    /// The two names are equal, so ToString and switch case labels cannot tell them apart.
+    /// The implicit numbering runs from None 0 to NPCTrain 7, one value for each location.
     /// </summary>
     public enum SpineObtainLocation
     {
@@ -46,7 +45,7 @@ namespace EscapeGame.Utils
         /// <summary>
         /// 场景内的NPC
         /// </summary>
-        NPCTrain = 6,
+        NPCTrain,
     }
 }
 #pragma warning restore 1591
