@@ -109,9 +109,17 @@ namespace GraphProcessor
         public ExposedParameter Migrate()
         {
             // Type.GetType(type) resolves only if type holds a name it can find; if it returns
-            // null, CreateInstance throws. The cast yields null when the created object is not an
-            // ExposedParameter.
-            var newParam = Activator.CreateInstance(Type.GetType(type), true) as ExposedParameter;
+            // null, CreateInstance throws. A legacy type that names the value type is mapped to
+            // the parameter class whose GetValueType gives it, through the cache filled on first use.
+            var oldType = Type.GetType(type);
+            if (exposedParameterTypeCache.Count == 0)
+                foreach (var paramType in typeof(ExposedParameter).Assembly.GetTypes())
+                    if (paramType.IsSubclassOf(typeof(ExposedParameter)) && !paramType.IsAbstract
+                        && (Activator.CreateInstance(paramType) as ExposedParameter).GetValueType() is { } valueType)
+                        exposedParameterTypeCache[valueType] = paramType;
+            if (exposedParameterTypeCache.TryGetValue(oldType, out var newParamType))
+                oldType = Type.GetType(newParamType.FullName);
+            var newParam = Activator.CreateInstance(oldType, true) as ExposedParameter;
 
             // Shallow copy might be enough as we don't want parameters to share the data: each parameter will have its own instance
             Migration.CopyFromTo(this, newParam);

@@ -13,7 +13,7 @@ public static class Il2CppClassPointerStore<T>
         get
         {
             if (nativeClassPtr == IntPtr.Zero)
-                nativeClassPtr = typeof(T) == typeof(string)
+                NativeClassPtr = typeof(T) == typeof(string)
                     ? IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "String")
                     : Il2CppRuntime.ClassOf(typeof(T));
             return nativeClassPtr;

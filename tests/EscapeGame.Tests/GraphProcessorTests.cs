@@ -118,6 +118,20 @@ public class GraphProcessorTests
         Assert.False(parameter.Equals((Il2CppSystem.Object)null));
     }
 
+    // A legacy parameter whose type names the value type migrates to the parameter class for that type.
+    [Fact]
+    public void ExposedParameter_MigratesALegacyValueTypeToItsParameterClass()
+    {
+        var legacy = new ExposedParameter { type = typeof(string).FullName, serializedValue = new SerializableObject { rawString = "door", value = "4-1-7" } };
+        legacy.Initialize("code", null);
+
+        var migrated = Assert.IsType<StringParameter>(legacy.Migrate());
+
+        Assert.Equal("4-1-7", migrated.val);
+        Assert.Equal("code", migrated.name);
+        Assert.True(legacy == migrated);
+    }
+
     // A processor proxy keeps the graph it runs; its native Run reaches nothing.
     [Fact]
     public void ProcessGraphProcessor_KeepsItsGraph()
