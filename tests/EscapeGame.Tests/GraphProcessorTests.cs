@@ -36,6 +36,21 @@ public class GraphProcessorTests
         Object.DestroyImmediate(graph);
     }
 
+    // A start node executes only the conditional nodes linked from its executes port.
+    [Fact]
+    public void StartNode_ExecutesOnlyTheNodesLinkedFromItsExecutesPort()
+    {
+        var graph = ScriptableObject.CreateInstance<BaseGraph>();
+        var start = graph.AddNode(new StartNode());
+        var linked = graph.AddNode(new ConsoleNode());
+        graph.AddNode(new ConsoleNode());
+        var executes = new NodePort(start, typeof(StartNode).GetField(nameof(StartNode.executes)));
+        graph.Connect(new NodePort(linked, typeof(ConsoleNode).GetField(nameof(ConsoleNode.obj))), executes);
+
+        Assert.Equal(new ConditionalNode[] { linked }, (System.Collections.Generic.IEnumerable<ConditionalNode>)start.GetExecutedNodes());
+        Object.DestroyImmediate(graph);
+    }
+
     // The managed parameters keep the values set through ExposedParameter's Il2Cpp-typed value, and refuse another type.
     [Fact]
     public void ManagedParameters_KeepTheirValuesAcrossTheIl2CppForm()

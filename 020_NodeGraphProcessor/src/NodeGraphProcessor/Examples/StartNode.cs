@@ -15,9 +15,9 @@ namespace NodeGraphProcessor.Examples
 
         public virtual Il2CppSystem.Collections.Generic.IEnumerable<ConditionalNode> GetExecutedNodes()
         {
-            // Returns every ConditionalNode in the graph, linked to this node or not; the
-            // preceding filter keeps the as-cast from yielding null.
-            return graph.nodes.Where((Func<BaseNode, bool>)(n => n is ConditionalNode)).Select((Func<BaseNode, ConditionalNode>)(n => n as ConditionalNode));
+            // Returns the ConditionalNodes linked from this node's executes port; the filter
+            // keeps the as-cast from yielding null.
+            return graph.edges.Where((Func<SerializableEdge, bool>)(e => e.outputNode == this && e.outputPort.fieldName == nameof(executes) && e.inputNode is ConditionalNode)).Select((Func<SerializableEdge, ConditionalNode>)(e => e.inputNode as ConditionalNode));
         }
 
         public override Il2CppReferenceArray<FieldInfo> GetNodeFields()
