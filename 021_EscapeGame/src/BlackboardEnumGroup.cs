@@ -18,9 +18,8 @@ public class BlackboardEnumGroup : SerializedScriptableObject
 		{
 			string origin = StringList[i].EnumName;
 			XYPlugin.String.PinYinToUpper(ref origin);
-			// Both fields get the converted name, so the previous Origin value is overwritten on
-			// every edit.
-			StringList[i] = new BlackboardStringPair(origin, origin);
+			// EnumName gets the converted name; Origin keeps what it held.
+			StringList[i] = new BlackboardStringPair(origin, StringList[i].Origin);
 		}
 	}
 }

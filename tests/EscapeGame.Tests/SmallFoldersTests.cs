@@ -23,6 +23,22 @@ public class SmallFoldersTests
         while (routine.MoveNext()) PlayerLoopStandIn.Step(0.25f);
     }
 
+    // Validating an enum group converts each entry's enum name and keeps its original name.
+    [Fact]
+    public void BlackboardEnumGroupValidationKeepsTheOriginalName()
+    {
+        var group = ScriptableObject.CreateInstance<BlackboardEnumGroup>();
+        group.StringList = new List<BlackboardStringPair> { new BlackboardStringPair("door", "Door") };
+        var validate = typeof(BlackboardEnumGroup).GetMethod("OnValidate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        validate.Invoke(group, null);
+        validate.Invoke(group, null);
+
+        Assert.Equal("DOOR", group.StringList[0].EnumName);
+        Assert.Equal("Door", group.StringList[0].Origin);
+        Object.DestroyImmediate(group);
+    }
+
     [Fact]
     public void WaypointManagerRegistersPathsAndHandsItselfToNavigators()
     {
