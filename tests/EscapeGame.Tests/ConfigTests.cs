@@ -80,6 +80,15 @@ public class ConfigTests
         Assert.Throws<ArgumentException>(() => Load("tbitem", bytes));
     }
 
+    // A record whose presence flag is false is read as absent and the load goes on.
+    [Fact]
+    public void RandomTips_AbsentRecordLeavesTheRestLoaded()
+    {
+        var bytes = Bytes(w => { w.Write(2); w.Write(false); w.Write(true); Text(w, "tip1"); w.Write(3f); w.Write(1); Text(w, "Look up"); });
+        var tips = Load("tbrandomtips", bytes).GetTable<TbRandomTips>();
+        Assert.Equal("Look up", tips.Get("tip1").Content[0]);
+    }
+
     [Fact]
     public void ControllerImages_KeyedByDeviceWithNestedRecords()
     {

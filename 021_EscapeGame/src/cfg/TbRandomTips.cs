@@ -27,8 +27,9 @@ public partial class TbRandomTips : Il2CppSystem.Object, ITable
             cfg.RandomTips _v;
             { if(!_buf.ReadBool()){ _v = null; } else { _v = cfg.RandomTips.DeserializeRandomTips(_buf); }  }
             _dataList.Add(_v);
-            // Dictionary.Add throws on a duplicate key, so keys must be unique.
-            _dataMap.Add(_v.Id, _v);
+            // Dictionary.Add throws on a duplicate key, so keys must be unique. An absent record
+            // has no key and stays out of the map.
+            if (_v != null) _dataMap.Add(_v.Id, _v);
         }
     }
 
