@@ -39,6 +39,29 @@ public class DialogueTests
         }
     }
 
+    // A file with no readable subtitle plays nothing, and timers made after it still run.
+    [Fact]
+    public void SRTPlayer_WithNoReadableSubtitleShowsNothingAndLetsLaterTimersRun()
+    {
+        string path = WriteSrt("");
+        var panel = new GameObject("SubtitlePanel").AddComponent<SubtitlePanel>();
+        var player = new SRTPlayer(path);
+        bool fired = false;
+        Game.Core.Timer.Timer.Register(0.1f, () => fired = true);
+        try
+        {
+            for (int i = 0; i < 4; i++) PlayerLoopStandIn.Step(0.05f);
+            Assert.True(fired);
+            Assert.Empty(panel.Subtitles);
+        }
+        finally
+        {
+            player.Dispose();
+            Object.DestroyImmediate(panel.gameObject);
+            File.Delete(path);
+        }
+    }
+
     [Fact]
     public void SRTParser_KeepsBlocksInOrderAndSkipsABlockWithAnUnreadableTime()
     {
