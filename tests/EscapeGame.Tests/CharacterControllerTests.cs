@@ -138,6 +138,35 @@ public class CharacterControllerTests
         Object.DestroyImmediate(go);
     }
 
+    // A velocity-driven mixer source blends by the value it reads, clamped to its range in the state data, not pinned to its default.
+    [Fact]
+    public void MovementState_MixerSourceFollowsVelocityWithinItsRange()
+    {
+        var go = new GameObject("blender");
+        go.SetActive(false);
+        var actor = go.AddComponent<CharacterActor>();
+        var animancer = go.AddComponent<Animancer.AnimancerComponent>();
+        var walk = go.AddComponent<Walk>();
+        AnimationMixerParameter Parameter(AnimationMixerParameter.ParameterType type) => new AnimationMixerParameter { Type = type, DefaultValue = 0.5f };
+        walk.StateData.EnterAnimation1DBlendSource = ScriptableObject.CreateInstance<Animancer.LinearMixerTransitionAsset>();
+        walk.StateData.EnterMixerXParameter = Parameter(AnimationMixerParameter.ParameterType.XAxisMovementData);
+        walk.StateData.EnterMixerXParameterRange = new Vector2(0f, 5f);
+        walk.StateData.EndAnimation2DBlendSource = ScriptableObject.CreateInstance<Animancer.MixerTransition2DAsset>();
+        walk.StateData.EndMixerXParameter = Parameter(AnimationMixerParameter.ParameterType.XAxisMovementData);
+        walk.StateData.EndMixerXParameterRange = new Vector2(0f, 2.5f);
+        walk.StateData.EndMixerYParameter = Parameter(AnimationMixerParameter.ParameterType.YAxisMovementData);
+        walk.StateData.EndMixerYParameterRange = new Vector2(0f, 5f);
+        go.SetActive(true);
+        actor.velocity = new Vector3(2f, 0f, 3f);
+        animancer.Play(new AnimationClip());
+
+        walk.PlayEnterClip();
+        Assert.Equal(3f, animancer.State.Parameter.X, 5);
+        walk.PlayEndClip();
+        Assert.Equal((2.5f, 2f), (animancer.State.Parameter.X, (float)System.Math.Round(animancer.State.Parameter.Y, 5)));
+        Object.DestroyImmediate(go);
+    }
+
     // A one-way platform carries the character that stays above it over the step and leaves the one passing up through.
     [Fact]
     public void OneWayPlatform_CarriesCharacterPassingItsCheck()

@@ -592,18 +592,16 @@ namespace Tallerel.CharacterControllerPro.Implementation
             {
                 EnterLinearSource = StateData.EnterAnimationSource.LMTS;
                 CurrentMixStateXParameter = EnterLinearSource.Parameter;
-                // The range is DefaultValue plus and minus Mathf.Epsilon.
-                // GetMixerTypeParameterValue clamps into it, so the mixer parameter stays at this
-                // default whatever velocity it reads.
-                CurrentMixStateXParameterSR = new Vector2(CurrentMixStateXParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateXParameter.DefaultValue + Mathf.Epsilon);
+                // GetMixerTypeParameterValue clamps the value it reads into the state data's range.
+                CurrentMixStateXParameterSR = StateData.EnterMixerXParameterRange;
             }
             else if (EnterMix2DSource != null)
             {
                 EnterMix2DSource = StateData.EnterAnimationSource.M2DTS;
                 CurrentMixStateXParameter = EnterMix2DSource.XParameter;
-                CurrentMixStateXParameterSR = new Vector2(CurrentMixStateXParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateXParameter.DefaultValue + Mathf.Epsilon);
+                CurrentMixStateXParameterSR = StateData.EnterMixerXParameterRange;
                 CurrentMixStateYParameter = EnterMix2DSource.YParameter;
-                CurrentMixStateYParameterSR = new Vector2(CurrentMixStateYParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateYParameter.DefaultValue + Mathf.Epsilon);
+                CurrentMixStateYParameterSR = StateData.EnterMixerYParameterRange;
             }
         }
 
@@ -619,16 +617,16 @@ namespace Tallerel.CharacterControllerPro.Implementation
                 animancer.Play(StateData.StateAnimationSource.LMTS);
                 StateLinearSource = StateData.StateAnimationSource.LMTS;
                 CurrentMixStateXParameter = StateLinearSource.Parameter;
-                CurrentMixStateXParameterSR = new Vector2(CurrentMixStateXParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateXParameter.DefaultValue + Mathf.Epsilon);
+                CurrentMixStateXParameterSR = StateData.StateMixerXParameterRange;
             }
             else if (StateMix2DSource != null)
             {
                 animancer.Play(StateData.StateAnimationSource.M2DTS);
                 StateMix2DSource = StateData.StateAnimationSource.M2DTS;
                 CurrentMixStateXParameter = StateMix2DSource.XParameter;
-                CurrentMixStateXParameterSR = new Vector2(CurrentMixStateXParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateXParameter.DefaultValue + Mathf.Epsilon);
+                CurrentMixStateXParameterSR = StateData.StateMixerXParameterRange;
                 CurrentMixStateYParameter = StateMix2DSource.YParameter;
-                CurrentMixStateYParameterSR = new Vector2(CurrentMixStateYParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateYParameter.DefaultValue + Mathf.Epsilon);
+                CurrentMixStateYParameterSR = StateData.StateMixerYParameterRange;
             }
         }
 
@@ -643,16 +641,16 @@ namespace Tallerel.CharacterControllerPro.Implementation
             {
                 EndLinearSource = StateData.EndAnimationSource.LMTS;
                 CurrentMixStateXParameter = EndLinearSource.Parameter;
-                CurrentMixStateXParameterSR = new Vector2(CurrentMixStateXParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateXParameter.DefaultValue + Mathf.Epsilon);
+                CurrentMixStateXParameterSR = StateData.EndMixerXParameterRange;
             }
             else if (EndMix2DSource != null)
             {
                 animancer.Play(StateData.EndAnimationSource.M2DTS);
                 EndMix2DSource = StateData.EndAnimationSource.M2DTS;
                 CurrentMixStateXParameter = EndMix2DSource.XParameter;
-                CurrentMixStateXParameterSR = new Vector2(CurrentMixStateXParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateXParameter.DefaultValue + Mathf.Epsilon);
+                CurrentMixStateXParameterSR = StateData.EndMixerXParameterRange;
                 CurrentMixStateYParameter = EndMix2DSource.YParameter;
-                CurrentMixStateYParameterSR = new Vector2(CurrentMixStateYParameter.DefaultValue - Mathf.Epsilon, CurrentMixStateYParameter.DefaultValue + Mathf.Epsilon);
+                CurrentMixStateYParameterSR = StateData.EndMixerYParameterRange;
             }
         }
 
@@ -693,7 +691,7 @@ namespace Tallerel.CharacterControllerPro.Implementation
             else if (EnterLinearSource != null)
             {
                 // Writes the clamped value both to the live Animancer state parameter and back
-                // into the transition's DefaultValue. The next setup then centres its range on it.
+                // into the transition's DefaultValue.
                 // This path reads animancer.State and needs a state already playing, because this
                 // branch never calls Play.
                 EnterLinearSource.Parameter.DefaultValue = animancer.State.Parameter.X = GetMixerTypeParameterValue(EnterLinearSource.Parameter, CurrentMixStateXParameterSR);
