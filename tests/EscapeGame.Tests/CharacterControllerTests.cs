@@ -167,6 +167,28 @@ public class CharacterControllerTests
         Object.DestroyImmediate(go);
     }
 
+    // A state whose only source is a mixer plays that mixer and blends it by velocity within the state's range.
+    [Fact]
+    public void MovementState_StateMixerSourcePlaysAndFollowsVelocity()
+    {
+        var go = new GameObject("state blender");
+        go.SetActive(false);
+        var actor = go.AddComponent<CharacterActor>();
+        var animancer = go.AddComponent<Animancer.AnimancerComponent>();
+        var walk = go.AddComponent<Walk>();
+        var mixer = ScriptableObject.CreateInstance<Animancer.LinearMixerTransitionAsset>();
+        walk.StateData.StateAnimation1DBlendSource = mixer;
+        walk.StateData.StateMixerXParameter = new AnimationMixerParameter { Type = AnimationMixerParameter.ParameterType.XAxisMovementData };
+        walk.StateData.StateMixerXParameterRange = new Vector2(0f, 5f);
+        go.SetActive(true);
+        actor.velocity = new Vector3(0f, 0f, 3f);
+
+        walk.PlayStateClip();
+        Assert.Same(mixer, animancer.State.Key);
+        Assert.Equal(3f, animancer.State.Parameter.X, 5);
+        Object.DestroyImmediate(go);
+    }
+
     // A one-way platform carries the character that stays above it over the step and leaves the one passing up through.
     [Fact]
     public void OneWayPlatform_CarriesCharacterPassingItsCheck()

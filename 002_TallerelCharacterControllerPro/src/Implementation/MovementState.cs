@@ -735,6 +735,8 @@ namespace Tallerel.CharacterControllerPro.Implementation
         /// </summary>
         public void PlayStateClip()
         {
+            if (StateClipSource == null) SetupStateSource();
+
             if (StateClipSource != null)
             {
                 animancer.Play(StateClipSource);
@@ -742,8 +744,8 @@ namespace Tallerel.CharacterControllerPro.Implementation
             }
             else if (StateLinearSource != null)
             {
-                // Unlike the enter and end paths, this stores into CurrentMixStateXParameter, not
-                // the source's own parameter. It also reuses whatever range the last setup left.
+                // SetupStateSource has played the source and pointed CurrentMixStateXParameter and
+                // its range at the source's own parameter.
                 CurrentMixStateXParameter.DefaultValue = animancer.State.Parameter.X = GetMixerTypeParameterValue(StateLinearSource.Parameter, CurrentMixStateXParameterSR);
                 CurrentAnimationStateType = AnimationTranstionType.state;
             }
