@@ -1,7 +1,10 @@
 using System.Collections.Generic;
 using EscapeGame.Character;
+using EscapeGame.Gameplay.Character;
 using Game;
+using Game.Scene;
 using UnityEngine;
+using UnityEngine.Playables;
 using Xunit;
 using static EscapeGame.Utils.Enum;
 
@@ -127,6 +130,24 @@ public class CharacterTests
             Object.DestroyImmediate(players.gameObject);
             Object.DestroyImmediate(character.gameObject);
             Object.DestroyImmediate(GameObject.Find("Character 3.0"));
+        }
+    }
+
+    // A timeline state controller asked for a state it does not hold leaves its state as it is.
+    [Fact]
+    public void TimelineObjStateCtrl_KeepsItsStateForAStateItDoesNotHold()
+    {
+        var collector = new GameObject("timelines").AddComponent<TimelineCollectorManager>();
+        var ctrl = new GameObject("door").AddComponent<TimelineObjStateCtrl>();
+        try
+        {
+            ctrl.TrySetStates("Open");
+            Assert.Null(ctrl.CurrentState());
+        }
+        finally
+        {
+            Object.DestroyImmediate(ctrl.gameObject);
+            Object.DestroyImmediate(collector.gameObject);
         }
     }
 }

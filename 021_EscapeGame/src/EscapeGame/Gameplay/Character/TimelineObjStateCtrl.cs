@@ -151,7 +151,7 @@ namespace EscapeGame.Gameplay.Character
 
 		private Dictionary<int, PlayableDirector> _playablesDic;
 
-		private Dictionary<string, StateRoleAnimaState> _animationStateDic;
+		private Dictionary<string, StateRoleAnimaState> _animationStateDic = new Dictionary<string, StateRoleAnimaState>();
 
 		private Timer _delayCompleteTimer = new Timer();
 
