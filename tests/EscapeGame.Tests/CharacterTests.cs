@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using EscapeGame.Character;
 using EscapeGame.Gameplay.Character;
 using Game;
@@ -148,6 +149,28 @@ public class CharacterTests
         {
             Object.DestroyImmediate(ctrl.gameObject);
             Object.DestroyImmediate(collector.gameObject);
+        }
+    }
+
+    // Reloading reads each configured director by its index in the scene's director list.
+    [Fact]
+    public void TimelineObjStateCtrl_ReloadFindsTheDirectorAtEachConfiguredIndex()
+    {
+        var collector = new GameObject("timelines").AddComponent<TimelineCollectorManager>();
+        var director = new GameObject("door timeline").AddComponent<PlayableDirector>();
+        director.time = 2.5;
+        var ctrl = new GameObject("door").AddComponent<TimelineObjStateCtrl>();
+        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+        try
+        {
+            int index = collector.GetPlayableList().IndexOf(director);
+            typeof(TimelineObjStateCtrl).GetField("AnimationData", Private).SetValue(ctrl, new List<ObjTimelineStateData> { new ObjTimelineStateData { Name = "Open", PlayIndex = index } });
+            typeof(TimelineObjStateCtrl).GetMethod("ReloadStates", Private).Invoke(ctrl, null);
+            Assert.Equal(2.5f, (float)typeof(TimelineObjStateCtrl).GetField("_curTime", Private).GetValue(ctrl));
+        }
+        finally
+        {
+            foreach (var go in new[] { ctrl.gameObject, director.gameObject, collector.gameObject }) Object.DestroyImmediate(go);
         }
     }
 }

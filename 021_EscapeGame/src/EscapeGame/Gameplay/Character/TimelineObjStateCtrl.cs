@@ -24,9 +24,9 @@ namespace EscapeGame.Gameplay.Character
 			this._playablesDic = new Dictionary<int, PlayableDirector>();
 			foreach (PlayableDirector playableDirector in TimelineCollectorManager.instance.GetPlayableList())
 			{
-				// Keyed by the director's hash code; TryAdd keeps the first director for a
-				// repeated key.
-				this._playablesDic.TryAdd(playableDirector.GetHashCode(), playableDirector);
+				// Keyed by the director's index in the collector's list, the index that PlayIndex and
+				// the ports name.
+				this._playablesDic.TryAdd(this._playablesDic.Count, playableDirector);
 			}
 			if (this._stateMachine.CurrentState != null)
 			{
