@@ -247,7 +247,8 @@ public class SmallFoldersTests
         try
         {
             manager = new GameObject("WaypointManager").AddComponent<WaypointManager>();
-            Assert.Same(first, WaypointManager.Paths["twin"]);
+            // The scene search gives no set order, so either path may be the one kept.
+            Assert.Contains(WaypointManager.Paths["twin"], new[] { first, second });
             Assert.Same(manager, walker.waypointManager);
         }
         finally
