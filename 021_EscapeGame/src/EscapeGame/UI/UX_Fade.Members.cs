@@ -8,14 +8,10 @@ namespace EscapeGame.UI
     {
         public UX_Fade(GObject gObject, UXConfig config, bool active) : base(gObject, config, active)
         {
-            _startVal = config.StartFloatVal;
-            _endVal = config.EndFloatVal;
         }
 
         public UX_Fade(MaskableGraphic target, UXConfig config, bool active) : base(target, config, active)
         {
-            _startVal = config.StartFloatVal;
-            _endVal = config.EndFloatVal;
         }
 
         public override void SetTarget(GObject gObject, UXConfig config)

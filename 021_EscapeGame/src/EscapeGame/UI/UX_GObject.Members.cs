@@ -17,20 +17,16 @@ namespace EscapeGame.UI
 
         public UX_GObject(GObject gObject, UXConfig config, bool active)
         {
-            _TargetType = UXTargetType.FGUI;
-            _Target = gObject;
-            _UXConfig = config;
+            SetTarget(gObject, config);
         }
 
         public UX_GObject(MaskableGraphic target, UXConfig config, bool active)
         {
-            _TargetType = UXTargetType.UGUI;
-            _GraphicTarget = target;
-            _UXConfig = config;
+            SetTarget(target, config);
         }
 
         /// <summary>
-        /// Points a pooled handle at a new FairyGUI object and config, as the constructor does.
+        /// Points the handle at a FairyGUI object and config: when it is built, and again each time the pool lends it.
         /// </summary>
         public virtual void SetTarget(GObject gObject, UXConfig config)
         {
@@ -40,7 +36,7 @@ namespace EscapeGame.UI
         }
 
         /// <summary>
-        /// Points a pooled handle at a new Unity graphic and config, as the constructor does.
+        /// Points the handle at a Unity graphic and config: when it is built, and again each time the pool lends it.
         /// </summary>
         public virtual void SetTarget(MaskableGraphic target, UXConfig config)
         {
