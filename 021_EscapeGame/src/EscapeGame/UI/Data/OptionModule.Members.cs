@@ -17,13 +17,5 @@ namespace EscapeGame.UI.Data
         {
             OptionDownBarType = getInitValue != null ? getInitValue(this) : defaultShow;
         }
-
-        /// <summary>
-        /// Orders options by their type, the order a page's option list is kept in.
-        /// </summary>
-        public class OptionModule_IComparer_1 : Il2CppSystem.Collections.Generic.IComparer<OptionModule>
-        {
-            public override int Compare(OptionModule x, OptionModule y) => x.Key.CompareTo(y.Key);
-        }
     }
 }

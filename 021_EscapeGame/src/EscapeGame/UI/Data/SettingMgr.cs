@@ -867,7 +867,7 @@ namespace EscapeGame.UI.Data
                 return -1;
             }
 
-            var _configs = allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.GameOperation, out var dropdowns);
+            var _configs = allOptionDropDowns.TryGetValue(TbCfg.OptionPageType.GameOperation, out _);
 
             if (!_configs)
             {
