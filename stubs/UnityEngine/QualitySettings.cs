@@ -15,6 +15,8 @@ public static class QualitySettings
 
     public static float lodBias { get; set; } = 1f;
 
+    public static int globalTextureMipmapLimit { get; set; }
+
     public static int GetQualityLevel() => level;
 
     public static void SetQualityLevel(int index) => SetQualityLevel(index, true);

@@ -329,7 +329,7 @@ namespace EscapeGame.UI.Data
             {
                 index = parms[index];
                 // SetTextureQuality is async void and returns at its first yield, so SaveToJson below
-                // runs before it has finished reapplying the quality level.
+                // runs before it has finished reapplying the quality level and the texture limit.
                 SetTextureQuality(index);
             }
             SaveToJson();
@@ -436,7 +436,7 @@ namespace EscapeGame.UI.Data
             var parms = new int[] { 0, 1, 2 };
 
             // Maps the graphics dropdown position straight to a quality level (0, 1, 2); any other
-            // position leaves the quality level as it is.
+            // position leaves the quality level and the texture limit as they are.
             if (index < 0 || index >= parms.Length)
             {
                 return;
@@ -456,6 +456,9 @@ namespace EscapeGame.UI.Data
             await Task.Yield();
 
             QualitySettings.SetQualityLevel(index, true);
+
+            // The texture limit comes last, as SetQualityLevel re-applies the level's own limit.
+            QualitySettings.globalTextureMipmapLimit = level;
         }
 
         /// <summary>
