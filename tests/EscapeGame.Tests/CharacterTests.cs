@@ -134,6 +134,32 @@ public class CharacterTests
         }
     }
 
+    // Difficulty item 71 sets max stamina to 80% of the profile's base stamina at every reset.
+    [Fact]
+    public void ResetPlayer_UnderDifficulty71_KeepsMaxStaminaAtFourFifthsOfTheBaseOverRepeatedResets()
+    {
+        var character = Character();
+        var players = new GameObject("PlayerManager").AddComponent<PlayerManager>();
+        var reset = typeof(PlayerManager).GetMethod("ResetPlayer", BindingFlags.Instance | BindingFlags.NonPublic);
+        DifficultyManager.Instance.ActiveItems.Add(71);
+        try
+        {
+            players.Init(character);
+            players.NowPlayerData.StatsSP2 = 125;
+            players.PlayerData.StatsSPMAX = 125;
+            reset.Invoke(players, null);
+            reset.Invoke(players, null);
+            Assert.Equal(100.0, players.PlayerData.StatsSPMAX);
+        }
+        finally
+        {
+            DifficultyManager.Instance.ActiveItems.Remove(71);
+            Object.DestroyImmediate(players.gameObject);
+            Object.DestroyImmediate(character.gameObject);
+            Object.DestroyImmediate(GameObject.Find("Character 3.0"));
+        }
+    }
+
     // A timeline state controller asked for a state it does not hold leaves its state as it is.
     [Fact]
     public void TimelineObjStateCtrl_KeepsItsStateForAStateItDoesNotHold()

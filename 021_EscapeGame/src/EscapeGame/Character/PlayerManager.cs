@@ -793,14 +793,13 @@ namespace EscapeGame.Character
 		{
 			if (DifficultyManager.Instance.GetDifficultyStatus(71))
 			{
-				// Difficulty item 71 cuts max stamina to 80%, rounded. For example, 125 becomes
-				// 100. Since this scales the current value, each reset under that difficulty
-				// lowers it again.
-				this.PlayerData.StatsSPMAX = Mathf.Round((float)this.PlayerData.StatsSPMAX * 0.8f);
+				// Difficulty item 71 cuts max stamina to 80% of StatsSP2, rounded. For example, 125
+				// becomes 100. Since this scales the base value, each reset gives the same max.
+				this.PlayerData.StatsSPMAX = Mathf.Round((float)this.NowPlayerData.StatsSP2 * 0.8f);
 			}
 			else
 			{
-				this.PlayerData.StatsSPMAX = (float)this.PlayerData.StatsSPMAX;
+				this.PlayerData.StatsSPMAX = (float)this.NowPlayerData.StatsSP2;
 			}
 			// Max HP is rebuilt from StatsHP2, then HP is filled. HpLastValue is synced so the
 			// next OnHPChange does not see this reset as damage.
