@@ -311,9 +311,9 @@ public partial class CharacterPro : SerializedMonoBehaviour
     {
         LastHittedBodyPart = bodyHitPart;
         Targets.Add(hitObject);
-        // The key includes this object's hash, so a new hit on the same character restarts one
-        // shared 0.1 second timer rather than stacking timers.
-        SingleCoroutine.Init("clearChache" + gameObject.GetHashCode(), this).Start(this.InvokeCoroutine(0.1f, () =>
+        // The key joins the hit object's hash and this object's hash, so each hit object gets its
+        // own 0.1 second timer and a new hit by the same object restarts it.
+        SingleCoroutine.Init("clearChache" + hitObject.GetHashCode() + "from" + gameObject.GetHashCode(), this).Start(this.InvokeCoroutine(0.1f, () =>
         {
             // The hit object stays in Targets for about 0.1 seconds, which is the window in which
             // GetObjectHitted reports it as already hit.

@@ -63,6 +63,31 @@ public class CharacterTests
         }
     }
 
+    // Two hitters within a tenth of a second are each forgotten after their own tenth of a second.
+    [Fact]
+    public void SetBodyHitPart_ForgetsEachOfTwoQuickHitters()
+    {
+        var character = Character();
+        var blade = new GameObject("blade");
+        var arrow = new GameObject("arrow");
+        try
+        {
+            character.SetBodyHitPart("head", blade);
+            Run(0.05f);
+            character.SetBodyHitPart("arm", arrow);
+            Run(0.15f);
+            Assert.False(character.GetObjectHitted(blade));
+            Assert.False(character.GetObjectHitted(arrow));
+        }
+        finally
+        {
+            Object.DestroyImmediate(blade);
+            Object.DestroyImmediate(arrow);
+            Object.DestroyImmediate(character.gameObject);
+            Object.DestroyImmediate(GameObject.Find("Character 3.0"));
+        }
+    }
+
     // Awake runs before Start binds the actor: the character still wakes alive with its buff controller.
     [Fact]
     public void Awake_BeforeTheActorIsBound_StillMakesTheBuffController()
