@@ -413,7 +413,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
         // confirmed direction wins and the sprite flips until it matches.
         if (ConfirmedFacingDirection == null)
         {
-            if (GameCreatorExtend.IsFacingRight == false)
+            if (GameCreatorExtend.IsFacingRight != IsFacingRight)
             {
                 UpdateFacing();
             }

@@ -88,6 +88,27 @@ public class CharacterTests
         }
     }
 
+    // With no confirmed direction the character turns to its extension's facing once and stays so.
+    [Fact]
+    public void LateUpdate_WithNoConfirmedDirection_TurnsLeftOnceAndStays()
+    {
+        var character = Character();
+        character.GameCreatorExtend = character.gameObject.AddComponent<CustomPluginConfig>();
+        character.GameCreatorExtend.IsFacingRight = false;
+        try
+        {
+            PlayerLoopStandIn.Step();
+            PlayerLoopStandIn.Step();
+            Assert.False(character.IsFacingRight);
+            Assert.True(character.transform.localScale.x < 0);
+        }
+        finally
+        {
+            Object.DestroyImmediate(character.gameObject);
+            Object.DestroyImmediate(GameObject.Find("Character 3.0"));
+        }
+    }
+
     // Awake runs before Start binds the actor: the character still wakes alive with its buff controller.
     [Fact]
     public void Awake_BeforeTheActorIsBound_StillMakesTheBuffController()
