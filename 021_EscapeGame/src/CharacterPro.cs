@@ -656,7 +656,7 @@ public partial class CharacterPro : SerializedMonoBehaviour
                     svr.Dispatcher(value.max);
                 if (id.String == StatsType.HP_Max.ToName())
                 {
-                    OnCharacterHPChange(value.max);
+                    OnCharacterHPChange(Attribute(AttributeType.HP));
                 }
             }));
         }

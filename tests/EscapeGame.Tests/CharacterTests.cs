@@ -4,6 +4,7 @@ using EscapeGame.Character;
 using EscapeGame.Gameplay.Character;
 using Game;
 using Game.Scene;
+using GameCreator.Runtime.Common;
 using UnityEngine;
 using UnityEngine.Playables;
 using Xunit;
@@ -145,6 +146,29 @@ public class CharacterTests
             Assert.Equal(new[] { 0.0, 4.0 }, heard);
             Assert.False(character.CharacterDead);
             Assert.Equal(false, character.characterActor.DirectorPropVar.Get()["IsDead"].Value);
+        }
+        finally
+        {
+            Object.DestroyImmediate(character.gameObject);
+            Object.DestroyImmediate(GameObject.Find("Character 3.0"));
+        }
+    }
+    // A dead character whose max HP changes stays dead while its HP is still zero.
+    [Fact]
+    public void HPMaxChangingLeavesADeadCharacterDead()
+    {
+        var character = Character();
+        character.CharacterStatsData.Stats["HP_Max"] = new StatListComponent.Stat { value = 10, max = 10 };
+        try
+        {
+            character.AttributeSet(AttributeType.HP, 0);
+            Run(0.05f);
+            Assert.True(character.CharacterDead);
+
+            character.CharacterStatsData.Stats["HP_Max"].value = character.CharacterStatsData.Stats["HP_Max"].max = 20;
+            character.OnAttributeDataChange(new IdString(StatsType.HP_Max.ToName()));
+            Run(0.05f);
+            Assert.True(character.CharacterDead);
         }
         finally
         {
